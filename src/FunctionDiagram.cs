@@ -161,9 +161,7 @@ using System.Timers;
             mWidthPixels = WidthPixels;
             mHeightPixels = HeightPixels;
 
-            // A 16 bpp RGB555 surface holds 5 bits per colour channel, so the colours drawn are
-            // quantised.
-            mBitmap = new Bitmap(WidthPixels, HeightPixels, PixelFormat.Format16bppRgb555);
+            mBitmap = new Bitmap(WidthPixels, HeightPixels, PixelFormat.Format24bppRgb);
             mGraphics = Graphics.FromImage(mBitmap);
             mGraphics.FillRectangle(new SolidBrush(Color.White), 0, 0, WidthPixels, HeightPixels);
 

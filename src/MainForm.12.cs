@@ -29,8 +29,6 @@ namespace Microsoft.Samples.SerialTest
         private CheckBox checkBox1055;
         private ComboBox comboBox_SetVisualizado;
         public const int INICIO_REGISTROS_SET1 = 200;
-        public int indice_do_atributo;
-        public double temp_double;
         private GroupBox groupBox15;
         private MaskedTextBox maskedTextBox_IF51;
         private CheckBox checkBox_REG_HAB_32P;
@@ -72,15 +70,10 @@ namespace Microsoft.Samples.SerialTest
         private MaskedTextBox maskedTextBox_E_XBSETB;
         private ComboBox comboBox_SETB_XB;
 
-        public string SelecaoProduto;
 
-        public double[] registro_atributo_5A;
 
-        public bool config_es_view_run;
 
-        public byte[] config_es;
 
-        public byte[] config_set2;
 
         /// <summary>
         /// This box and its low-byte partner share one record and one limit range. This one writes

@@ -16,19 +16,15 @@ namespace Microsoft.Samples.SerialTest {
         /// value, including -1 with nothing selected, writes no bytes, though the table lookups
         /// above each switch still run.
         /// </summary>
-        private System.Windows.Forms.ComboBox comboBox_SetVisualizado;
 
         /// <summary>
         /// Shared scratch fields. Every handler overwrites them, and they keep the last values
         /// after the handler returns, so the order of calls decides what they hold.
         /// </summary>
-        public int indice_do_atributo;
-        public double temp_double;
         /// <summary>
         /// Byte offset inside a config_setN buffer, read again from the table before every two-byte
         /// write.
         /// </summary>
-        public int ptr_buffer;
 
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg157;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg158;
@@ -44,15 +40,10 @@ namespace Microsoft.Samples.SerialTest {
         /// further slots that this code never reads. Offsets are stored as doubles and cast to int
         /// where they are used, which drops any fractional part.
         /// </summary>
-        public double[] registro_atributo_5A;
         /// <summary>
         /// One byte buffer per settings group. The byte offsets in registro_atributo_5A point into
         /// these buffers, and the same offset is used for whichever group is selected.
         /// </summary>
-        public byte[] config_set1;
-        public byte[] config_set2;
-        public byte[] config_set3;
-        public byte[] config_set4;
 
         #region msvcc Form2 Regs 1510x5
         // --------------------------------------------

@@ -13,29 +13,22 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg165;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg166;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg169;
-        private System.Windows.Forms.ComboBox comboBox_SetVisualizado;
         /// <summary>
         /// Shared scratch index into registro_atributo_5A. Each handler sets it first, and the
         /// helper calls that follow take no arguments. ajusta_divisor_modelo, normaliza_set1_reg
         /// and the error routines therefore run while it still holds the register entry set at the
         /// top of the handler.
         /// </summary>
-        public int indice_do_atributo;
-        private float rtc_FN_float;
-        public double temp_double;
-        public float temp_float;
         /// <summary>
         /// Shared scratch offset into a config_set buffer. It is overwritten on every preset step,
         /// so after a curve-type change it holds the offset of the last register written.
         /// </summary>
-        public int ptr_buffer;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg163;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg162;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg161;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg160;
         private System.Windows.Forms.ComboBox comboBox_reg159;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg164;
-        public string SelecaoProduto;
         /// <summary>
         /// Five doubles per register, at (register + group index * 100) * 5. The handlers here read
         /// +0 as the lowest accepted value, +1 as the highest, and +2 as the byte offset into the
@@ -43,17 +36,12 @@ namespace Microsoft.Samples.SerialTest
         /// register 213 gives (213 + 200) * 5 = 2065, so the minimum is at 2065, the maximum at
         /// 2066 and the offset at 2067.
         /// </summary>
-        public double[] registro_atributo_5A;
         /// <summary>
         /// One byte buffer per setting group. config_set1 to config_set4 match
         /// comboBox_SetVisualizado indices 0 to 3. Every offset used on them comes from
         /// registro_atributo_5A, so a table entry outside a buffer's length throws
         /// IndexOutOfRangeException on the write.
         /// </summary>
-        public byte[] config_set1;
-        public byte[] config_set2;
-        public byte[] config_set3;
-        public byte[] config_set4;
         /// <summary>
         /// Applies a tripping curve type to the group shown in comboBox_SetVisualizado. Register
         /// 209 of that group gets a one-byte type code: NI 0, MI 1, EI 2, IT 3, I2T 4, FLAT 5, USER

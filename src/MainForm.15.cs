@@ -18,17 +18,13 @@ namespace Microsoft.Samples.SerialTest
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg206;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg210;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg214;
-		private System.Windows.Forms.ComboBox comboBox_SetVisualizado;
 		/// <summary>
 		/// Shared scratch index into registro_atributo_5A. Every handler overwrites it, so it is
 		/// only meaningful right after it is set.
 		/// </summary>
-		public int indice_do_atributo;
 		/// <summary>
 		/// Holds the last parsed entry from a text box, shared by all validation handlers.
 		/// </summary>
-		public double temp_double;
-		public int ptr_buffer;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg216;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg215;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg213;
@@ -37,15 +33,10 @@ namespace Microsoft.Samples.SerialTest
 		/// limit and +2 the byte offset of the row inside a config_set array. Rows for set n sit at
 		/// row + n * 100.
 		/// </summary>
-		public double[] registro_atributo_5A;
 		/// <summary>
 		/// One byte image per configuration set. comboBox_SetVisualizado index 0 maps to
 		/// config_set1, and so on up to index 3 and config_set4.
 		/// </summary>
-		public byte[] config_set1;
-		public byte[] config_set2;
-		public byte[] config_set3;
-		public byte[] config_set4;
 
 
 		/// <summary>

@@ -7,17 +7,13 @@ namespace Microsoft.Samples.SerialTest
 	public partial class MainForm : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.CheckBox checkBox_set1_DF1_inv;
-		private System.Windows.Forms.ComboBox comboBox_SetVisualizado;
 		//------------------------------------------------
 
 		
-		public int indice_do_atributo;
 		/// <summary>
 		/// Holds the last parsed entry. It is a field, so the value stays after the handler
 		/// returns.
 		/// </summary>
-		public double temp_double;
-		public int ptr_buffer;
 		private System.Windows.Forms.ComboBox comboBox_reg218;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg225;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg222;
@@ -37,16 +33,11 @@ namespace Microsoft.Samples.SerialTest
 		/// on group 2 starts at (267+200)*5 = 2335: min at 2335, max at 2336, offset at 2337. The
 		/// other two slots of each row are not read in this file.
 		/// </summary>
-		public double[] registro_atributo_5A;
 		/// <summary>
 		/// One buffer per setting group, matching index 0 to 3 of comboBox_SetVisualizado. Each
 		/// buffer must be long enough for every offset stored at slot +2 of its rows, plus one byte
 		/// for the two-byte entries.
 		/// </summary>
-		public byte[] config_set1;
-		public byte[] config_set2;
-		public byte[] config_set3;
-		public byte[] config_set4;
 
 
 		

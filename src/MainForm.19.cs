@@ -20,10 +20,9 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.MaskedTextBox maskedTextBox_Identifica_XB5;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_Identifica_XB4;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_Identifica_XB1;
-        private System.Windows.Forms.ComboBox comboBox_SetVisualizado;
-        public const int INICIO_REGISTROS_SET1 = 0xC8;
         public const double RTC_GS = 125.0;
         public int indice_do_atributo = 0;
+        public const int REG_HAB_LENGTH = 5;
 
         public double temp_double = 0;
         public float temp_float = 0;
@@ -33,16 +32,7 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.Button button_coil_61;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_IN_N_D;
         public System.Windows.Forms.ToolTip toolTip1;
-        public string SelecaoProduto;
-        public string NaoSensivel;
-        public double[] registro_atributo_5A = null;
-        public bool parametro_corrente;
-        public byte[] config_geral1 = new byte[53];
-        public byte[] config_geral2 = new byte[53];
-        public byte[] config_set1 = new byte[33];
-        public byte[] config_set2 = new byte[33];
-        public byte[] config_set3 = new byte[33];
-        public byte[] config_set4 = new byte[33];
+        public int[] registro_atributo_5A = null;
         public byte[] identifica_xb_rl = new byte[220];
 
         /// <summary>

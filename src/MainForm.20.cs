@@ -10,7 +10,6 @@ namespace Microsoft.Samples.SerialTest
   public partial class MainForm : System.Windows.Forms.Form
   {
     private System.Windows.Forms.CheckBox checkBox_fixa_ajustes;
-    private System.Windows.Forms.ComboBox comboBox_SetVisualizado;
 
     /// <summary>
     /// Rewrites a two-byte 8.8 fixed-point value in config_es: the high byte is the integer part,
@@ -311,7 +310,6 @@ namespace Microsoft.Samples.SerialTest
     /// against doubles, so the table must hold these exact whole numbers.
     /// </summary>
     public const double RTC_F = 123;
-    public const double RTC_GS = 125;
     public const double RTP_F = 127;
     public const double RTC_RTP_F = 129;
     public const double RTC_F_GS = 131;
@@ -331,34 +329,16 @@ namespace Microsoft.Samples.SerialTest
     /// </summary>
     public const int QUANTIDADE_REGISTROS_MEDIDA_2 = 15;
 
-    public int indice_do_atributo = 0;
-    private float versao_float;
-    private float rtc_FN_float;
-    private float rtc_GS_float;
-    private float rtp_float;
     private byte comboBox_select = 0;
     public byte temp_high = 0;
     public byte temp_low = 0;
-    public double temp_double = 0;
-    public float temp_float = 0;
-    public int ptr_buffer = 0;
     private System.Windows.Forms.MaskedTextBox maskedTextBox_T_E_TIME;
-    private System.Windows.Forms.MaskedTextBox maskedTextBox_IN_N_D;
 
     public string SelecaoProduto = "";
     public string NaoSensivel = "";
-    public double[] registro_atributo_5A;
     public bool parametro_corrente = false;
     public bool config_es_view_run = false;
     public bool config_geral1_view_run = false;
-    public byte[] config_geral1;
-    public byte[] config_geral2;
-    public byte[] config_es;
-    public byte[] config_set1;
-    public byte[] config_set2;
-    public byte[] config_set3;
-    public byte[] config_set4;
-    public string tmp_string;
 
     /// <summary>
     /// Chooses the divisor temp_float from the scale code at

@@ -79,16 +79,10 @@ namespace Microsoft.Samples.SerialTest
         private CheckBox checkBox1069;
 
 
-        public int indice_do_atributo;
         public int indice_do_atributo_aux1;
-        public float temp_float;
 
     public const int INICIO_REGISTROS_MEDIDA_1 = 700;
 
-        public double[] registro_atributo_5A;
-        public bool config_es_view_run;
-        public byte[] config_es;
-        public string tmp_string;
         /// <summary>
         /// Rebuilds bits 0 to 6 of one configuration register from seven boxes. Every bit is
         /// rewritten from its box's current state, so the result is the same whichever of the seven

@@ -13,10 +13,8 @@ namespace Microsoft.Samples.SerialTest
         private int timer_ciclico = 0;
         private int tentativas_prog = 0;
         private int tentativas_counter = 0;
-        public const int QUANTIDADE_REGISTROS_MEDIDA_2 = 15;
         private float versao_float = 0;
         public byte rele_address = 69;
-        public Serial_modbus modbus;
         private System.Windows.Forms.Timer timerMain;
         private System.Windows.Forms.TextBox textBox_mensagens;
         private System.Windows.Forms.TabControl tabControl1;
@@ -55,11 +53,9 @@ namespace Microsoft.Samples.SerialTest
         public byte[] calibracao = new byte[53];
         public byte[] horario = new byte[101];
         public byte[] buffer_rel = new byte[16]; //LIMPAR COM FF, PQ O RELÉ PODE INSERIR BYTE NO FINAL, GERANDO CRC INVÁLIDO QUANDO SE ESPERA Q A RESPOSTA SEJA MAIOR QUE 16 BYTES
-        public byte[] tipo_versao = new byte[7];
         //ROTINA PARA GRAVAR O DATAHORA DO RELÉ NO ARQUIVO OSCILOGRAFIA.DAT
         public long time_tic_dnp = 0;
         //VARIÁVEL PARA LEITURA STRING DE RETORNO NO LABEL TENTATIVAS
-        public string tmp_string;
         /// <summary>
         /// Splits time_tic_dnp (milliseconds) into calendar fields written to buffer_rel[0..8]:
         /// year index, month, day, hour, minute, second, then the millisecond digits for hundreds,

@@ -11,24 +11,14 @@ namespace Microsoft.Samples.SerialTest
 		private System.Windows.Forms.Button button_i2t_superado;
 		private System.Windows.Forms.RadioButton radioButton_Tema_Escuro;
 		private System.Windows.Forms.PictureBox pictureBox_Comunicacao;
-		public const int INICIO_REGISTROS_MEDIDA_1 = 700;
 		public const int QUANTIDADE_REGISTROS_MEDIDA_1 = 122;
 		public const int INICIO_REGISTROS_MEDIDA_2 = 822;
-		public const int QUANTIDADE_REGISTROS_MEDIDA_2 = 15;
 		public const int INICIO_REGISTROS_RELIGADOR = 764;
-		public int indice_do_atributo;
-		float versao_float;
-		float rtc_FN_float;
 		public const long QTY_PONTOS_PC = 960;
 		public const long QTY_PONTOS_EVENTOS = 384;
 		public int mouse_x;
 		public const long QTY_PONTOS_OSCI = 768;
 		public const int QTY_PIXELS_RIGHT_MARGIN_OSCI = 868;
-		public byte rele_address;
-		public float temp_float;
-		public Serial_modbus modbus;
-		private System.Windows.Forms.Timer timerMain;
-		private System.Windows.Forms.TextBox textBox_mensagens;
 		private System.Windows.Forms.Button button_ler_arquivo_config;
 		private System.Windows.Forms.Button button_ler_config_icone;
 		private System.Windows.Forms.TabPage tabPage_medicoes;
@@ -37,7 +27,6 @@ namespace Microsoft.Samples.SerialTest
 		private System.Windows.Forms.Label label_delta_time;
 		private System.Windows.Forms.PictureBox pictureBox4;
 		private System.Windows.Forms.PictureBox pictureBox3;
-		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.RichTextBox richTextBox3;
 		private System.Windows.Forms.GroupBox groupBox23;
 		private System.Windows.Forms.CheckBox checkBox_RL5;
@@ -92,27 +81,13 @@ namespace Microsoft.Samples.SerialTest
 		private System.Windows.Forms.TextBox textBox4;
 		private System.Windows.Forms.TextBox textBox22;
 		private System.Windows.Forms.TextBox textBox21;
-		public System.Windows.Forms.ToolTip toolTip1;
-		public string SelecaoProduto;
 		public double[] religador_atributo;
-		public bool senha_errada;
-		public bool gravar_pre_leitura_tipo_versao;
 		public bool lendo_medidas;
-		public bool medidas_pre_leitura_config;
-		public bool CH_1_PROG_SERIAL1_OFF;
 		public bool IDENTIFICA_COM_1;
-		public bool MODO_LOCAL_ON;
 		public bool religador_pre_leitura_tipo_versao;
-		public bool fixou_cursor_1;
-		public bool fixou_cursor_2;
 		public bool perfil_em_tela;
-		public bool eventos_em_tela;
 		public bool oscilo_binarias_em_tela;
 		public bool oscilo_em_tela;
-		public byte[] religador_reg;
-		public long time_tic_dnp_old;
-		public long time_tic_dnp_new;
-		public string tmp_string;
 
 
 		private void panelFunctionDiagram_MouseClick(object sender, MouseEventArgs e)

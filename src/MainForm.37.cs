@@ -25,18 +25,24 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.GroupBox groupBox171;
         private System.Windows.Forms.CheckBox checkBox8;
         public const int INICIO_REGISTROS_SET4 = 500;
+        public const int INICIO_REGISTROS_SET3 = 400;
+        public const int INICIO_REGISTROS_HORARIO = 863;
+        public const int INICIO_REGISTROS_RELOGIO_DNP = 754;
+        public const int INICIO_REGISTROS_CALIB = 674;
+        public const int INICIO_REGISTROS_GANHOS_OSCILO = 678;
+        public const int INICIO_REGISTRO_ATIVAR_CALIB = 611;
+        public const int INICIO_REGISTRO_ATIVAR_DEFAULT = 612;
+        public const int REGISTRO_SENHA_DIGITADA = 799;
+        public const int REGISTRO_OSCILO_READ = 796;
+        public const int REGISTRO_CLOCK_PERFIL = 19000 + 2752 + 2;
+        public const byte READ_HOLDING_REGISTERS = 3;
+        public const byte WRITE_SINGLE_REGISTER = 6;
         public const int INICIO_REGISTROS_TIPO_VERSAO = 136;
-        public int indice_do_atributo;
-        private System.Windows.Forms.Timer timerMain;
-        private System.Windows.Forms.TextBox textBox_mensagens;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_endereco_comp;
-        private System.Windows.Forms.TabPage tabPage_medicoes;
         private System.Windows.Forms.Label label175;
         private System.Windows.Forms.Label label299;
         private System.Windows.Forms.Label label300;
-        private System.Windows.Forms.CheckBox checkBox_ciclico;
         private System.Windows.Forms.TabPage tabPage_termo;
-        private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.Label label_data_hora;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_Ano;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_Minuto;
@@ -46,11 +52,43 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.MaskedTextBox maskedTextBox_Dia;
 
         public string SelecaoProduto_IO = "";
-        public string SelecaoProduto = "";
         public string ImagemTermica = "";
-        public string NaoSensivel = "";
         public string ArquivoTeste = "";
+        public string path_ini = "";
+        public string path_20a80_default, path_72a250_default, path_20a80_V4_default, path_72a250_V4_default, path_20a80_V5_default, path_72a250_V5_default;
+        public string path_20a80_400V_V6_default, path_72a250_400V_V6_default, path_20a80_400V_V7_8_9_default, path_72a250_400V_V7_8_9_default;
+        public string path_72a250_400V_V10_11_12_default, path_72a250_5A_V10_11_12_default;
+        public string path_oscilo1, path_oscilo_v3, path_eventos1, path_eventos_v3, path_perfil1, path_perfil_v3;
+        public bool aceito = false;
+        public bool enable_49 = false;
+        public bool urp6000 = false;
+        public bool executa_validacao = false;
+        public bool prog_e_nao_perguntar_novamente = false;
+        public string tmp_string_12 = "";
+        public int temp_point;
+        private int index;
+        private int ponto_realocado = 0;
+        private bool blink = false;
+        private int read_timeout;
+        private int tempo_termo_de_responsabilidade = 0;
+        public object[] ComboBox_seleciona_oscilo_16 = { "01", "02", "03", "04", "05", "06", "07", "08", "09", "10", "11", "12", "13", "14", "15", "16" };
+        public object[] ComboBox_seleciona_oscilo_80 = {
+            "01", "02", "03", "04", "05", "06", "07", "08", "09", "10", "11", "12", "13", "14", "15", "16",
+            "17", "18", "19", "20", "21", "22", "23", "24", "25", "26", "27", "28", "29", "30", "31", "32",
+            "33", "34", "35", "36", "37", "38", "39", "40", "41", "42", "43", "44", "45", "46", "47", "48",
+            "49", "50", "51", "52", "53", "54", "55", "56", "57", "58", "59", "60", "61", "62", "63", "64",
+            "65", "66", "67", "68", "69", "70", "71", "72", "73", "74", "75", "76", "77", "78", "79", "80"
+        };
         public string Versao_text = "6100-5194V3-5.00.5";
+        public const string Produto_text_5500_1 = "URP5500-1";
+        public const string Produto_text_5500_5 = "URP5500-5";
+        public const string Produto_text_6000_1 = "URP6000-1";
+        public const string Produto_text_6000_5 = "URP6000-5";
+        public const string Produto_text_6100_5 = "URP6100-5";
+        public const string Produto_text_6402_5 = "URP6402-5";
+        public const string Produto_text_VCR5500_1 = "VCR5500-1";
+        public const string Produto_text_VCR5500_5 = "VCR5500-5";
+        public const string Copyright_text = "Software de demonstração de domínio público (cópia permitida).";
         public string Produto_text = " Rel";
 
         public bool senha_errada = false;
@@ -58,7 +96,6 @@ namespace Microsoft.Samples.SerialTest
         public bool write_serie   = false;
         public bool write_senha   = false;
         public bool write_entrar_calib  = false;
-        public bool write_calibrar  = false;
         public bool write_default = false;
         public bool gravar_pre_leitura_tipo_versao = false;
         public bool lendo_data_time_perfil = false;
@@ -83,20 +120,17 @@ namespace Microsoft.Samples.SerialTest
         public string space_string1 = "";
         public string space_string2 = "";
         public string data_txt = "";
-        public byte[] buffer_rel = new byte[12];
-        public byte[] tipo_versao         = new byte[9];
         public byte[] Arquivo_Versao_text = new byte[9];
-        private int tentativas_counter  = 0;
         private int tentativas_tela     = 0;
-        private float versao_float      = 0;
-        public byte rele_address;
-        public float temp_float;
         private int numero_da_leitura;
-        public long time_tic_dnp = 0;
         public long time_tic_dnp_old = 0;
+        public long time_tic_dnp_delta, time_tic_dnp_horas, time_tic_dnp_minutos, time_tic_dnp_segundos, time_tic_dnp_mili_segundos;
+        public float modulo_IA, modulo_IB, modulo_IC, modulo_ID, modulo_IN, modulo_VA, modulo_VB, modulo_VC, modulo_VAs;
+        public float angulo_IA, angulo_IB, angulo_IC, angulo_ID, angulo_IN, angulo_VA, angulo_VB, angulo_VC, angulo_VAs;
+        public float modulo_I0, modulo_I1, modulo_I2, modulo_V0, modulo_V1, modulo_V2;
+        public float angulo_I0, angulo_I1, angulo_I2, angulo_V0, angulo_V1, angulo_V2;
         public long time_tic_dnp_new = 0;
         public bool gravar_relogio_sistema = false;
-        public string tmp_string;
         public Serial_modbus modbus = null;
 
         /// <summary>

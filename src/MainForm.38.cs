@@ -7,7 +7,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using static SerialURP.rtfCode;
 using System.Data.Common;
 using System.Windows.Forms.VisualStyles;
-using System.Diagnostics.Eventing.Reader;
 
 namespace Microsoft.Samples.SerialTest
 {

@@ -14,32 +14,28 @@ using Microsoft.Win32;
         private System.Windows.Forms.Label label_hora;
         private System.Windows.Forms.Label label_dia;
         private System.Windows.Forms.Label label_coordenada_x;
-        private int revisao_arquivo;
         private System.Windows.Forms.PictureBox pictureBox_UltimoRegistro;
         private System.Windows.Forms.HScrollBar hScrollBar_window_evento_perfil;
-        public const  int    INICIO_REGISTROS_SET1    = 200;        //ponto mais à esquerda do eixo x (em pixels)
         public const int INICIO_REGISTROS_GERAL2 = 600;
         public const int REGISTRO_LOG_PROG_INDEX = 797;
-        public const int QUANTIDADE_REGISTROS_MEDIDA_2 = 15;
-        public int indice_do_atributo;
-        float versao_float = 0;
         float rtc_FN_float = 0;
         float rtc_GS_float = 0;
         float rtp_float = 0;
         //constantes dos bins de log
         public const long QTY_REGISTROS_PONTO_PC = (16L);
         public const long QTY_PONTOS_LOG = 3000L;
-        public const long QTY_PONTOS_EVENTOS = 384L;
         public const long QTY_BYTES_PONTO_EVENTOS = 64L;
         public const long QTY_BYTES_EVENTOS_FINAL = (24576L);
+        public const long QTY_PONTOS_EVENTOS_v3 = 2048;
+        public const long QTY_BYTES_EVENTOS_v3 = QTY_PONTOS_EVENTOS_v3 * QTY_BYTES_PONTO_EVENTOS;
+        public const string COLUNA = ";";
+        public const string LINHA = "\r\n";
         //-------------------------------------------
         public int oscilo_evento_perfil_read;     //variavel de controle de quantos blocos de 128 foram lidos no oscilo
         public int evento_perfil_pagina_view;     //variavel de controle de quantos blocos de 128 o grafico do oscilo eventos esta mostrando e para localizacao na window_hscroll
         public int qty_paginas_eventos = 0;      //variavel de controle de quantos blocos de 128 devem ser lidos no oscilo
-        public byte rele_address = 0;            //read rele address
-        public byte temp_high=0;
-        public byte temp_low=0;
-        private int numero_da_leitura;        
+        public int qty_paginas_perfil = 0;
+        public int perfil_clock_read = 0;
         private float ganho_cal_ia_x1_mod;
         private float ganho_cal_ib_x1_mod;
         private float ganho_cal_ic_x1_mod;
@@ -86,50 +82,55 @@ using Microsoft.Win32;
         /***********************************************************************/
         /****************************Botão de Leitura de Eventos*****************/
         /***********************************************************************/
-        public byte[] work_buffer;
-        public string work_txt;
-        public string space_string0;
-        public string space_string1;
-        public string space_string2;
-        public byte[] oscilo_ganhos;
-        public byte[] buffer_rel;
-        public byte[] Arquivo_Versao_text;
-        public long time_tic_dnp;
-        public long time_tic_dnp_new;
-        public String tmp_string;
-        private System.Windows.Forms.Timer timerMain;
         private System.Windows.Forms.Button button_ler_eventos;
         private System.Windows.Forms.ProgressBar progressBar1;
-        private System.Windows.Forms.PictureBox pictureBox4;
-        private System.Windows.Forms.PictureBox pictureBox3;
         private System.Windows.Forms.TabPage tabPage_config;
-        private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.Button button_ler_reg_prog;
         public int ponto_recente_eventos_view;
-        public String SelecaoProduto;
         private String path_log = "";
 
-        public Serial_modbus modbus;
 
-        public double[] registro_atributo_5A;
         public string[] texto_programacao_com_79;
         public string[] texto_programacao_sem_79;
+        public string[] texto_eventos = new string[192];
+        public string[] texto_eventos_6402 = new string[192];
 
         public const double INT_16_HL = 13;
         public bool lendo_perfil_oscilo_eventos = false;
         public bool lendo_oscilo = false;
+        public bool lendo_perfil = false;
         public bool lendo_data_time_oscilo_eventos = false;
         public bool lendo_eventos = false;
-        public bool lendo_historico_prog = false;
-        public bool perfil_pre_leitura_config = false;
         public bool RMS_pre_leitura_config = false;
         public bool oscilo_pre_leitura_config = false;
-        public bool eventos_pre_leitura_config = false;
         public bool fixou_cursor_1 = false;
         public bool fixou_cursor_2 = false;
         public byte[] log_prog_buffer;
         public byte[] eventos_buffer;
+        public byte[] oscilo_buffer = new byte[30720];
+        public byte[] rms_buffer = new byte[30 * 1024];
+        public int endereco_rms_buffer = 0;
+        public bool ultimo_bloco_pagina_medicao = false;
+        public const long QTY_PONTOS_RMS_5min = 300;
+        public const long QTY_PONTOS_RMS_1min = 60;
+        public int ponto_recente;
+        public byte[] rms1min_relogio = new byte[6];
+        // Multiplicadores "a" do COMTRADE (valor bruto da oscilografia -> unidade secundaria). O de 1 A e o de 5 A
+        // dividido por 5, como os produtos de 1 A fazem em toda parte; o de tensao cobre o pico de 400 V (566 V).
+        public const float CONFIG_a_I_1A = 0.0350456f;
+        public const float CONFIG_a_V = 0.01752281f;
+        public const string string_CONFIG_a_I_5A = "0.1752281";
+        public const string string_CONFIG_a_I_1A = "0.0350456";
+        public const string string_CONFIG_a_ID_5As = "0.0350456";
+        public const string string_CONFIG_a_V = "0.01752281";
+        public float coeficiente_corrente;
+        public float coeficiente_tensao;
+        public float[] ganhos = new float[8];
+        public const double FRAC_2_RTC_RTP = 16;
+        float versao_float_eventos;
+        float versao_float_oscilo;
         public bool eventos_em_tela = false;
+        public bool rms_em_tela = false;
         public String evento_em_tela_tipo = "A";
 
         private void button_ler_eventos_Click(object sender, System.EventArgs e)

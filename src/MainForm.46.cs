@@ -13,77 +13,25 @@ namespace Microsoft.Samples.SerialTest
 	{
 		#region Variables
 		int revisao_arquivo = 0;
-		private System.Windows.Forms.CheckBox checkBox1039;
-		private System.Windows.Forms.CheckBox checkBox1040;
-		private System.Windows.Forms.CheckBox checkBox1041;
-		private System.Windows.Forms.CheckBox checkBox1042;
-		private System.Windows.Forms.CheckBox checkBox1043;
-		private System.Windows.Forms.MaskedTextBox maskedTextBox_E_BLQ_46;
-		private System.Windows.Forms.Label label621;
-		private System.Windows.Forms.Panel panel235;
-		private System.Windows.Forms.TreeView treeView1;
-		private System.Windows.Forms.RadioButton radioButton_Tema_Escuro;
 		private System.Windows.Forms.RadioButton radioButton_Tema_Claro;
-		private System.Windows.Forms.TabPage tabPage_horario;
-		private System.Windows.Forms.GroupBox groupBox171;
-		private System.Windows.Forms.PictureBox pictureBox_Comunicacao;
-		private System.Windows.Forms.CheckBox checkBox8;
 
-        public const int INICIO_REGISTROS_SET4 = 500;
 
-        public const int QUANTIDADE_REGISTROS_MEDIDA_2 = 15;
 
-		public int indice_do_atributo = 3;
-		private float versao_float;
 		private float tipo_float;
-		private System.Windows.Forms.TextBox textBox_mensagens;
-		private System.Windows.Forms.Button button_ler_arquivo_config;
-		private System.Windows.Forms.Button button_ler_config_icone;
-		private System.Windows.Forms.TabPage tabPage_medicoes;
-		private System.Windows.Forms.TabPage tabPage_config;
 		private System.Windows.Forms.TextBox textBox1;
-		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_OA;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_OS;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_DATA;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_Responsavel;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_Equipamento;
-		public System.Windows.Forms.ToolTip toolTip1;
-		public string SelecaoProduto;
-		public string ArquivoTeste;
-		public string Versao_text;
-		public string Produto_text;
 		string path;
 
-		public double[] medidas_atributo_1;
-		float versao_float_em_tela;
 
 		public bool arquivo_lido = false;
 
-		public bool config_es_view_run = false;
-		public bool config_geral1_view_run = false;
 		public bool config_geral2_view_run = false;
 
-		public string work_txt;
 
-		public byte[] config_geral1;
-		public byte[] config_geral2;
-		public byte[] medidas_reg_1;
-		public byte[] config_es;
-		public byte[] config_set1;
-		public byte[] config_set2;
-		public byte[] config_set3;
-		public byte[] config_set4;
-		public byte[] calibracao;
-		public byte[] identifica_xb_rl;
-		public byte[] horario;
-		public byte[] tipo_versao;
-		public byte[] Arquivo_Versao_text;
-		public byte[] Arquivo_OA_text;
-		public byte[] Arquivo_OS_text;
-		public byte[] Arquivo_DATA_text;
-		public byte[] Arquivo_Equipamento_text;
-		public byte[] Arquivo_Responsavel_text;
 
         #endregion
 

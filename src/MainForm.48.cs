@@ -19,16 +19,12 @@ namespace Microsoft.Samples.SerialTest
         /// values, so update both together.
         /// </summary>
         public const int INICIO_REGISTROS_CONFIG_ES = 110;         //110
-        public const int INICIO_REGISTROS_SET1 = 200;              //200
-        public const int INICIO_REGISTROS_TIPO_VERSAO = 136;       //136
 
 
         /// <summary>
         /// Register counts for two measurement reads. They pair with starting registers defined
         /// elsewhere in this class.
         /// </summary>
-        public const int QUANTIDADE_REGISTROS_MEDIDA_1 = 122;
-        public const int QUANTIDADE_REGISTROS_MEDIDA_2 = 15;
 
 
         #endregion
@@ -38,18 +34,13 @@ namespace Microsoft.Samples.SerialTest
         /// Raw identification text from the device, 20 bytes per label. add_IdentificaIO_txt_void
         /// reads bytes 0 to 219, so any code that fills this buffer must keep that layout and size.
         /// </summary>
-        public byte[] identifica_xb_rl = new byte[300];
         private MaskedTextBox maskedTextBox_IdentificaRele1;
         private MaskedTextBox maskedTextBox_IdentificaRele5;
         private MaskedTextBox maskedTextBox_IdentificaRele4;
         private MaskedTextBox maskedTextBox_IdentificaRele3;
         private MaskedTextBox maskedTextBox_IdentificaRele2;
-        private MaskedTextBox maskedTextBox_Identifica_XB6;
-        private MaskedTextBox maskedTextBox_Identifica_XB5;
-        private MaskedTextBox maskedTextBox_Identifica_XB4;
         private MaskedTextBox maskedTextBox_Identifica_XB3;
         private MaskedTextBox maskedTextBox_Identifica_XB2;
-        private MaskedTextBox maskedTextBox_Identifica_XB1;
 
         #endregion
 

@@ -18,31 +18,16 @@ public partial class MainForm : System.Windows.Forms.Form
 {
     #region (WindowsControl01)
 
-        int revisao_arquivo;
-        private System.Windows.Forms.HScrollBar hScrollBar_window_evento_perfil;
-        private System.Windows.Forms.RadioButton radioButton_Tema_Escuro;
-        private System.Windows.Forms.RadioButton radioButton_Tema_Claro;
 
         // variáveis para ler arquivos .pc
-        public const int INICIO_REGISTROS_SET1 = 200;
-        public const int QUANTIDADE_REGISTROS_MEDIDA_2 = 15;
         // begin WindowsFormsControlVarDeclarations01
-        private System.Windows.Forms.PictureBox pictureBox_Comunicacao;
         // end WindowsFormsControlVarDeclarations01
 
         // Esta variável é compartilhada em várias funções com os maiores valores de matriz
-        public int indice_do_atributo;
 
-        float versao_float;
-        float tipo_float;
         float versao_float_perfil;
-        float rtc_FN_float;
-        float rtc_GS_float;
-        float rtp_float;
 
-        public const long QTY_PONTOS_PC = 960;
         public const long QTY_PONTOS_PC_v3 = 4096;
-        public const long QTY_REGISTROS_PONTO_PC = 16;
         float maior_corrente_float;
         float maior_tensao_float;
         float maior_imagem_float;
@@ -50,46 +35,20 @@ public partial class MainForm : System.Windows.Forms.Form
         #region ({}) Controls Definition
 
 
-        public string SelecaoProduto = "";
-        public string ImagemTermica = "";
-        public string NaoSensivel = "";
-        public string Versao_text = "";
-        public string Produto_text = "";
 
-        private string path;
-        private System.Windows.Forms.TextBox textBox_mensagens;
-        private System.Windows.Forms.Button button_ler_arquivo_config;
-        private System.Windows.Forms.Button button_ler_config_icone;
-        private System.Windows.Forms.TabPage tabPage_medicoes;
-        private System.Windows.Forms.TabPage tabPage_memoria;
-        private System.Windows.Forms.Label label_hora;
-        private System.Windows.Forms.Label label_dia;
-        private System.Windows.Forms.PictureBox pictureBox4;
-        private System.Windows.Forms.PictureBox pictureBox3;
-        private System.Windows.Forms.TabControl tabControl1;
 
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_OA;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_OS;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_DATA;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_Responsavel;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_Equipamento;
-        public System.Windows.Forms.ToolTip toolTip1;
         #endregion
         #region (Controls Definition/Declarations)
 
         #region (Variaveis Registros Remotos 1)
 
-        public double  []  medidas_atributo_1 = new double [400];
+        public int  []  medidas_atributo_1 = new int [QUANTIDADE_REGISTROS_MEDIDA_1 * 5];
+        public double[] medidas_atributo_2 = new double[QUANTIDADE_REGISTROS_MEDIDA_2 * 5];
         #endregion
 
-        public bool config_es_view_run;
-        public bool config_geral1_view_run;
-        public bool config_geral2_view_run;
 
-        public bool fixou_cursor_1;
-        public bool fixou_cursor_2;
 
-        public byte[] perfil_buffer = new byte[960 * 32];
+        public byte[] perfil_buffer = new byte[153600];
         public char perfil_tipo;
         #endregion
         #region (Global Variables)
@@ -99,44 +58,27 @@ public partial class MainForm : System.Windows.Forms.Form
 
         #region (Space variables)
 
-        public string space_string0 = "";
-        public string space_string1 = "";
-        public string space_string2 = "";
         #endregion
 
         // Rotina de leitura do arquivo de registro da plataforma .pc (read)
         #region (Registro Arquivo {})
 
-        public byte[] config_geral1 = new byte[223];
-        public byte[] config_geral2 = new byte[145];
 
-        public byte[] medidas_reg_1 = new byte[40];
 
-        public byte[] config_es = new byte[183];
 
-        public byte[] config_set1 = new byte[203];
-        public byte[] config_set2 = new byte[203];
-        public byte[] config_set3 = new byte[203];
-        public byte[] config_set4 = new byte[203];
 
-        public byte[] calibracao = new byte[53];
 
-        public byte[] identifica_xb_rl = new byte[220];
         #endregion
 
         #endregion
         #region (Variaveis de Tempo)
-        public byte [] buffer_rel = new byte[9];
         public byte [] tipo_versao = new byte[10];
 
-        public byte[] Arquivo_Versao_text = new byte[9];
         public byte[] Arquivo_OA_text = new byte[16];
         public byte[] Arquivo_OS_text = new byte[16];
         public byte[] Arquivo_DATA_text = new byte[10];
         public byte[] Arquivo_Equipamento_text = new byte[11];
         public byte[] Arquivo_Responsavel_text = new byte[30];
-        public long time_tic_dnp;
-        public long time_tic_dnp_new;
         public string tmp_string = "";
         #endregion
     #endregion

@@ -10,16 +10,15 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 public partial class MainForm : System.Windows.Forms.Form
     {
-        public const int INICIO_REGISTROS_SET1 = 200;
         public const int INICIO_REGISTROS_TAG = 651;
+        enum Funcoes : byte { FUNCTION_MODBUS_16 = 16 }
+        // Indices em registro_atributo_5A: NUMERO_SERIE aponta o TAG (651 * 5) e HORA o numero de serie (667 * 5).
+        enum apelidos { NUMERO_SERIE = INICIO_REGISTROS_TAG * REG_HAB_LENGTH, HORA = 667 * REG_HAB_LENGTH }
         public const int INICIO_REGISTROS_NUMERO_SERIE = 667;
         public const int INICIO_REGISTROS_BANDEIROLAS = 780;
         public const int INICIO_REGISTROS_RELOGIO_BCD = 790;
-        public const int QUANTIDADE_REGISTROS_MEDIDA_2 = 15;
         
-        int timer_ciclico;
 
-        System.Windows.Forms.GroupBox groupBox92;
         System.Windows.Forms.MaskedTextBox maskedTextBox2;
         System.Windows.Forms.PictureBox pictureBox5;
         System.Windows.Forms.Label label616;
@@ -32,57 +31,32 @@ public partial class MainForm : System.Windows.Forms.Form
 
         System.Windows.Forms.TabPage tabPage_Graficos;
 
-       public int indice_do_atributo;
-       public int mouse_x;  
-       public byte rele_address;
-       public double temp_double;
-        public Serial_modbus modbus;
 
 
 
-        System.Windows.Forms.Timer timerMain;
 
 
 
         System.Windows.Forms.ComboBox comboBox_seleciona_com;
         System.Windows.Forms.MaskedTextBox maskedTextBox_tempo_retransmissao;
-        System.Windows.Forms.TabPage tabPage_medicoes;
         System.Windows.Forms.TextBox textBox_Identificador_MEDICOES;
 
-        System.Windows.Forms.CheckBox checkBox_ciclico;
 
-        System.Windows.Forms.TabPage tabPage_memoria;
-        System.Windows.Forms.TabControl tabControl1;
 
-        System.Windows.Forms.RichTextBox richTextBox3;
 
-        System.Windows.Forms.GroupBox groupBox23;
-        System.Windows.Forms.Button button_cancelar_atuacao_remota;
-        System.Windows.Forms.Button button_habilitar_atuacao_remota;
 
         System.Windows.Forms.Button button_chave;
 
-        System.Windows.Forms.GroupBox groupBox25;
-        System.Windows.Forms.MaskedTextBox maskedTextBox_Ano;
-        System.Windows.Forms.MaskedTextBox maskedTextBox_Minuto;
-        System.Windows.Forms.MaskedTextBox maskedTextBox_Hora;
-        System.Windows.Forms.MaskedTextBox maskedTextBox_Mes;
-        System.Windows.Forms.MaskedTextBox maskedTextBox_Segundo;
-        System.Windows.Forms.MaskedTextBox maskedTextBox_Dia;
-        System.Windows.Forms.ComboBox comboBox_seleciona_BPS;
         System.Windows.Forms.Timer timer_watch_dog;
 
        System.Windows.Forms.MaskedTextBox maskedTextBox_Tag;
        System.Windows.Forms.MaskedTextBox maskedTextBox_serie;
        System.Windows.Forms.MaskedTextBox maskedTextBox_Local;
 
-        public double[] registro_atributo_5A;
-        public bool write_TAG, write_serie;
-        public bool relogio_pre_leitura_tipo_versao, coil_53_pre_leitura_tipo_versao;
+        public bool relogio_pre_leitura_tipo_versao;
          
         public char grafico_view;
         public string portname_string;
-        public byte[] config_geral2;
         
 
 
@@ -168,7 +142,6 @@ public partial class MainForm : System.Windows.Forms.Form
           timerMain.Enabled = true;
         }
 
-        public bool gravar_relogio_sistema;
 
         //--------------------------------------
         // RELÓGIO > WRITE
@@ -694,7 +667,6 @@ public partial class MainForm : System.Windows.Forms.Form
             relogio_view();
        }
 
-       public long time_tic_dnp;      
 
        private void maskedTextBox2_KeyPress_1(object sender, KeyPressEventArgs e)
        {

@@ -8,10 +8,8 @@ namespace Microsoft.Samples.SerialTest {
     public partial class MainForm : System.Windows.Forms.Form {
         private System.Windows.Forms.CheckBox checkBox_set1_DN2_inv;
         private System.Windows.Forms.Label label201;
-        private System.Windows.Forms.CheckBox checkBox_set1_DF2_inv;
         private System.Windows.Forms.Label label256;
         private System.Windows.Forms.Label label742;
-        private System.Windows.Forms.CheckBox checkBox_set1_DF1_inv;
         private System.Windows.Forms.CheckBox checkBox_set1_DN1_nd;
         private System.Windows.Forms.CheckBox checkBox_set1_DN2_nd;
         private System.Windows.Forms.CheckBox checkBox_set1_DF2_nd;
@@ -40,36 +38,23 @@ namespace Microsoft.Samples.SerialTest {
         private System.Windows.Forms.CheckBox checkBox_TripOscH_S37;
         private System.Windows.Forms.CheckBox checkBox_TripOscH_S37_46;
         private System.Windows.Forms.CheckBox checkBox_PartOscH_S37_46;
-        private TreeView treeView1;
         private Button button_x;
         public const int INICIO_REGISTROS_SET2 = 300;
-        public int indice_do_atributo;
         private GroupBox groupBox12;
         private MaskedTextBox maskedTextBox_reg173;
         private MaskedTextBox maskedTextBox_reg174;
         private CheckBox checkBox_REG_HAB_51GS;
-        private CheckBox checkBox_set1_DN1_inv;
         private Label label734;
         private MaskedTextBox maskedTextBox_reg97;
         private CheckBox checkBox238;
         private CheckBox checkBox241;
         private CheckBox checkBox205;
         private CheckBox checkBox208;
-        private CheckBox checkBox172;
         private CheckBox checkBox175;
-        private CheckBox checkBox124;
         private CheckBox checkBox127;
-        private CheckBox checkBox91;
         private CheckBox checkBox94;
-        private CheckBox checkBox58;
         private CheckBox checkBox61;
-        private CheckBox checkBox17;
         private CheckBox checkBox14;
-        private CheckBox checkBox_HabOsc;
-        public ToolTip toolTip1;
-        public double[] registro_atributo_5A;
-        public byte[] config_geral1;
-        public byte[] config_set1;
 
 		/// <summary>
 		/// Turns function 37 on or off in config_geral1 and enables or disables every field that

@@ -9,9 +9,6 @@ namespace Microsoft.Samples.SerialTest
     {
         #region Eventos
 
-        private TextBox textBox_mensagens;
-        private Button button_ler_arquivo_config;
-        private Button button_ler_config_icone;
         private int Conta;
         private void timer_Piscar_Tick(System.Object sender, System.EventArgs e)
         {

@@ -7,7 +7,7 @@ namespace Microsoft.Samples.SerialTest
     using System.Security.Policy;
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
-    using static Microsoft.Samples.SerialTest.Modbus;
+    using static Microsoft.Samples.SerialTest.Serial_modbus;
 
     public partial class MainForm : System.Windows.Forms.Form
     {

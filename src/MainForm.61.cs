@@ -7,31 +7,15 @@ namespace Microsoft.Samples.SerialTest
     /// <summary>
     /// Summary description for MainForm.
     /// </summary>
-    public class MainForm : System.Windows.Forms.Form
+    public partial class MainForm : System.Windows.Forms.Form
     {
         public const double FRAC_7 = 10;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg171;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg169;
         private System.Windows.Forms.Panel panel_fasores3;
         private System.Windows.Forms.DataVisualization.Charting.Chart chart1;
         private System.Windows.Forms.CheckBox checkBox_REG_HAB_PV0;
-        public const int INICIO_REGISTROS_SET2 = 300;
 
-        public int indice_do_atributo;
 
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg173;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg174;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg163;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg161;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg160;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg158;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg155;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg153;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg152;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_IF51;
-        private System.Windows.Forms.MaskedTextBox maskedTextBox_reg156;
-        public double[] registro_atributo_5A;
-        public byte[] config_es;
         private static int[] SEGUNDOS_POR_ANO ={
 17280,
 14445,

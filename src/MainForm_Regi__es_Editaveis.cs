@@ -16,9 +16,6 @@ namespace Microsoft.Samples.SerialTest
         private MaskedTextBox maskedTextBox_reg203;
         private MaskedTextBox maskedTextBox_reg202;
         private MaskedTextBox maskedTextBox_reg204;
-        private MaskedTextBox maskedTextBox_reg184;
-        private MaskedTextBox maskedTextBox_reg185;
-        private ComboBox comboBox_SetVisualizado;
         private MaskedTextBox maskedTextBox_reg201;
         private MaskedTextBox maskedTextBox_reg200;
         private MaskedTextBox maskedTextBox_reg196;
@@ -39,13 +36,10 @@ namespace Microsoft.Samples.SerialTest
         private MaskedTextBox maskedTextBox_reg188;
 
         //Variavel que guarda o registro que está sendo definido com o valor do limte inferior e superior
-        public int indice_do_atributo = 0;
 
         //Variavel que recebe o valor que é digitado em cada um dos campos dos registros editaveis
-        public double temp_double = 0;
 
         //Array que recebe os limites dos registros 
-        public double[] registro_atributo_5A;
 
         #endregion
 

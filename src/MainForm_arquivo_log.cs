@@ -204,7 +204,7 @@ namespace Microsoft.Samples.SerialTest
 						button_ler_config_icone.BackColor = System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control);
 						button_ler_arquivo_config.BackColor = System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control);
 					}
-					pictureBox_Comunicacao.BackgroundImage = Microsoft.Samples.SerialTest.SerialURP.Properties.Resources.Comunicação_Icone_URP_60xx;
+					pictureBox_Comunicacao.BackgroundImage = SerialURP.Properties.Resources.Comunicação_Icone_URP_60xx;
 					toolTip1.SetToolTip(this.pictureBox_Comunicacao, "Configurações do Relé ou Arquivo carregado");
 					// Each view flag is set only while its view method runs, so handlers can tell
 					// a programmatic refresh from a user edit.

@@ -6,34 +6,14 @@ namespace Microsoft.Samples.SerialTest
     using System.Management;
     public partial class MainForm : Form
     {
-        private CheckBox checkBox_set1_DN2_inv;
-        private MaskedTextBox maskedTextBox_reg171;
         private MaskedTextBox maskedTextBox_reg170;
         private MaskedTextBox maskedTextBox_reg172;
-        private ComboBox comboBox_SetVisualizado;
-        public int indice_do_atributo;
-        private float rtc_FN_float, rtc_GS_float;
-        public double temp_double;
-        public float temp_float;
-        public int ptr_buffer;
-        private MaskedTextBox maskedTextBox_reg173;
-        private MaskedTextBox maskedTextBox_reg174;
-        private MaskedTextBox maskedTextBox_reg180;
         private MaskedTextBox maskedTextBox_reg179;
         private MaskedTextBox maskedTextBox_reg178;
         private MaskedTextBox maskedTextBox_reg177;
         private MaskedTextBox maskedTextBox_reg175;
         private ComboBox comboBox_reg176;
-        private MaskedTextBox maskedTextBox_IN_N_D;
-        public string SelecaoProduto;
-        public string NaoSensivel;
-        public double[] registro_atributo_5A;
-        public bool parametro_corrente;
         
-        public byte[] config_set1;
-        public byte[] config_set2;
-        public byte[] config_set3;
-        public byte[] config_set4;
         private void checkBox_set1_DN2_inv_CheckedChanged(object sender, System.EventArgs e)
         {
             // Each attribute holds five doubles in registro_atributo_5A: minimum at +0, maximum at

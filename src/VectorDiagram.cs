@@ -58,8 +58,8 @@ namespace Microsoft.Samples.SerialTest
             mWidthPixels = WidthPixels;
             mHeightPixels = HeightPixels;
 
-            // The 16 bpp RGB555 format has no alpha channel, so everything drawn on it is opaque.
-            mBitmap = new Bitmap(WidthPixels, HeightPixels, System.Drawing.Imaging.PixelFormat.Format16bppRgb555);
+            // The 24 bpp RGB format has no alpha channel, so everything drawn on it is opaque.
+            mBitmap = new Bitmap(WidthPixels, HeightPixels, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             mGraphics = System.Drawing.Graphics.FromImage(mBitmap);
             // The background is filled before the transform is set, so these pixel dimensions
             // cover the whole bitmap.
