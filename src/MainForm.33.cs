@@ -172,23 +172,37 @@ namespace Microsoft.Samples.SerialTest
                     { groupBox_relig_79I.Location = new System.Drawing.Point(532, 185); }
                     { groupBox40.Location = new System.Drawing.Point(532, 415); }
 
+                    path = "c:\\Calvano\\VCR5500";
+                    path_72a250_default = "c:\\Calvano\\VCR5500\\VCR550x_72a250_default.rcf";
+                    path_20a80_default = "c:\\Calvano\\VCR5500\\VCR550x_20a80_default.rcf";
+                    path_oscilo1 = "c:\\Calvano\\VCR5500\\Oscilo_1A_6A_10A_20V_60V_100V_14a.ros";
+                    path_oscilo_v3
+                    = "c:\\Calvano\\VCR5500\\Oscilo_v3_Pre_falta_23.ros";
+                    path_eventos1 = "c:\\Calvano\\VCR5500\\Eventos.rev";
+                    path_eventos_v3
+                    = "c:\\Calvano\\VCR5500\\Eventos_v3.rev";
+                    path_perfil1 = "c:\\Calvano\\VCR5500\\Perfil.rpc";
+                    path_perfil_v3
+                    = "c:\\Calvano\\VCR5500\\Perfil_v3.rpc";
+                    path_ini
+                    = "c:\\Calvano\\VCR5500\\VCR5500.ini";
+                    path_log = "c:\\Calvano\\VCR5500\\LOG.txt";
+                    if (SelecaoProduto_IO != "VCR")
+                    {//SEM LOGISTICA REVERSA: OS MESMOS ARQUIVOS, COM O NOME E NA PASTA DO URP5500
+                        path = path.Replace("VCR", "URP");
+                        path_72a250_default = path_72a250_default.Replace("VCR", "URP");
+                        path_20a80_default = path_20a80_default.Replace("VCR", "URP");
+                        path_oscilo1 = path_oscilo1.Replace("VCR", "URP");
+                        path_oscilo_v3 = path_oscilo_v3.Replace("VCR", "URP");
+                        path_eventos1 = path_eventos1.Replace("VCR", "URP");
+                        path_eventos_v3 = path_eventos_v3.Replace("VCR", "URP");
+                        path_perfil1 = path_perfil1.Replace("VCR", "URP");
+                        path_perfil_v3 = path_perfil_v3.Replace("VCR", "URP");
+                        path_ini = path_ini.Replace("VCR", "URP");
+                        path_log = path_log.Replace("VCR", "URP");
+                    }
                     if (SelecaoProduto_IO == "VCR")
                     {//PARA VERSÃO COM LOGISTICA REVERSA
-                        path = "c:\\Calvano\\VCR5500";
-                        path_72a250_default = "c:\\Calvano\\VCR5500\\VCR550x_72a250_default.rcf";
-                        path_20a80_default = "c:\\Calvano\\VCR5500\\VCR550x_20a80_default.rcf";
-                        path_oscilo1 = "c:\\Calvano\\VCR5500\\Oscilo_1A_6A_10A_20V_60V_100V_14a.ros";
-                        path_oscilo_v3
-                        = "c:\\Calvano\\VCR5500\\Oscilo_v3_Pre_falta_23.ros";
-                        path_eventos1 = "c:\\Calvano\\VCR5500\\Eventos.rev";
-                        path_eventos_v3
-                        = "c:\\Calvano\\VCR5500\\Eventos_v3.rev";
-                        path_perfil1 = "c:\\Calvano\\VCR5500\\Perfil.rpc";
-                        path_perfil_v3
-                        = "c:\\Calvano\\VCR5500\\Perfil_v3.rpc";
-                        path_ini
-                        = "c:\\Calvano\\VCR5500\\VCR5500.ini";
-                        path_log = "c:\\Calvano\\VCR5500\\LOG.txt";
 
 						//REMOVE OPÇÕES FORA DE SERVIÇO DA GRADE [48,66,49] E FORÇA HABILITAÇÃO DOS POTENCIAL/CORRENTE -> OSCILO
 						checkBox381.Visible = false;
@@ -2376,19 +2390,9 @@ namespace Microsoft.Samples.SerialTest
 
             if (File.Exists(path_ini) == true)
             {
-                button_ler_config_icone.Enabled = true;
-                button_ler_arquivo_config.Enabled = true;
-                aceito = true;
-                textBox_mensagens.Text = "Para iniciar uma programação, ler rele ou arquivo";
-                textBox_mensagens.BackColor = System.Drawing.Color.Gold;
-
-                button4.Visible = false;
-                button4.Enabled = false;
-                button5.Visible = false;
-                button5.Enabled = false;
-
-                tabControl1.SelectedTab = tabPage_config;
+                termo_aceito();
             }
+            else textBox_mensagens.Text = "AGUARDANDO TERMO DE RESPONSABILIDADE";
             #endregion
             #region Verificando o diretorio correspondente ao modelo selecionado/exibindo TEXTBOX
             try
@@ -2544,5 +2548,38 @@ namespace Microsoft.Samples.SerialTest
 
         }
         #endregion
+
+        /// <summary>
+        /// Termo de responsabilidade aceito: libera a leitura do relé e de arquivo e esconde os
+        /// botões do termo.
+        /// </summary>
+        private void termo_aceito()
+        {
+            button_ler_config_icone.Enabled = true;
+            button_ler_arquivo_config.Enabled = true;
+            aceito = true;
+            textBox_mensagens.Text = "Para iniciar uma programação, ler rele ou arquivo";
+            textBox_mensagens.BackColor = System.Drawing.Color.Gold;
+
+            button4.Visible = false;
+            button4.Enabled = false;
+            button5.Visible = false;
+            button5.Enabled = false;
+
+            tabControl1.SelectedTab = tabPage_config;
+        }
+
+        // Aceitar o termo grava o arquivo de inicialização do modelo, e o próximo início não o pede.
+        private void button4_Click(object sender, EventArgs e)
+        {
+            File.Create(path_ini).Dispose();
+            termo_aceito();
+        }
+
+        // Recusar o termo fecha o programa.
+        private void button5_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

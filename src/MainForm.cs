@@ -20,12 +20,27 @@ namespace Microsoft.Samples.SerialTest
         /// the entry point must keep STAThread.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             // Visual styles must be enabled before the first form is created, or the controls draw
             // in the classic style.
             System.Windows.Forms.Application.EnableVisualStyles();
-            System.Windows.Forms.Application.Run(new MainForm());
+            MainForm form = new MainForm();
+            // Linha de comando: MODELO [VCR] [IT] [NS] [ENGENHARIA] [arquivo de teste sem ".rcf"].
+            // Sem modelo, vale o modelo que Versao_text nomeia.
+            form.SelecaoProduto = args.Length > 0 ? args[0] : form.Versao_text.Substring(0, 6);
+            for (int i = 1; i < args.Length; i++)
+            {
+                switch (args[i])
+                {
+                    case "VCR": form.SelecaoProduto_IO = args[i]; break;
+                    case "IT": form.ImagemTermica = args[i]; break;
+                    case "NS": form.NaoSensivel = args[i]; break;
+                    case "ENGENHARIA": form.SelecaoVersao = args[i]; break;
+                    default: form.ArquivoTeste = args[i]; break;
+                }
+            }
+            System.Windows.Forms.Application.Run(form);
         }
 
         /// <summary>
