@@ -520,6 +520,7 @@ namespace Microsoft.Samples.SerialTest
                             {
                                 // fecha o objeto com a porta serial
                                 com.Close();
+                                CloseThreads();
                                 disposed = true;
                             }
                             catch (UnauthorizedAccessException)
