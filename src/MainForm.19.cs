@@ -32,7 +32,7 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.Button button_coil_61;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_IN_N_D;
         public System.Windows.Forms.ToolTip toolTip1;
-        public int[] registro_atributo_5A = null;
+        public int[] registro_atributo_5A = (int[])REGISTRO_ATRIBUTO_5A.Clone();
         public byte[] identifica_xb_rl = new byte[220];
 
         /// <summary>

@@ -42,8 +42,8 @@ public partial class MainForm : System.Windows.Forms.Form
 
         #region (Variaveis Registros Remotos 1)
 
-        public int  []  medidas_atributo_1 = new int [QUANTIDADE_REGISTROS_MEDIDA_1 * 5];
-        public double[] medidas_atributo_2 = new double[QUANTIDADE_REGISTROS_MEDIDA_2 * 5];
+        public int  []  medidas_atributo_1 = (int[])MEDIDAS_ATRIBUTO_1.Clone();
+        public double[] medidas_atributo_2 = (double[])MEDIDAS_ATRIBUTO_2.Clone();
         #endregion
 
 
