@@ -246,7 +246,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox72_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -268,7 +268,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox71_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;

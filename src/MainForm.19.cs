@@ -263,13 +263,13 @@ namespace Microsoft.Samples.SerialTest
             // The decoded value is the raw 16-bit word divided by 256. For example, 0x0180 gives
             // 1.5.
             temp_float = temp_int_16 / (float)256;
-            if (((SelecaoProduto == "5500-1") || (SelecaoProduto == "6600-1")) && (parametro_corrente == true))
+            if (((SelecaoProduto == "5500-1") || (SelecaoProduto == "6000-1")) && (parametro_corrente == true))
                 temp_float = temp_float / (float)5;
 
             // The tolerance here is 0.004, about one step of 1/256.
             if (((temp_float - temp_double) > 0.004) || ((temp_double - temp_float) > 0.004))
             {
-                if (((SelecaoProduto == "5500-1") || (SelecaoProduto == "6600-1")) && (parametro_corrente == true))
+                if (((SelecaoProduto == "5500-1") || (SelecaoProduto == "6000-1")) && (parametro_corrente == true))
                     temp_double = temp_double * (float)5;
                 // Zero falls into the else branch. The magnitude 0 then complements to 0xFF and
                 // 0xFF.

@@ -14,8 +14,8 @@ namespace Microsoft.Samples.SerialTest
             // Verifica se a exibição da configuração não está em execução
             if (!config_es_view_run)
             {
-                // Define o índice do atributo como 2415
-                indice_do_atributo = 2415;
+                // Define o índice do atributo como 2915
+                indice_do_atributo = 2915;
 
                 // Se checkBox823 estiver marcado, define o bit correspondente em config_set4
                 if (checkBox823.CheckState == CheckState.Checked) config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1; else config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 254;
