@@ -7,13 +7,13 @@
 #   e.g. stubs/relay-link.sh 335 11.05      (a 6100-5; the arguments are RelayStub's, see
 #        stubs/RelayStub/Program.cs)
 # The program's end is $RELAY_PORT (default /dev/ttyUSB9); the stand-in's end is
-# /tmp/relay-stub-pty. Build the stand-in first (dotnet build stubs/RelayStub/RelayStub.csproj)
+# $RELAY_STUB_PTY (default /tmp/relay-stub-pty). Build the stand-in first (dotnet build stubs/RelayStub/RelayStub.csproj)
 # and start the program with LD_PRELOAD=stubs/ptyshim/ptyshim.so (gcc -shared -fPIC -o
 # stubs/ptyshim/ptyshim.so stubs/ptyshim/ptyshim.c -ldl) so that Mono's SerialPort opens the pty.
 # Stop it with SIGTERM or Ctrl-C: both socat and the stand-in end.
 cd "$(dirname "$0")/.." || exit 1
 PORTA=${RELAY_PORT:-/dev/ttyUSB9}
-STUB_PTY=/tmp/relay-stub-pty
+STUB_PTY=${RELAY_STUB_PTY:-/tmp/relay-stub-pty}
 EXE=${RELAY_STUB_EXE:-$(ls stubs/RelayStub/bin/*/net48/RelayStub.exe 2>/dev/null | head -n 1)}
 if [ -z "$EXE" ]; then
     echo "relay-link.sh: RelayStub.exe not built (dotnet build stubs/RelayStub/RelayStub.csproj)" >&2

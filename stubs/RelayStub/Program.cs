@@ -34,7 +34,7 @@
 // A write of 799 is the password: equal to the stored one it clears bit 15 of 780 (the first
 // byte's 0x80, "wrong password"), else it sets it.
 // Each request prints one line on stdout: "FC03 addr qty", "FC05 coil FF00", "FC06 addr value",
-// "FC16 addr qty" (addresses and values in decimal, the coil value in hex).
+// "FC16 addr qty v1 v2 ..." (addresses and values in decimal, the coil value in hex).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -191,14 +191,16 @@ namespace RelayStub
                     Array.Copy(q, resposta, 6);
                     break;
                 case 16:
-                    Console.WriteLine("FC16 " + endereco + " " + valor);
+                    string escritos = "";
                     for (int i = 0; i < valor; i++)
                     {
                         // Bytes missing from a short frame count as 0.
                         int hi = 7 + 2 * i < q.Length - 2 ? q[7 + 2 * i] : 0;
                         int lo = 8 + 2 * i < q.Length - 2 ? q[8 + 2 * i] : 0;
                         escreve(endereco + i, (ushort)((hi << 8) | lo));
+                        escritos += " " + ((hi << 8) | lo);
                     }
+                    Console.WriteLine("FC16 " + endereco + " " + valor + escritos);
                     resposta = new byte[8];
                     Array.Copy(q, resposta, 6);
                     break;
