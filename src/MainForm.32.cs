@@ -51,7 +51,7 @@ namespace Microsoft.Samples.SerialTest
         public byte[] religador_reg = new byte[41];
         public byte[] oscilo_ganhos = new byte[19];
         public byte[] calibracao = new byte[53];
-        public byte[] horario = new byte[101];
+        public byte[] horario = new byte[103];
         public byte[] buffer_rel = new byte[16]; //LIMPAR COM FF, PQ O RELÉ PODE INSERIR BYTE NO FINAL, GERANDO CRC INVÁLIDO QUANDO SE ESPERA Q A RESPOSTA SEJA MAIOR QUE 16 BYTES
         //ROTINA PARA GRAVAR O DATAHORA DO RELÉ NO ARQUIVO OSCILOGRAFIA.DAT
         public long time_tic_dnp = 0;

@@ -81,7 +81,7 @@ namespace Microsoft.Samples.SerialTest
 		private System.Windows.Forms.TextBox textBox4;
 		private System.Windows.Forms.TextBox textBox22;
 		private System.Windows.Forms.TextBox textBox21;
-		public double[] religador_atributo;
+		public double[] religador_atributo = (double[])RELIGADOR_ATRIBUTO.Clone();
 		public bool lendo_medidas;
 		public bool IDENTIFICA_COM_1;
 		public bool religador_pre_leitura_tipo_versao;

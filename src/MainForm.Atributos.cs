@@ -88,7 +88,7 @@ namespace Microsoft.Samples.SerialTest
                  0,    255,   4, (int)RTC_RTC_F,  // 68 PreI2tB
                  0,    255,   4, (int)RTC_RTC_F,  // 69 PreI2tC
                  0,      1,   6, 0,               // 70
-                 0,    255,   0, 0,               // 71
+                 0,    255,   4, 0,               // 71
                  0,    255,   1, 0,               // 72
                  0,      1,   6, 0,               // 73
                  0,    255,   1, 0,               // 74 Hab-37
@@ -779,6 +779,20 @@ namespace Microsoft.Samples.SerialTest
                 tabela[registro * 5 + 2] = 3 + 2 * registro;
                 tabela[registro * 5 + 3] = (registro < 9) ? 11 : 4;
             }
+            return tabela;
+        }
+
+        /// <summary>
+        /// Recloser/I2t block (registers 764..782, religador_reg): religador_view reads only the
+        /// byte offset [+2] of each register's record.
+        /// </summary>
+        public static readonly double[] RELIGADOR_ATRIBUTO = monta_religador_atributo();
+
+        private static double[] monta_religador_atributo()
+        {
+            double[] tabela = new double[19 * 5];
+            for (int registro = 0; registro < 19; registro++)
+                tabela[registro * 5 + 2] = 3 + 2 * registro;
             return tabela;
         }
     }

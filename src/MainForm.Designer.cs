@@ -5709,6 +5709,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox37.Size = new System.Drawing.Size(81, 17);
             this.checkBox37.TabIndex = 8;
             this.checkBox37.Text = "checkBox37";
+            this.checkBox37.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox38
             // 
@@ -5718,6 +5719,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox38.Size = new System.Drawing.Size(81, 17);
             this.checkBox38.TabIndex = 9;
             this.checkBox38.Text = "checkBox38";
+            this.checkBox38.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox39
             // 
@@ -5727,6 +5729,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox39.Size = new System.Drawing.Size(81, 17);
             this.checkBox39.TabIndex = 10;
             this.checkBox39.Text = "checkBox39";
+            this.checkBox39.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox71
             // 
@@ -5736,6 +5739,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox71.Size = new System.Drawing.Size(81, 17);
             this.checkBox71.TabIndex = 11;
             this.checkBox71.Text = "checkBox71";
+            this.checkBox71.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox72
             // 
@@ -5745,6 +5749,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox72.Size = new System.Drawing.Size(81, 17);
             this.checkBox72.TabIndex = 12;
             this.checkBox72.Text = "checkBox72";
+            this.checkBox72.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox104
             // 
@@ -5754,6 +5759,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox104.Size = new System.Drawing.Size(87, 17);
             this.checkBox104.TabIndex = 13;
             this.checkBox104.Text = "checkBox104";
+            this.checkBox104.CheckedChanged += new System.EventHandler(this.checkBox185_CheckedChanged);
             // 
             // checkBox105
             // 
@@ -5763,6 +5769,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox105.Size = new System.Drawing.Size(87, 17);
             this.checkBox105.TabIndex = 14;
             this.checkBox105.Text = "checkBox105";
+            this.checkBox105.CheckedChanged += new System.EventHandler(this.checkBox185_CheckedChanged);
             // 
             // checkBox107
             // 
@@ -5772,6 +5779,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox107.Size = new System.Drawing.Size(87, 17);
             this.checkBox107.TabIndex = 15;
             this.checkBox107.Text = "checkBox107";
+            this.checkBox107.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox152
             // 
@@ -5781,6 +5789,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox152.Size = new System.Drawing.Size(87, 17);
             this.checkBox152.TabIndex = 16;
             this.checkBox152.Text = "checkBox152";
+            this.checkBox152.CheckedChanged += new System.EventHandler(this.checkBox185_CheckedChanged);
             // 
             // checkBox153
             // 
@@ -5790,6 +5799,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox153.Size = new System.Drawing.Size(87, 17);
             this.checkBox153.TabIndex = 17;
             this.checkBox153.Text = "checkBox153";
+            this.checkBox153.CheckedChanged += new System.EventHandler(this.checkBox185_CheckedChanged);
             // 
             // checkBox185
             // 
@@ -5809,6 +5819,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox270.Size = new System.Drawing.Size(87, 17);
             this.checkBox270.TabIndex = 19;
             this.checkBox270.Text = "checkBox270";
+            this.checkBox270.CheckedChanged += new System.EventHandler(this.checkBox365_CheckedChanged);
             // 
             // checkBox271
             // 
@@ -5818,6 +5829,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox271.Size = new System.Drawing.Size(87, 17);
             this.checkBox271.TabIndex = 20;
             this.checkBox271.Text = "checkBox271";
+            this.checkBox271.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox272
             // 
@@ -5827,6 +5839,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox272.Size = new System.Drawing.Size(87, 17);
             this.checkBox272.TabIndex = 21;
             this.checkBox272.Text = "checkBox272";
+            this.checkBox272.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox273
             // 
@@ -5836,6 +5849,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox273.Size = new System.Drawing.Size(87, 17);
             this.checkBox273.TabIndex = 22;
             this.checkBox273.Text = "checkBox273";
+            this.checkBox273.CheckedChanged += new System.EventHandler(this.checkBox368_CheckedChanged);
             // 
             // checkBox274
             // 
@@ -5845,6 +5859,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox274.Size = new System.Drawing.Size(87, 17);
             this.checkBox274.TabIndex = 23;
             this.checkBox274.Text = "checkBox274";
+            this.checkBox274.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox275
             // 
@@ -5854,6 +5869,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox275.Size = new System.Drawing.Size(87, 17);
             this.checkBox275.TabIndex = 24;
             this.checkBox275.Text = "checkBox275";
+            this.checkBox275.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox276
             // 
@@ -5863,6 +5879,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox276.Size = new System.Drawing.Size(87, 17);
             this.checkBox276.TabIndex = 25;
             this.checkBox276.Text = "checkBox276";
+            this.checkBox276.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox277
             // 
@@ -5872,6 +5889,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox277.Size = new System.Drawing.Size(87, 17);
             this.checkBox277.TabIndex = 26;
             this.checkBox277.Text = "checkBox277";
+            this.checkBox277.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox278
             // 
@@ -5881,6 +5899,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox278.Size = new System.Drawing.Size(87, 17);
             this.checkBox278.TabIndex = 27;
             this.checkBox278.Text = "checkBox278";
+            this.checkBox278.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox279
             // 
@@ -5890,6 +5909,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox279.Size = new System.Drawing.Size(87, 17);
             this.checkBox279.TabIndex = 28;
             this.checkBox279.Text = "checkBox279";
+            this.checkBox279.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox280
             // 
@@ -5899,6 +5919,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox280.Size = new System.Drawing.Size(87, 17);
             this.checkBox280.TabIndex = 29;
             this.checkBox280.Text = "checkBox280";
+            this.checkBox280.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox281
             // 
@@ -5908,6 +5929,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox281.Size = new System.Drawing.Size(87, 17);
             this.checkBox281.TabIndex = 30;
             this.checkBox281.Text = "checkBox281";
+            this.checkBox281.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox282
             // 
@@ -5917,6 +5939,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox282.Size = new System.Drawing.Size(87, 17);
             this.checkBox282.TabIndex = 31;
             this.checkBox282.Text = "checkBox282";
+            this.checkBox282.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox283
             // 
@@ -5926,6 +5949,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox283.Size = new System.Drawing.Size(87, 17);
             this.checkBox283.TabIndex = 32;
             this.checkBox283.Text = "checkBox283";
+            this.checkBox283.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox284
             // 
@@ -5935,6 +5959,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox284.Size = new System.Drawing.Size(87, 17);
             this.checkBox284.TabIndex = 33;
             this.checkBox284.Text = "checkBox284";
+            this.checkBox284.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox285
             // 
@@ -5944,6 +5969,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox285.Size = new System.Drawing.Size(87, 17);
             this.checkBox285.TabIndex = 34;
             this.checkBox285.Text = "checkBox285";
+            this.checkBox285.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox286
             // 
@@ -5953,6 +5979,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox286.Size = new System.Drawing.Size(87, 17);
             this.checkBox286.TabIndex = 35;
             this.checkBox286.Text = "checkBox286";
+            this.checkBox286.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox287
             // 
@@ -5962,6 +5989,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox287.Size = new System.Drawing.Size(87, 17);
             this.checkBox287.TabIndex = 36;
             this.checkBox287.Text = "checkBox287";
+            this.checkBox287.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox288
             // 
@@ -5971,6 +5999,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox288.Size = new System.Drawing.Size(87, 17);
             this.checkBox288.TabIndex = 37;
             this.checkBox288.Text = "checkBox288";
+            this.checkBox288.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox289
             // 
@@ -5980,6 +6009,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox289.Size = new System.Drawing.Size(87, 17);
             this.checkBox289.TabIndex = 38;
             this.checkBox289.Text = "checkBox289";
+            this.checkBox289.CheckedChanged += new System.EventHandler(this.checkBox365_CheckedChanged);
             // 
             // checkBox290
             // 
@@ -5989,6 +6019,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox290.Size = new System.Drawing.Size(87, 17);
             this.checkBox290.TabIndex = 39;
             this.checkBox290.Text = "checkBox290";
+            this.checkBox290.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox291
             // 
@@ -5998,6 +6029,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox291.Size = new System.Drawing.Size(87, 17);
             this.checkBox291.TabIndex = 40;
             this.checkBox291.Text = "checkBox291";
+            this.checkBox291.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox292
             // 
@@ -6007,6 +6039,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox292.Size = new System.Drawing.Size(87, 17);
             this.checkBox292.TabIndex = 41;
             this.checkBox292.Text = "checkBox292";
+            this.checkBox292.CheckedChanged += new System.EventHandler(this.checkBox368_CheckedChanged);
             // 
             // checkBox293
             // 
@@ -6016,6 +6049,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox293.Size = new System.Drawing.Size(87, 17);
             this.checkBox293.TabIndex = 42;
             this.checkBox293.Text = "checkBox293";
+            this.checkBox293.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox294
             // 
@@ -6025,6 +6059,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox294.Size = new System.Drawing.Size(87, 17);
             this.checkBox294.TabIndex = 43;
             this.checkBox294.Text = "checkBox294";
+            this.checkBox294.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox295
             // 
@@ -6034,6 +6069,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox295.Size = new System.Drawing.Size(87, 17);
             this.checkBox295.TabIndex = 44;
             this.checkBox295.Text = "checkBox295";
+            this.checkBox295.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox296
             // 
@@ -6043,6 +6079,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox296.Size = new System.Drawing.Size(87, 17);
             this.checkBox296.TabIndex = 45;
             this.checkBox296.Text = "checkBox296";
+            this.checkBox296.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox297
             // 
@@ -6052,6 +6089,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox297.Size = new System.Drawing.Size(87, 17);
             this.checkBox297.TabIndex = 46;
             this.checkBox297.Text = "checkBox297";
+            this.checkBox297.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox298
             // 
@@ -6061,6 +6099,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox298.Size = new System.Drawing.Size(87, 17);
             this.checkBox298.TabIndex = 47;
             this.checkBox298.Text = "checkBox298";
+            this.checkBox298.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox299
             // 
@@ -6070,6 +6109,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox299.Size = new System.Drawing.Size(87, 17);
             this.checkBox299.TabIndex = 48;
             this.checkBox299.Text = "checkBox299";
+            this.checkBox299.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox300
             // 
@@ -6079,6 +6119,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox300.Size = new System.Drawing.Size(87, 17);
             this.checkBox300.TabIndex = 49;
             this.checkBox300.Text = "checkBox300";
+            this.checkBox300.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox301
             // 
@@ -6088,6 +6129,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox301.Size = new System.Drawing.Size(87, 17);
             this.checkBox301.TabIndex = 50;
             this.checkBox301.Text = "checkBox301";
+            this.checkBox301.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox302
             // 
@@ -6097,6 +6139,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox302.Size = new System.Drawing.Size(87, 17);
             this.checkBox302.TabIndex = 51;
             this.checkBox302.Text = "checkBox302";
+            this.checkBox302.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox303
             // 
@@ -6106,6 +6149,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox303.Size = new System.Drawing.Size(87, 17);
             this.checkBox303.TabIndex = 52;
             this.checkBox303.Text = "checkBox303";
+            this.checkBox303.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox304
             // 
@@ -6115,6 +6159,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox304.Size = new System.Drawing.Size(87, 17);
             this.checkBox304.TabIndex = 53;
             this.checkBox304.Text = "checkBox304";
+            this.checkBox304.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox305
             // 
@@ -6124,6 +6169,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox305.Size = new System.Drawing.Size(87, 17);
             this.checkBox305.TabIndex = 54;
             this.checkBox305.Text = "checkBox305";
+            this.checkBox305.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox306
             // 
@@ -6133,6 +6179,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox306.Size = new System.Drawing.Size(87, 17);
             this.checkBox306.TabIndex = 55;
             this.checkBox306.Text = "checkBox306";
+            this.checkBox306.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox307
             // 
@@ -6142,6 +6189,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox307.Size = new System.Drawing.Size(87, 17);
             this.checkBox307.TabIndex = 56;
             this.checkBox307.Text = "checkBox307";
+            this.checkBox307.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox308
             // 
@@ -6151,6 +6199,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox308.Size = new System.Drawing.Size(87, 17);
             this.checkBox308.TabIndex = 57;
             this.checkBox308.Text = "checkBox308";
+            this.checkBox308.CheckedChanged += new System.EventHandler(this.checkBox365_CheckedChanged);
             // 
             // checkBox309
             // 
@@ -6160,6 +6209,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox309.Size = new System.Drawing.Size(87, 17);
             this.checkBox309.TabIndex = 58;
             this.checkBox309.Text = "checkBox309";
+            this.checkBox309.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox310
             // 
@@ -6169,6 +6219,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox310.Size = new System.Drawing.Size(87, 17);
             this.checkBox310.TabIndex = 59;
             this.checkBox310.Text = "checkBox310";
+            this.checkBox310.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox311
             // 
@@ -6178,6 +6229,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox311.Size = new System.Drawing.Size(87, 17);
             this.checkBox311.TabIndex = 60;
             this.checkBox311.Text = "checkBox311";
+            this.checkBox311.CheckedChanged += new System.EventHandler(this.checkBox368_CheckedChanged);
             // 
             // checkBox312
             // 
@@ -6187,6 +6239,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox312.Size = new System.Drawing.Size(87, 17);
             this.checkBox312.TabIndex = 61;
             this.checkBox312.Text = "checkBox312";
+            this.checkBox312.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox313
             // 
@@ -6196,6 +6249,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox313.Size = new System.Drawing.Size(87, 17);
             this.checkBox313.TabIndex = 62;
             this.checkBox313.Text = "checkBox313";
+            this.checkBox313.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox314
             // 
@@ -6205,6 +6259,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox314.Size = new System.Drawing.Size(87, 17);
             this.checkBox314.TabIndex = 63;
             this.checkBox314.Text = "checkBox314";
+            this.checkBox314.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox315
             // 
@@ -6214,6 +6269,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox315.Size = new System.Drawing.Size(87, 17);
             this.checkBox315.TabIndex = 64;
             this.checkBox315.Text = "checkBox315";
+            this.checkBox315.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox316
             // 
@@ -6223,6 +6279,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox316.Size = new System.Drawing.Size(87, 17);
             this.checkBox316.TabIndex = 65;
             this.checkBox316.Text = "checkBox316";
+            this.checkBox316.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox317
             // 
@@ -6232,6 +6289,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox317.Size = new System.Drawing.Size(87, 17);
             this.checkBox317.TabIndex = 66;
             this.checkBox317.Text = "checkBox317";
+            this.checkBox317.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox318
             // 
@@ -6241,6 +6299,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox318.Size = new System.Drawing.Size(87, 17);
             this.checkBox318.TabIndex = 67;
             this.checkBox318.Text = "checkBox318";
+            this.checkBox318.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox319
             // 
@@ -6250,6 +6309,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox319.Size = new System.Drawing.Size(87, 17);
             this.checkBox319.TabIndex = 68;
             this.checkBox319.Text = "checkBox319";
+            this.checkBox319.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox320
             // 
@@ -6259,6 +6319,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox320.Size = new System.Drawing.Size(87, 17);
             this.checkBox320.TabIndex = 69;
             this.checkBox320.Text = "checkBox320";
+            this.checkBox320.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox321
             // 
@@ -6268,6 +6329,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox321.Size = new System.Drawing.Size(87, 17);
             this.checkBox321.TabIndex = 70;
             this.checkBox321.Text = "checkBox321";
+            this.checkBox321.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox322
             // 
@@ -6277,6 +6339,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox322.Size = new System.Drawing.Size(87, 17);
             this.checkBox322.TabIndex = 71;
             this.checkBox322.Text = "checkBox322";
+            this.checkBox322.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox323
             // 
@@ -6286,6 +6349,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox323.Size = new System.Drawing.Size(87, 17);
             this.checkBox323.TabIndex = 72;
             this.checkBox323.Text = "checkBox323";
+            this.checkBox323.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox324
             // 
@@ -6295,6 +6359,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox324.Size = new System.Drawing.Size(87, 17);
             this.checkBox324.TabIndex = 73;
             this.checkBox324.Text = "checkBox324";
+            this.checkBox324.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox325
             // 
@@ -6304,6 +6369,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox325.Size = new System.Drawing.Size(87, 17);
             this.checkBox325.TabIndex = 74;
             this.checkBox325.Text = "checkBox325";
+            this.checkBox325.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox326
             // 
@@ -6313,6 +6379,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox326.Size = new System.Drawing.Size(87, 17);
             this.checkBox326.TabIndex = 75;
             this.checkBox326.Text = "checkBox326";
+            this.checkBox326.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox327
             // 
@@ -6322,6 +6389,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox327.Size = new System.Drawing.Size(87, 17);
             this.checkBox327.TabIndex = 76;
             this.checkBox327.Text = "checkBox327";
+            this.checkBox327.CheckedChanged += new System.EventHandler(this.checkBox365_CheckedChanged);
             // 
             // checkBox328
             // 
@@ -6331,6 +6399,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox328.Size = new System.Drawing.Size(87, 17);
             this.checkBox328.TabIndex = 77;
             this.checkBox328.Text = "checkBox328";
+            this.checkBox328.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox329
             // 
@@ -6340,6 +6409,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox329.Size = new System.Drawing.Size(87, 17);
             this.checkBox329.TabIndex = 78;
             this.checkBox329.Text = "checkBox329";
+            this.checkBox329.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox330
             // 
@@ -6349,6 +6419,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox330.Size = new System.Drawing.Size(87, 17);
             this.checkBox330.TabIndex = 79;
             this.checkBox330.Text = "checkBox330";
+            this.checkBox330.CheckedChanged += new System.EventHandler(this.checkBox368_CheckedChanged);
             // 
             // checkBox331
             // 
@@ -6358,6 +6429,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox331.Size = new System.Drawing.Size(87, 17);
             this.checkBox331.TabIndex = 80;
             this.checkBox331.Text = "checkBox331";
+            this.checkBox331.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox332
             // 
@@ -6367,6 +6439,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox332.Size = new System.Drawing.Size(87, 17);
             this.checkBox332.TabIndex = 81;
             this.checkBox332.Text = "checkBox332";
+            this.checkBox332.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox333
             // 
@@ -6376,6 +6449,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox333.Size = new System.Drawing.Size(87, 17);
             this.checkBox333.TabIndex = 82;
             this.checkBox333.Text = "checkBox333";
+            this.checkBox333.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox334
             // 
@@ -6385,6 +6459,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox334.Size = new System.Drawing.Size(87, 17);
             this.checkBox334.TabIndex = 83;
             this.checkBox334.Text = "checkBox334";
+            this.checkBox334.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox335
             // 
@@ -6394,6 +6469,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox335.Size = new System.Drawing.Size(87, 17);
             this.checkBox335.TabIndex = 84;
             this.checkBox335.Text = "checkBox335";
+            this.checkBox335.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox336
             // 
@@ -6403,6 +6479,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox336.Size = new System.Drawing.Size(87, 17);
             this.checkBox336.TabIndex = 85;
             this.checkBox336.Text = "checkBox336";
+            this.checkBox336.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox337
             // 
@@ -6412,6 +6489,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox337.Size = new System.Drawing.Size(87, 17);
             this.checkBox337.TabIndex = 86;
             this.checkBox337.Text = "checkBox337";
+            this.checkBox337.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox338
             // 
@@ -6421,6 +6499,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox338.Size = new System.Drawing.Size(87, 17);
             this.checkBox338.TabIndex = 87;
             this.checkBox338.Text = "checkBox338";
+            this.checkBox338.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox339
             // 
@@ -6430,6 +6509,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox339.Size = new System.Drawing.Size(87, 17);
             this.checkBox339.TabIndex = 88;
             this.checkBox339.Text = "checkBox339";
+            this.checkBox339.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox340
             // 
@@ -6439,6 +6519,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox340.Size = new System.Drawing.Size(87, 17);
             this.checkBox340.TabIndex = 89;
             this.checkBox340.Text = "checkBox340";
+            this.checkBox340.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox341
             // 
@@ -6448,6 +6529,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox341.Size = new System.Drawing.Size(87, 17);
             this.checkBox341.TabIndex = 90;
             this.checkBox341.Text = "checkBox341";
+            this.checkBox341.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox342
             // 
@@ -6457,6 +6539,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox342.Size = new System.Drawing.Size(87, 17);
             this.checkBox342.TabIndex = 91;
             this.checkBox342.Text = "checkBox342";
+            this.checkBox342.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox343
             // 
@@ -6466,6 +6549,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox343.Size = new System.Drawing.Size(87, 17);
             this.checkBox343.TabIndex = 92;
             this.checkBox343.Text = "checkBox343";
+            this.checkBox343.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox344
             // 
@@ -6475,6 +6559,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox344.Size = new System.Drawing.Size(87, 17);
             this.checkBox344.TabIndex = 93;
             this.checkBox344.Text = "checkBox344";
+            this.checkBox344.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox345
             // 
@@ -6484,6 +6569,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox345.Size = new System.Drawing.Size(87, 17);
             this.checkBox345.TabIndex = 94;
             this.checkBox345.Text = "checkBox345";
+            this.checkBox345.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox346
             // 
@@ -6493,6 +6579,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox346.Size = new System.Drawing.Size(87, 17);
             this.checkBox346.TabIndex = 95;
             this.checkBox346.Text = "checkBox346";
+            this.checkBox346.CheckedChanged += new System.EventHandler(this.checkBox365_CheckedChanged);
             // 
             // checkBox347
             // 
@@ -6502,6 +6589,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox347.Size = new System.Drawing.Size(87, 17);
             this.checkBox347.TabIndex = 96;
             this.checkBox347.Text = "checkBox347";
+            this.checkBox347.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox348
             // 
@@ -6511,6 +6599,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox348.Size = new System.Drawing.Size(87, 17);
             this.checkBox348.TabIndex = 97;
             this.checkBox348.Text = "checkBox348";
+            this.checkBox348.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox349
             // 
@@ -6520,6 +6609,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox349.Size = new System.Drawing.Size(87, 17);
             this.checkBox349.TabIndex = 98;
             this.checkBox349.Text = "checkBox349";
+            this.checkBox349.CheckedChanged += new System.EventHandler(this.checkBox368_CheckedChanged);
             // 
             // checkBox350
             // 
@@ -6529,6 +6619,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox350.Size = new System.Drawing.Size(87, 17);
             this.checkBox350.TabIndex = 99;
             this.checkBox350.Text = "checkBox350";
+            this.checkBox350.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox351
             // 
@@ -6538,6 +6629,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox351.Size = new System.Drawing.Size(87, 17);
             this.checkBox351.TabIndex = 100;
             this.checkBox351.Text = "checkBox351";
+            this.checkBox351.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox352
             // 
@@ -6547,6 +6639,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox352.Size = new System.Drawing.Size(87, 17);
             this.checkBox352.TabIndex = 101;
             this.checkBox352.Text = "checkBox352";
+            this.checkBox352.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox353
             // 
@@ -6556,6 +6649,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox353.Size = new System.Drawing.Size(87, 17);
             this.checkBox353.TabIndex = 102;
             this.checkBox353.Text = "checkBox353";
+            this.checkBox353.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox354
             // 
@@ -6565,6 +6659,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox354.Size = new System.Drawing.Size(87, 17);
             this.checkBox354.TabIndex = 103;
             this.checkBox354.Text = "checkBox354";
+            this.checkBox354.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox355
             // 
@@ -6574,6 +6669,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox355.Size = new System.Drawing.Size(87, 17);
             this.checkBox355.TabIndex = 104;
             this.checkBox355.Text = "checkBox355";
+            this.checkBox355.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox356
             // 
@@ -6583,6 +6679,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox356.Size = new System.Drawing.Size(87, 17);
             this.checkBox356.TabIndex = 105;
             this.checkBox356.Text = "checkBox356";
+            this.checkBox356.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox357
             // 
@@ -6592,6 +6689,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox357.Size = new System.Drawing.Size(87, 17);
             this.checkBox357.TabIndex = 106;
             this.checkBox357.Text = "checkBox357";
+            this.checkBox357.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox358
             // 
@@ -6601,6 +6699,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox358.Size = new System.Drawing.Size(87, 17);
             this.checkBox358.TabIndex = 107;
             this.checkBox358.Text = "checkBox358";
+            this.checkBox358.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox359
             // 
@@ -6610,6 +6709,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox359.Size = new System.Drawing.Size(87, 17);
             this.checkBox359.TabIndex = 108;
             this.checkBox359.Text = "checkBox359";
+            this.checkBox359.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox360
             // 
@@ -6619,6 +6719,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox360.Size = new System.Drawing.Size(87, 17);
             this.checkBox360.TabIndex = 109;
             this.checkBox360.Text = "checkBox360";
+            this.checkBox360.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox361
             // 
@@ -6628,6 +6729,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox361.Size = new System.Drawing.Size(87, 17);
             this.checkBox361.TabIndex = 110;
             this.checkBox361.Text = "checkBox361";
+            this.checkBox361.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox362
             // 
@@ -6637,6 +6739,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox362.Size = new System.Drawing.Size(87, 17);
             this.checkBox362.TabIndex = 111;
             this.checkBox362.Text = "checkBox362";
+            this.checkBox362.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox363
             // 
@@ -6646,6 +6749,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox363.Size = new System.Drawing.Size(87, 17);
             this.checkBox363.TabIndex = 112;
             this.checkBox363.Text = "checkBox363";
+            this.checkBox363.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox364
             // 
@@ -6655,6 +6759,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox364.Size = new System.Drawing.Size(87, 17);
             this.checkBox364.TabIndex = 113;
             this.checkBox364.Text = "checkBox364";
+            this.checkBox364.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox365
             // 
@@ -6864,6 +6969,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox749.Size = new System.Drawing.Size(87, 17);
             this.checkBox749.TabIndex = 134;
             this.checkBox749.Text = "checkBox749";
+            this.checkBox749.CheckedChanged += new System.EventHandler(this.checkBox748_CheckedChanged);
             // 
             // checkBox750
             // 
@@ -6873,6 +6979,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox750.Size = new System.Drawing.Size(87, 17);
             this.checkBox750.TabIndex = 135;
             this.checkBox750.Text = "checkBox750";
+            this.checkBox750.CheckedChanged += new System.EventHandler(this.checkBox748_CheckedChanged);
             // 
             // checkBox751
             // 
@@ -6882,6 +6989,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox751.Size = new System.Drawing.Size(87, 17);
             this.checkBox751.TabIndex = 136;
             this.checkBox751.Text = "checkBox751";
+            this.checkBox751.CheckedChanged += new System.EventHandler(this.checkBox748_CheckedChanged);
             // 
             // checkBox752
             // 
@@ -6891,6 +6999,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox752.Size = new System.Drawing.Size(87, 17);
             this.checkBox752.TabIndex = 137;
             this.checkBox752.Text = "checkBox752";
+            this.checkBox752.CheckedChanged += new System.EventHandler(this.checkBox748_CheckedChanged);
             // 
             // checkBox753
             // 
@@ -6900,6 +7009,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox753.Size = new System.Drawing.Size(87, 17);
             this.checkBox753.TabIndex = 138;
             this.checkBox753.Text = "checkBox753";
+            this.checkBox753.CheckedChanged += new System.EventHandler(this.checkBox748_CheckedChanged);
             // 
             // checkBox755
             // 
@@ -6909,6 +7019,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox755.Size = new System.Drawing.Size(87, 17);
             this.checkBox755.TabIndex = 139;
             this.checkBox755.Text = "checkBox755";
+            this.checkBox755.CheckedChanged += new System.EventHandler(this.checkBox790_CheckedChanged);
             // 
             // checkBox756
             // 
@@ -6918,6 +7029,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox756.Size = new System.Drawing.Size(87, 17);
             this.checkBox756.TabIndex = 140;
             this.checkBox756.Text = "checkBox756";
+            this.checkBox756.CheckedChanged += new System.EventHandler(this.checkBox791_CheckedChanged);
             // 
             // checkBox757
             // 
@@ -6927,6 +7039,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox757.Size = new System.Drawing.Size(87, 17);
             this.checkBox757.TabIndex = 141;
             this.checkBox757.Text = "checkBox757";
+            this.checkBox757.CheckedChanged += new System.EventHandler(this.checkBox792_CheckedChanged);
             // 
             // checkBox758
             // 
@@ -6936,6 +7049,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox758.Size = new System.Drawing.Size(87, 17);
             this.checkBox758.TabIndex = 142;
             this.checkBox758.Text = "checkBox758";
+            this.checkBox758.CheckedChanged += new System.EventHandler(this.checkBox793_CheckedChanged);
             // 
             // checkBox759
             // 
@@ -6945,6 +7059,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox759.Size = new System.Drawing.Size(87, 17);
             this.checkBox759.TabIndex = 143;
             this.checkBox759.Text = "checkBox759";
+            this.checkBox759.CheckedChanged += new System.EventHandler(this.checkBox794_CheckedChanged);
             // 
             // checkBox760
             // 
@@ -6954,6 +7069,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox760.Size = new System.Drawing.Size(87, 17);
             this.checkBox760.TabIndex = 144;
             this.checkBox760.Text = "checkBox760";
+            this.checkBox760.CheckedChanged += new System.EventHandler(this.checkBox795_CheckedChanged);
             // 
             // checkBox761
             // 
@@ -6963,6 +7079,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox761.Size = new System.Drawing.Size(87, 17);
             this.checkBox761.TabIndex = 145;
             this.checkBox761.Text = "checkBox761";
+            this.checkBox761.CheckedChanged += new System.EventHandler(this.checkBox796_CheckedChanged);
             // 
             // checkBox762
             // 
@@ -6972,6 +7089,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox762.Size = new System.Drawing.Size(87, 17);
             this.checkBox762.TabIndex = 146;
             this.checkBox762.Text = "checkBox762";
+            this.checkBox762.CheckedChanged += new System.EventHandler(this.checkBox790_CheckedChanged);
             // 
             // checkBox763
             // 
@@ -6981,6 +7099,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox763.Size = new System.Drawing.Size(87, 17);
             this.checkBox763.TabIndex = 147;
             this.checkBox763.Text = "checkBox763";
+            this.checkBox763.CheckedChanged += new System.EventHandler(this.checkBox791_CheckedChanged);
             // 
             // checkBox764
             // 
@@ -6990,6 +7109,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox764.Size = new System.Drawing.Size(87, 17);
             this.checkBox764.TabIndex = 148;
             this.checkBox764.Text = "checkBox764";
+            this.checkBox764.CheckedChanged += new System.EventHandler(this.checkBox792_CheckedChanged);
             // 
             // checkBox765
             // 
@@ -6999,6 +7119,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox765.Size = new System.Drawing.Size(87, 17);
             this.checkBox765.TabIndex = 149;
             this.checkBox765.Text = "checkBox765";
+            this.checkBox765.CheckedChanged += new System.EventHandler(this.checkBox793_CheckedChanged);
             // 
             // checkBox766
             // 
@@ -7008,6 +7129,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox766.Size = new System.Drawing.Size(87, 17);
             this.checkBox766.TabIndex = 150;
             this.checkBox766.Text = "checkBox766";
+            this.checkBox766.CheckedChanged += new System.EventHandler(this.checkBox794_CheckedChanged);
             // 
             // checkBox767
             // 
@@ -7017,6 +7139,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox767.Size = new System.Drawing.Size(87, 17);
             this.checkBox767.TabIndex = 151;
             this.checkBox767.Text = "checkBox767";
+            this.checkBox767.CheckedChanged += new System.EventHandler(this.checkBox795_CheckedChanged);
             // 
             // checkBox768
             // 
@@ -7026,6 +7149,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox768.Size = new System.Drawing.Size(87, 17);
             this.checkBox768.TabIndex = 152;
             this.checkBox768.Text = "checkBox768";
+            this.checkBox768.CheckedChanged += new System.EventHandler(this.checkBox796_CheckedChanged);
             // 
             // checkBox769
             // 
@@ -7035,6 +7159,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox769.Size = new System.Drawing.Size(87, 17);
             this.checkBox769.TabIndex = 153;
             this.checkBox769.Text = "checkBox769";
+            this.checkBox769.CheckedChanged += new System.EventHandler(this.checkBox790_CheckedChanged);
             // 
             // checkBox770
             // 
@@ -7044,6 +7169,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox770.Size = new System.Drawing.Size(87, 17);
             this.checkBox770.TabIndex = 154;
             this.checkBox770.Text = "checkBox770";
+            this.checkBox770.CheckedChanged += new System.EventHandler(this.checkBox791_CheckedChanged);
             // 
             // checkBox771
             // 
@@ -7053,6 +7179,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox771.Size = new System.Drawing.Size(87, 17);
             this.checkBox771.TabIndex = 155;
             this.checkBox771.Text = "checkBox771";
+            this.checkBox771.CheckedChanged += new System.EventHandler(this.checkBox792_CheckedChanged);
             // 
             // checkBox772
             // 
@@ -7062,6 +7189,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox772.Size = new System.Drawing.Size(87, 17);
             this.checkBox772.TabIndex = 156;
             this.checkBox772.Text = "checkBox772";
+            this.checkBox772.CheckedChanged += new System.EventHandler(this.checkBox793_CheckedChanged);
             // 
             // checkBox773
             // 
@@ -7071,6 +7199,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox773.Size = new System.Drawing.Size(87, 17);
             this.checkBox773.TabIndex = 157;
             this.checkBox773.Text = "checkBox773";
+            this.checkBox773.CheckedChanged += new System.EventHandler(this.checkBox794_CheckedChanged);
             // 
             // checkBox774
             // 
@@ -7080,6 +7209,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox774.Size = new System.Drawing.Size(87, 17);
             this.checkBox774.TabIndex = 158;
             this.checkBox774.Text = "checkBox774";
+            this.checkBox774.CheckedChanged += new System.EventHandler(this.checkBox795_CheckedChanged);
             // 
             // checkBox775
             // 
@@ -7089,6 +7219,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox775.Size = new System.Drawing.Size(87, 17);
             this.checkBox775.TabIndex = 159;
             this.checkBox775.Text = "checkBox775";
+            this.checkBox775.CheckedChanged += new System.EventHandler(this.checkBox796_CheckedChanged);
             // 
             // checkBox776
             // 
@@ -7098,6 +7229,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox776.Size = new System.Drawing.Size(87, 17);
             this.checkBox776.TabIndex = 160;
             this.checkBox776.Text = "checkBox776";
+            this.checkBox776.CheckedChanged += new System.EventHandler(this.checkBox790_CheckedChanged);
             // 
             // checkBox777
             // 
@@ -7107,6 +7239,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox777.Size = new System.Drawing.Size(87, 17);
             this.checkBox777.TabIndex = 161;
             this.checkBox777.Text = "checkBox777";
+            this.checkBox777.CheckedChanged += new System.EventHandler(this.checkBox791_CheckedChanged);
             // 
             // checkBox778
             // 
@@ -7116,6 +7249,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox778.Size = new System.Drawing.Size(87, 17);
             this.checkBox778.TabIndex = 162;
             this.checkBox778.Text = "checkBox778";
+            this.checkBox778.CheckedChanged += new System.EventHandler(this.checkBox792_CheckedChanged);
             // 
             // checkBox779
             // 
@@ -7125,6 +7259,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox779.Size = new System.Drawing.Size(87, 17);
             this.checkBox779.TabIndex = 163;
             this.checkBox779.Text = "checkBox779";
+            this.checkBox779.CheckedChanged += new System.EventHandler(this.checkBox793_CheckedChanged);
             // 
             // checkBox780
             // 
@@ -7134,6 +7269,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox780.Size = new System.Drawing.Size(87, 17);
             this.checkBox780.TabIndex = 164;
             this.checkBox780.Text = "checkBox780";
+            this.checkBox780.CheckedChanged += new System.EventHandler(this.checkBox794_CheckedChanged);
             // 
             // checkBox781
             // 
@@ -7143,6 +7279,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox781.Size = new System.Drawing.Size(87, 17);
             this.checkBox781.TabIndex = 165;
             this.checkBox781.Text = "checkBox781";
+            this.checkBox781.CheckedChanged += new System.EventHandler(this.checkBox795_CheckedChanged);
             // 
             // checkBox782
             // 
@@ -7152,6 +7289,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox782.Size = new System.Drawing.Size(87, 17);
             this.checkBox782.TabIndex = 166;
             this.checkBox782.Text = "checkBox782";
+            this.checkBox782.CheckedChanged += new System.EventHandler(this.checkBox796_CheckedChanged);
             // 
             // checkBox783
             // 
@@ -7161,6 +7299,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox783.Size = new System.Drawing.Size(87, 17);
             this.checkBox783.TabIndex = 167;
             this.checkBox783.Text = "checkBox783";
+            this.checkBox783.CheckedChanged += new System.EventHandler(this.checkBox790_CheckedChanged);
             // 
             // checkBox784
             // 
@@ -7170,6 +7309,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox784.Size = new System.Drawing.Size(87, 17);
             this.checkBox784.TabIndex = 168;
             this.checkBox784.Text = "checkBox784";
+            this.checkBox784.CheckedChanged += new System.EventHandler(this.checkBox791_CheckedChanged);
             // 
             // checkBox785
             // 
@@ -7179,6 +7319,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox785.Size = new System.Drawing.Size(87, 17);
             this.checkBox785.TabIndex = 169;
             this.checkBox785.Text = "checkBox785";
+            this.checkBox785.CheckedChanged += new System.EventHandler(this.checkBox792_CheckedChanged);
             // 
             // checkBox786
             // 
@@ -7188,6 +7329,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox786.Size = new System.Drawing.Size(87, 17);
             this.checkBox786.TabIndex = 170;
             this.checkBox786.Text = "checkBox786";
+            this.checkBox786.CheckedChanged += new System.EventHandler(this.checkBox793_CheckedChanged);
             // 
             // checkBox787
             // 
@@ -7197,6 +7339,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox787.Size = new System.Drawing.Size(87, 17);
             this.checkBox787.TabIndex = 171;
             this.checkBox787.Text = "checkBox787";
+            this.checkBox787.CheckedChanged += new System.EventHandler(this.checkBox794_CheckedChanged);
             // 
             // checkBox788
             // 
@@ -7206,6 +7349,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox788.Size = new System.Drawing.Size(87, 17);
             this.checkBox788.TabIndex = 172;
             this.checkBox788.Text = "checkBox788";
+            this.checkBox788.CheckedChanged += new System.EventHandler(this.checkBox795_CheckedChanged);
             // 
             // checkBox789
             // 
@@ -7215,6 +7359,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox789.Size = new System.Drawing.Size(87, 17);
             this.checkBox789.TabIndex = 173;
             this.checkBox789.Text = "checkBox789";
+            this.checkBox789.CheckedChanged += new System.EventHandler(this.checkBox796_CheckedChanged);
             // 
             // checkBox790
             // 
@@ -7294,6 +7439,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox805.Size = new System.Drawing.Size(87, 17);
             this.checkBox805.TabIndex = 181;
             this.checkBox805.Text = "checkBox805";
+            this.checkBox805.CheckedChanged += new System.EventHandler(this.checkBox1071_CheckedChanged);
             // 
             // checkBox806
             // 
@@ -7303,6 +7449,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox806.Size = new System.Drawing.Size(87, 17);
             this.checkBox806.TabIndex = 182;
             this.checkBox806.Text = "checkBox806";
+            this.checkBox806.CheckedChanged += new System.EventHandler(this.checkBox1071_CheckedChanged);
             // 
             // checkBox807
             // 
@@ -7312,6 +7459,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox807.Size = new System.Drawing.Size(87, 17);
             this.checkBox807.TabIndex = 183;
             this.checkBox807.Text = "checkBox807";
+            this.checkBox807.CheckedChanged += new System.EventHandler(this.checkBox1071_CheckedChanged);
             // 
             // checkBox812
             // 
@@ -7321,6 +7469,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox812.Size = new System.Drawing.Size(87, 17);
             this.checkBox812.TabIndex = 184;
             this.checkBox812.Text = "checkBox812";
+            this.checkBox812.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox813
             // 
@@ -7330,6 +7479,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox813.Size = new System.Drawing.Size(87, 17);
             this.checkBox813.TabIndex = 185;
             this.checkBox813.Text = "checkBox813";
+            this.checkBox813.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox814
             // 
@@ -7339,6 +7489,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox814.Size = new System.Drawing.Size(87, 17);
             this.checkBox814.TabIndex = 186;
             this.checkBox814.Text = "checkBox814";
+            this.checkBox814.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox815
             // 
@@ -7348,6 +7499,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox815.Size = new System.Drawing.Size(87, 17);
             this.checkBox815.TabIndex = 187;
             this.checkBox815.Text = "checkBox815";
+            this.checkBox815.CheckedChanged += new System.EventHandler(this.checkBox790_CheckedChanged);
             // 
             // checkBox816
             // 
@@ -7357,6 +7509,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox816.Size = new System.Drawing.Size(87, 17);
             this.checkBox816.TabIndex = 188;
             this.checkBox816.Text = "checkBox816";
+            this.checkBox816.CheckedChanged += new System.EventHandler(this.checkBox791_CheckedChanged);
             // 
             // checkBox817
             // 
@@ -7366,6 +7519,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox817.Size = new System.Drawing.Size(87, 17);
             this.checkBox817.TabIndex = 189;
             this.checkBox817.Text = "checkBox817";
+            this.checkBox817.CheckedChanged += new System.EventHandler(this.checkBox792_CheckedChanged);
             // 
             // checkBox818
             // 
@@ -7375,6 +7529,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox818.Size = new System.Drawing.Size(87, 17);
             this.checkBox818.TabIndex = 190;
             this.checkBox818.Text = "checkBox818";
+            this.checkBox818.CheckedChanged += new System.EventHandler(this.checkBox793_CheckedChanged);
             // 
             // checkBox819
             // 
@@ -7384,6 +7539,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox819.Size = new System.Drawing.Size(87, 17);
             this.checkBox819.TabIndex = 191;
             this.checkBox819.Text = "checkBox819";
+            this.checkBox819.CheckedChanged += new System.EventHandler(this.checkBox794_CheckedChanged);
             // 
             // checkBox824
             // 
@@ -7393,6 +7549,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox824.Size = new System.Drawing.Size(87, 17);
             this.checkBox824.TabIndex = 192;
             this.checkBox824.Text = "checkBox824";
+            this.checkBox824.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox825
             // 
@@ -7402,6 +7559,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox825.Size = new System.Drawing.Size(87, 17);
             this.checkBox825.TabIndex = 193;
             this.checkBox825.Text = "checkBox825";
+            this.checkBox825.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox827
             // 
@@ -7411,6 +7569,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox827.Size = new System.Drawing.Size(87, 17);
             this.checkBox827.TabIndex = 194;
             this.checkBox827.Text = "checkBox827";
+            this.checkBox827.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox828
             // 
@@ -7420,6 +7579,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox828.Size = new System.Drawing.Size(87, 17);
             this.checkBox828.TabIndex = 195;
             this.checkBox828.Text = "checkBox828";
+            this.checkBox828.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox829
             // 
@@ -7429,6 +7589,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox829.Size = new System.Drawing.Size(87, 17);
             this.checkBox829.TabIndex = 196;
             this.checkBox829.Text = "checkBox829";
+            this.checkBox829.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox830
             // 
@@ -7438,6 +7599,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox830.Size = new System.Drawing.Size(87, 17);
             this.checkBox830.TabIndex = 197;
             this.checkBox830.Text = "checkBox830";
+            this.checkBox830.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox831
             // 
@@ -7447,6 +7609,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox831.Size = new System.Drawing.Size(87, 17);
             this.checkBox831.TabIndex = 198;
             this.checkBox831.Text = "checkBox831";
+            this.checkBox831.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox832
             // 
@@ -7456,6 +7619,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox832.Size = new System.Drawing.Size(87, 17);
             this.checkBox832.TabIndex = 199;
             this.checkBox832.Text = "checkBox832";
+            this.checkBox832.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox833
             // 
@@ -7465,6 +7629,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox833.Size = new System.Drawing.Size(87, 17);
             this.checkBox833.TabIndex = 200;
             this.checkBox833.Text = "checkBox833";
+            this.checkBox833.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox834
             // 
@@ -7474,6 +7639,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox834.Size = new System.Drawing.Size(87, 17);
             this.checkBox834.TabIndex = 201;
             this.checkBox834.Text = "checkBox834";
+            this.checkBox834.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox835
             // 
@@ -7483,6 +7649,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox835.Size = new System.Drawing.Size(87, 17);
             this.checkBox835.TabIndex = 202;
             this.checkBox835.Text = "checkBox835";
+            this.checkBox835.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox836
             // 
@@ -7492,6 +7659,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox836.Size = new System.Drawing.Size(87, 17);
             this.checkBox836.TabIndex = 203;
             this.checkBox836.Text = "checkBox836";
+            this.checkBox836.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox837
             // 
@@ -7501,6 +7669,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox837.Size = new System.Drawing.Size(87, 17);
             this.checkBox837.TabIndex = 204;
             this.checkBox837.Text = "checkBox837";
+            this.checkBox837.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox838
             // 
@@ -7510,6 +7679,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox838.Size = new System.Drawing.Size(87, 17);
             this.checkBox838.TabIndex = 205;
             this.checkBox838.Text = "checkBox838";
+            this.checkBox838.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox839
             // 
@@ -7519,6 +7689,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox839.Size = new System.Drawing.Size(87, 17);
             this.checkBox839.TabIndex = 206;
             this.checkBox839.Text = "checkBox839";
+            this.checkBox839.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox840
             // 
@@ -7528,6 +7699,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox840.Size = new System.Drawing.Size(87, 17);
             this.checkBox840.TabIndex = 207;
             this.checkBox840.Text = "checkBox840";
+            this.checkBox840.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox841
             // 
@@ -7537,6 +7709,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox841.Size = new System.Drawing.Size(87, 17);
             this.checkBox841.TabIndex = 208;
             this.checkBox841.Text = "checkBox841";
+            this.checkBox841.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox842
             // 
@@ -7546,6 +7719,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox842.Size = new System.Drawing.Size(87, 17);
             this.checkBox842.TabIndex = 209;
             this.checkBox842.Text = "checkBox842";
+            this.checkBox842.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox843
             // 
@@ -7555,6 +7729,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox843.Size = new System.Drawing.Size(87, 17);
             this.checkBox843.TabIndex = 210;
             this.checkBox843.Text = "checkBox843";
+            this.checkBox843.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox844
             // 
@@ -7564,6 +7739,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox844.Size = new System.Drawing.Size(87, 17);
             this.checkBox844.TabIndex = 211;
             this.checkBox844.Text = "checkBox844";
+            this.checkBox844.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox845
             // 
@@ -7573,6 +7749,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox845.Size = new System.Drawing.Size(87, 17);
             this.checkBox845.TabIndex = 212;
             this.checkBox845.Text = "checkBox845";
+            this.checkBox845.CheckedChanged += new System.EventHandler(this.checkBox36_CheckedChanged);
             // 
             // checkBox846
             // 
@@ -7582,6 +7759,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox846.Size = new System.Drawing.Size(87, 17);
             this.checkBox846.TabIndex = 213;
             this.checkBox846.Text = "checkBox846";
+            this.checkBox846.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox847
             // 
@@ -7591,6 +7769,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox847.Size = new System.Drawing.Size(87, 17);
             this.checkBox847.TabIndex = 214;
             this.checkBox847.Text = "checkBox847";
+            this.checkBox847.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox848
             // 
@@ -7600,6 +7779,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox848.Size = new System.Drawing.Size(87, 17);
             this.checkBox848.TabIndex = 215;
             this.checkBox848.Text = "checkBox848";
+            this.checkBox848.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox849
             // 
@@ -7609,6 +7789,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox849.Size = new System.Drawing.Size(87, 17);
             this.checkBox849.TabIndex = 216;
             this.checkBox849.Text = "checkBox849";
+            this.checkBox849.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox850
             // 
@@ -7618,6 +7799,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox850.Size = new System.Drawing.Size(87, 17);
             this.checkBox850.TabIndex = 217;
             this.checkBox850.Text = "checkBox850";
+            this.checkBox850.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox851
             // 
@@ -7627,6 +7809,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox851.Size = new System.Drawing.Size(87, 17);
             this.checkBox851.TabIndex = 218;
             this.checkBox851.Text = "checkBox851";
+            this.checkBox851.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox852
             // 
@@ -7636,6 +7819,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox852.Size = new System.Drawing.Size(87, 17);
             this.checkBox852.TabIndex = 219;
             this.checkBox852.Text = "checkBox852";
+            this.checkBox852.CheckedChanged += new System.EventHandler(this.checkBox382_CheckedChanged);
             // 
             // checkBox853
             // 
@@ -7645,6 +7829,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox853.Size = new System.Drawing.Size(87, 17);
             this.checkBox853.TabIndex = 220;
             this.checkBox853.Text = "checkBox853";
+            this.checkBox853.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox854
             // 
@@ -7654,6 +7839,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox854.Size = new System.Drawing.Size(87, 17);
             this.checkBox854.TabIndex = 221;
             this.checkBox854.Text = "checkBox854";
+            this.checkBox854.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox855
             // 
@@ -7663,6 +7849,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox855.Size = new System.Drawing.Size(87, 17);
             this.checkBox855.TabIndex = 222;
             this.checkBox855.Text = "checkBox855";
+            this.checkBox855.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox856
             // 
@@ -7672,6 +7859,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox856.Size = new System.Drawing.Size(87, 17);
             this.checkBox856.TabIndex = 223;
             this.checkBox856.Text = "checkBox856";
+            this.checkBox856.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox857
             // 
@@ -7681,6 +7869,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox857.Size = new System.Drawing.Size(87, 17);
             this.checkBox857.TabIndex = 224;
             this.checkBox857.Text = "checkBox857";
+            this.checkBox857.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox858
             // 
@@ -7690,6 +7879,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox858.Size = new System.Drawing.Size(87, 17);
             this.checkBox858.TabIndex = 225;
             this.checkBox858.Text = "checkBox858";
+            this.checkBox858.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox859
             // 
@@ -7699,6 +7889,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox859.Size = new System.Drawing.Size(87, 17);
             this.checkBox859.TabIndex = 226;
             this.checkBox859.Text = "checkBox859";
+            this.checkBox859.CheckedChanged += new System.EventHandler(this.checkBox383_CheckedChanged);
             // 
             // checkBox860
             // 
@@ -7708,6 +7899,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox860.Size = new System.Drawing.Size(87, 17);
             this.checkBox860.TabIndex = 227;
             this.checkBox860.Text = "checkBox860";
+            this.checkBox860.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox861
             // 
@@ -7717,6 +7909,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox861.Size = new System.Drawing.Size(87, 17);
             this.checkBox861.TabIndex = 228;
             this.checkBox861.Text = "checkBox861";
+            this.checkBox861.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox862
             // 
@@ -7726,6 +7919,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox862.Size = new System.Drawing.Size(87, 17);
             this.checkBox862.TabIndex = 229;
             this.checkBox862.Text = "checkBox862";
+            this.checkBox862.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox863
             // 
@@ -7735,6 +7929,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox863.Size = new System.Drawing.Size(87, 17);
             this.checkBox863.TabIndex = 230;
             this.checkBox863.Text = "checkBox863";
+            this.checkBox863.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox864
             // 
@@ -7744,6 +7939,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox864.Size = new System.Drawing.Size(87, 17);
             this.checkBox864.TabIndex = 231;
             this.checkBox864.Text = "checkBox864";
+            this.checkBox864.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox865
             // 
@@ -7753,6 +7949,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox865.Size = new System.Drawing.Size(87, 17);
             this.checkBox865.TabIndex = 232;
             this.checkBox865.Text = "checkBox865";
+            this.checkBox865.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox866
             // 
@@ -7762,6 +7959,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox866.Size = new System.Drawing.Size(87, 17);
             this.checkBox866.TabIndex = 233;
             this.checkBox866.Text = "checkBox866";
+            this.checkBox866.CheckedChanged += new System.EventHandler(this.checkBox381_CheckedChanged);
             // 
             // checkBox867
             // 
@@ -7771,6 +7969,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox867.Size = new System.Drawing.Size(87, 17);
             this.checkBox867.TabIndex = 234;
             this.checkBox867.Text = "checkBox867";
+            this.checkBox867.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox868
             // 
@@ -7780,6 +7979,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox868.Size = new System.Drawing.Size(87, 17);
             this.checkBox868.TabIndex = 235;
             this.checkBox868.Text = "checkBox868";
+            this.checkBox868.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox869
             // 
@@ -7789,6 +7989,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox869.Size = new System.Drawing.Size(87, 17);
             this.checkBox869.TabIndex = 236;
             this.checkBox869.Text = "checkBox869";
+            this.checkBox869.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox870
             // 
@@ -7798,6 +7999,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox870.Size = new System.Drawing.Size(87, 17);
             this.checkBox870.TabIndex = 237;
             this.checkBox870.Text = "checkBox870";
+            this.checkBox870.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox871
             // 
@@ -7807,6 +8009,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox871.Size = new System.Drawing.Size(87, 17);
             this.checkBox871.TabIndex = 238;
             this.checkBox871.Text = "checkBox871";
+            this.checkBox871.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox872
             // 
@@ -7816,6 +8019,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox872.Size = new System.Drawing.Size(87, 17);
             this.checkBox872.TabIndex = 239;
             this.checkBox872.Text = "checkBox872";
+            this.checkBox872.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox873
             // 
@@ -7825,6 +8029,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox873.Size = new System.Drawing.Size(87, 17);
             this.checkBox873.TabIndex = 240;
             this.checkBox873.Text = "checkBox873";
+            this.checkBox873.CheckedChanged += new System.EventHandler(this.checkBox380_CheckedChanged);
             // 
             // checkBox874
             // 
@@ -7834,6 +8039,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox874.Size = new System.Drawing.Size(87, 17);
             this.checkBox874.TabIndex = 241;
             this.checkBox874.Text = "checkBox874";
+            this.checkBox874.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox875
             // 
@@ -7843,6 +8049,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox875.Size = new System.Drawing.Size(87, 17);
             this.checkBox875.TabIndex = 242;
             this.checkBox875.Text = "checkBox875";
+            this.checkBox875.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox876
             // 
@@ -7852,6 +8059,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox876.Size = new System.Drawing.Size(87, 17);
             this.checkBox876.TabIndex = 243;
             this.checkBox876.Text = "checkBox876";
+            this.checkBox876.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox877
             // 
@@ -7861,6 +8069,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox877.Size = new System.Drawing.Size(87, 17);
             this.checkBox877.TabIndex = 244;
             this.checkBox877.Text = "checkBox877";
+            this.checkBox877.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox878
             // 
@@ -7870,6 +8079,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox878.Size = new System.Drawing.Size(87, 17);
             this.checkBox878.TabIndex = 245;
             this.checkBox878.Text = "checkBox878";
+            this.checkBox878.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox879
             // 
@@ -7879,6 +8089,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox879.Size = new System.Drawing.Size(87, 17);
             this.checkBox879.TabIndex = 246;
             this.checkBox879.Text = "checkBox879";
+            this.checkBox879.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox880
             // 
@@ -7888,6 +8099,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox880.Size = new System.Drawing.Size(87, 17);
             this.checkBox880.TabIndex = 247;
             this.checkBox880.Text = "checkBox880";
+            this.checkBox880.CheckedChanged += new System.EventHandler(this.checkBox379_CheckedChanged);
             // 
             // checkBox881
             // 
@@ -7897,6 +8109,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox881.Size = new System.Drawing.Size(87, 17);
             this.checkBox881.TabIndex = 248;
             this.checkBox881.Text = "checkBox881";
+            this.checkBox881.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox882
             // 
@@ -7906,6 +8119,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox882.Size = new System.Drawing.Size(87, 17);
             this.checkBox882.TabIndex = 249;
             this.checkBox882.Text = "checkBox882";
+            this.checkBox882.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox883
             // 
@@ -7915,6 +8129,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox883.Size = new System.Drawing.Size(87, 17);
             this.checkBox883.TabIndex = 250;
             this.checkBox883.Text = "checkBox883";
+            this.checkBox883.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox884
             // 
@@ -7924,6 +8139,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox884.Size = new System.Drawing.Size(87, 17);
             this.checkBox884.TabIndex = 251;
             this.checkBox884.Text = "checkBox884";
+            this.checkBox884.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox885
             // 
@@ -7933,6 +8149,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox885.Size = new System.Drawing.Size(87, 17);
             this.checkBox885.TabIndex = 252;
             this.checkBox885.Text = "checkBox885";
+            this.checkBox885.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox886
             // 
@@ -7942,6 +8159,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox886.Size = new System.Drawing.Size(87, 17);
             this.checkBox886.TabIndex = 253;
             this.checkBox886.Text = "checkBox886";
+            this.checkBox886.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox887
             // 
@@ -7951,6 +8169,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox887.Size = new System.Drawing.Size(87, 17);
             this.checkBox887.TabIndex = 254;
             this.checkBox887.Text = "checkBox887";
+            this.checkBox887.CheckedChanged += new System.EventHandler(this.checkBox378_CheckedChanged);
             // 
             // checkBox888
             // 
@@ -7960,6 +8179,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox888.Size = new System.Drawing.Size(87, 17);
             this.checkBox888.TabIndex = 255;
             this.checkBox888.Text = "checkBox888";
+            this.checkBox888.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox889
             // 
@@ -7969,6 +8189,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox889.Size = new System.Drawing.Size(87, 17);
             this.checkBox889.TabIndex = 256;
             this.checkBox889.Text = "checkBox889";
+            this.checkBox889.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox890
             // 
@@ -7978,6 +8199,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox890.Size = new System.Drawing.Size(87, 17);
             this.checkBox890.TabIndex = 257;
             this.checkBox890.Text = "checkBox890";
+            this.checkBox890.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox891
             // 
@@ -7987,6 +8209,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox891.Size = new System.Drawing.Size(87, 17);
             this.checkBox891.TabIndex = 258;
             this.checkBox891.Text = "checkBox891";
+            this.checkBox891.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox892
             // 
@@ -7996,6 +8219,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox892.Size = new System.Drawing.Size(87, 17);
             this.checkBox892.TabIndex = 259;
             this.checkBox892.Text = "checkBox892";
+            this.checkBox892.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox893
             // 
@@ -8005,6 +8229,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox893.Size = new System.Drawing.Size(87, 17);
             this.checkBox893.TabIndex = 260;
             this.checkBox893.Text = "checkBox893";
+            this.checkBox893.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox894
             // 
@@ -8014,6 +8239,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox894.Size = new System.Drawing.Size(87, 17);
             this.checkBox894.TabIndex = 261;
             this.checkBox894.Text = "checkBox894";
+            this.checkBox894.CheckedChanged += new System.EventHandler(this.checkBox377_CheckedChanged);
             // 
             // checkBox895
             // 
@@ -8023,6 +8249,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox895.Size = new System.Drawing.Size(87, 17);
             this.checkBox895.TabIndex = 262;
             this.checkBox895.Text = "checkBox895";
+            this.checkBox895.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox896
             // 
@@ -8032,6 +8259,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox896.Size = new System.Drawing.Size(87, 17);
             this.checkBox896.TabIndex = 263;
             this.checkBox896.Text = "checkBox896";
+            this.checkBox896.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox897
             // 
@@ -8041,6 +8269,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox897.Size = new System.Drawing.Size(87, 17);
             this.checkBox897.TabIndex = 264;
             this.checkBox897.Text = "checkBox897";
+            this.checkBox897.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox898
             // 
@@ -8050,6 +8279,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox898.Size = new System.Drawing.Size(87, 17);
             this.checkBox898.TabIndex = 265;
             this.checkBox898.Text = "checkBox898";
+            this.checkBox898.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox899
             // 
@@ -8059,6 +8289,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox899.Size = new System.Drawing.Size(87, 17);
             this.checkBox899.TabIndex = 266;
             this.checkBox899.Text = "checkBox899";
+            this.checkBox899.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox900
             // 
@@ -8068,6 +8299,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox900.Size = new System.Drawing.Size(87, 17);
             this.checkBox900.TabIndex = 267;
             this.checkBox900.Text = "checkBox900";
+            this.checkBox900.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox901
             // 
@@ -8077,6 +8309,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox901.Size = new System.Drawing.Size(87, 17);
             this.checkBox901.TabIndex = 268;
             this.checkBox901.Text = "checkBox901";
+            this.checkBox901.CheckedChanged += new System.EventHandler(this.checkBox376_CheckedChanged);
             // 
             // checkBox902
             // 
@@ -8086,6 +8319,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox902.Size = new System.Drawing.Size(87, 17);
             this.checkBox902.TabIndex = 269;
             this.checkBox902.Text = "checkBox902";
+            this.checkBox902.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox903
             // 
@@ -8095,6 +8329,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox903.Size = new System.Drawing.Size(87, 17);
             this.checkBox903.TabIndex = 270;
             this.checkBox903.Text = "checkBox903";
+            this.checkBox903.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox904
             // 
@@ -8104,6 +8339,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox904.Size = new System.Drawing.Size(87, 17);
             this.checkBox904.TabIndex = 271;
             this.checkBox904.Text = "checkBox904";
+            this.checkBox904.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox905
             // 
@@ -8113,6 +8349,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox905.Size = new System.Drawing.Size(87, 17);
             this.checkBox905.TabIndex = 272;
             this.checkBox905.Text = "checkBox905";
+            this.checkBox905.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox906
             // 
@@ -8122,6 +8359,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox906.Size = new System.Drawing.Size(87, 17);
             this.checkBox906.TabIndex = 273;
             this.checkBox906.Text = "checkBox906";
+            this.checkBox906.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox907
             // 
@@ -8131,6 +8369,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox907.Size = new System.Drawing.Size(87, 17);
             this.checkBox907.TabIndex = 274;
             this.checkBox907.Text = "checkBox907";
+            this.checkBox907.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox908
             // 
@@ -8140,6 +8379,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox908.Size = new System.Drawing.Size(87, 17);
             this.checkBox908.TabIndex = 275;
             this.checkBox908.Text = "checkBox908";
+            this.checkBox908.CheckedChanged += new System.EventHandler(this.checkBox375_CheckedChanged);
             // 
             // checkBox909
             // 
@@ -8149,6 +8389,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox909.Size = new System.Drawing.Size(87, 17);
             this.checkBox909.TabIndex = 276;
             this.checkBox909.Text = "checkBox909";
+            this.checkBox909.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox910
             // 
@@ -8158,6 +8399,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox910.Size = new System.Drawing.Size(87, 17);
             this.checkBox910.TabIndex = 277;
             this.checkBox910.Text = "checkBox910";
+            this.checkBox910.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox911
             // 
@@ -8167,6 +8409,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox911.Size = new System.Drawing.Size(87, 17);
             this.checkBox911.TabIndex = 278;
             this.checkBox911.Text = "checkBox911";
+            this.checkBox911.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox912
             // 
@@ -8176,6 +8419,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox912.Size = new System.Drawing.Size(87, 17);
             this.checkBox912.TabIndex = 279;
             this.checkBox912.Text = "checkBox912";
+            this.checkBox912.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox913
             // 
@@ -8185,6 +8429,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox913.Size = new System.Drawing.Size(87, 17);
             this.checkBox913.TabIndex = 280;
             this.checkBox913.Text = "checkBox913";
+            this.checkBox913.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox914
             // 
@@ -8194,6 +8439,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox914.Size = new System.Drawing.Size(87, 17);
             this.checkBox914.TabIndex = 281;
             this.checkBox914.Text = "checkBox914";
+            this.checkBox914.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox915
             // 
@@ -8203,6 +8449,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox915.Size = new System.Drawing.Size(87, 17);
             this.checkBox915.TabIndex = 282;
             this.checkBox915.Text = "checkBox915";
+            this.checkBox915.CheckedChanged += new System.EventHandler(this.checkBox374_CheckedChanged);
             // 
             // checkBox916
             // 
@@ -8212,6 +8459,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox916.Size = new System.Drawing.Size(87, 17);
             this.checkBox916.TabIndex = 283;
             this.checkBox916.Text = "checkBox916";
+            this.checkBox916.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox917
             // 
@@ -8221,6 +8469,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox917.Size = new System.Drawing.Size(87, 17);
             this.checkBox917.TabIndex = 284;
             this.checkBox917.Text = "checkBox917";
+            this.checkBox917.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox918
             // 
@@ -8230,6 +8479,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox918.Size = new System.Drawing.Size(87, 17);
             this.checkBox918.TabIndex = 285;
             this.checkBox918.Text = "checkBox918";
+            this.checkBox918.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox919
             // 
@@ -8239,6 +8489,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox919.Size = new System.Drawing.Size(87, 17);
             this.checkBox919.TabIndex = 286;
             this.checkBox919.Text = "checkBox919";
+            this.checkBox919.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox920
             // 
@@ -8248,6 +8499,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox920.Size = new System.Drawing.Size(87, 17);
             this.checkBox920.TabIndex = 287;
             this.checkBox920.Text = "checkBox920";
+            this.checkBox920.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox921
             // 
@@ -8257,6 +8509,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox921.Size = new System.Drawing.Size(87, 17);
             this.checkBox921.TabIndex = 288;
             this.checkBox921.Text = "checkBox921";
+            this.checkBox921.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox922
             // 
@@ -8266,6 +8519,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox922.Size = new System.Drawing.Size(87, 17);
             this.checkBox922.TabIndex = 289;
             this.checkBox922.Text = "checkBox922";
+            this.checkBox922.CheckedChanged += new System.EventHandler(this.checkBox373_CheckedChanged);
             // 
             // checkBox923
             // 
@@ -8275,6 +8529,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox923.Size = new System.Drawing.Size(87, 17);
             this.checkBox923.TabIndex = 290;
             this.checkBox923.Text = "checkBox923";
+            this.checkBox923.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox924
             // 
@@ -8284,6 +8539,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox924.Size = new System.Drawing.Size(87, 17);
             this.checkBox924.TabIndex = 291;
             this.checkBox924.Text = "checkBox924";
+            this.checkBox924.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox925
             // 
@@ -8293,6 +8549,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox925.Size = new System.Drawing.Size(87, 17);
             this.checkBox925.TabIndex = 292;
             this.checkBox925.Text = "checkBox925";
+            this.checkBox925.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox926
             // 
@@ -8302,6 +8559,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox926.Size = new System.Drawing.Size(87, 17);
             this.checkBox926.TabIndex = 293;
             this.checkBox926.Text = "checkBox926";
+            this.checkBox926.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox927
             // 
@@ -8311,6 +8569,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox927.Size = new System.Drawing.Size(87, 17);
             this.checkBox927.TabIndex = 294;
             this.checkBox927.Text = "checkBox927";
+            this.checkBox927.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox928
             // 
@@ -8320,6 +8579,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox928.Size = new System.Drawing.Size(87, 17);
             this.checkBox928.TabIndex = 295;
             this.checkBox928.Text = "checkBox928";
+            this.checkBox928.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox929
             // 
@@ -8329,6 +8589,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox929.Size = new System.Drawing.Size(87, 17);
             this.checkBox929.TabIndex = 296;
             this.checkBox929.Text = "checkBox929";
+            this.checkBox929.CheckedChanged += new System.EventHandler(this.checkBox372_CheckedChanged);
             // 
             // checkBox930
             // 
@@ -8338,6 +8599,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox930.Size = new System.Drawing.Size(87, 17);
             this.checkBox930.TabIndex = 297;
             this.checkBox930.Text = "checkBox930";
+            this.checkBox930.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox931
             // 
@@ -8347,6 +8609,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox931.Size = new System.Drawing.Size(87, 17);
             this.checkBox931.TabIndex = 298;
             this.checkBox931.Text = "checkBox931";
+            this.checkBox931.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox932
             // 
@@ -8356,6 +8619,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox932.Size = new System.Drawing.Size(87, 17);
             this.checkBox932.TabIndex = 299;
             this.checkBox932.Text = "checkBox932";
+            this.checkBox932.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox933
             // 
@@ -8365,6 +8629,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox933.Size = new System.Drawing.Size(87, 17);
             this.checkBox933.TabIndex = 300;
             this.checkBox933.Text = "checkBox933";
+            this.checkBox933.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox934
             // 
@@ -8374,6 +8639,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox934.Size = new System.Drawing.Size(87, 17);
             this.checkBox934.TabIndex = 301;
             this.checkBox934.Text = "checkBox934";
+            this.checkBox934.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox935
             // 
@@ -8383,6 +8649,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox935.Size = new System.Drawing.Size(87, 17);
             this.checkBox935.TabIndex = 302;
             this.checkBox935.Text = "checkBox935";
+            this.checkBox935.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox936
             // 
@@ -8392,6 +8659,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox936.Size = new System.Drawing.Size(87, 17);
             this.checkBox936.TabIndex = 303;
             this.checkBox936.Text = "checkBox936";
+            this.checkBox936.CheckedChanged += new System.EventHandler(this.checkBox371_CheckedChanged);
             // 
             // checkBox937
             // 
@@ -8401,6 +8669,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox937.Size = new System.Drawing.Size(87, 17);
             this.checkBox937.TabIndex = 304;
             this.checkBox937.Text = "checkBox937";
+            this.checkBox937.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox938
             // 
@@ -8410,6 +8679,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox938.Size = new System.Drawing.Size(87, 17);
             this.checkBox938.TabIndex = 305;
             this.checkBox938.Text = "checkBox938";
+            this.checkBox938.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox939
             // 
@@ -8419,6 +8689,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox939.Size = new System.Drawing.Size(87, 17);
             this.checkBox939.TabIndex = 306;
             this.checkBox939.Text = "checkBox939";
+            this.checkBox939.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox940
             // 
@@ -8428,6 +8699,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox940.Size = new System.Drawing.Size(87, 17);
             this.checkBox940.TabIndex = 307;
             this.checkBox940.Text = "checkBox940";
+            this.checkBox940.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox941
             // 
@@ -8437,6 +8709,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox941.Size = new System.Drawing.Size(87, 17);
             this.checkBox941.TabIndex = 308;
             this.checkBox941.Text = "checkBox941";
+            this.checkBox941.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox942
             // 
@@ -8446,6 +8719,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox942.Size = new System.Drawing.Size(87, 17);
             this.checkBox942.TabIndex = 309;
             this.checkBox942.Text = "checkBox942";
+            this.checkBox942.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox943
             // 
@@ -8455,6 +8729,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox943.Size = new System.Drawing.Size(87, 17);
             this.checkBox943.TabIndex = 310;
             this.checkBox943.Text = "checkBox943";
+            this.checkBox943.CheckedChanged += new System.EventHandler(this.checkBox370_CheckedChanged);
             // 
             // checkBox944
             // 
@@ -8464,6 +8739,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox944.Size = new System.Drawing.Size(87, 17);
             this.checkBox944.TabIndex = 311;
             this.checkBox944.Text = "checkBox944";
+            this.checkBox944.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox945
             // 
@@ -8473,6 +8749,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox945.Size = new System.Drawing.Size(87, 17);
             this.checkBox945.TabIndex = 312;
             this.checkBox945.Text = "checkBox945";
+            this.checkBox945.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox946
             // 
@@ -8482,6 +8759,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox946.Size = new System.Drawing.Size(87, 17);
             this.checkBox946.TabIndex = 313;
             this.checkBox946.Text = "checkBox946";
+            this.checkBox946.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox947
             // 
@@ -8491,6 +8769,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox947.Size = new System.Drawing.Size(87, 17);
             this.checkBox947.TabIndex = 314;
             this.checkBox947.Text = "checkBox947";
+            this.checkBox947.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox948
             // 
@@ -8500,6 +8779,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox948.Size = new System.Drawing.Size(87, 17);
             this.checkBox948.TabIndex = 315;
             this.checkBox948.Text = "checkBox948";
+            this.checkBox948.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox949
             // 
@@ -8509,6 +8789,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox949.Size = new System.Drawing.Size(87, 17);
             this.checkBox949.TabIndex = 316;
             this.checkBox949.Text = "checkBox949";
+            this.checkBox949.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox950
             // 
@@ -8518,6 +8799,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox950.Size = new System.Drawing.Size(87, 17);
             this.checkBox950.TabIndex = 317;
             this.checkBox950.Text = "checkBox950";
+            this.checkBox950.CheckedChanged += new System.EventHandler(this.checkBox369_CheckedChanged);
             // 
             // checkBox958
             // 
@@ -8527,6 +8809,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox958.Size = new System.Drawing.Size(87, 17);
             this.checkBox958.TabIndex = 318;
             this.checkBox958.Text = "checkBox958";
+            this.checkBox958.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox959
             // 
@@ -8536,6 +8819,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox959.Size = new System.Drawing.Size(87, 17);
             this.checkBox959.TabIndex = 319;
             this.checkBox959.Text = "checkBox959";
+            this.checkBox959.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox960
             // 
@@ -8545,6 +8829,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox960.Size = new System.Drawing.Size(87, 17);
             this.checkBox960.TabIndex = 320;
             this.checkBox960.Text = "checkBox960";
+            this.checkBox960.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox961
             // 
@@ -8554,6 +8839,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox961.Size = new System.Drawing.Size(87, 17);
             this.checkBox961.TabIndex = 321;
             this.checkBox961.Text = "checkBox961";
+            this.checkBox961.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox962
             // 
@@ -8563,6 +8849,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox962.Size = new System.Drawing.Size(87, 17);
             this.checkBox962.TabIndex = 322;
             this.checkBox962.Text = "checkBox962";
+            this.checkBox962.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox963
             // 
@@ -8572,6 +8859,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox963.Size = new System.Drawing.Size(87, 17);
             this.checkBox963.TabIndex = 323;
             this.checkBox963.Text = "checkBox963";
+            this.checkBox963.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox964
             // 
@@ -8581,6 +8869,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox964.Size = new System.Drawing.Size(87, 17);
             this.checkBox964.TabIndex = 324;
             this.checkBox964.Text = "checkBox964";
+            this.checkBox964.CheckedChanged += new System.EventHandler(this.checkBox367_CheckedChanged);
             // 
             // checkBox965
             // 
@@ -8590,6 +8879,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox965.Size = new System.Drawing.Size(87, 17);
             this.checkBox965.TabIndex = 325;
             this.checkBox965.Text = "checkBox965";
+            this.checkBox965.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox966
             // 
@@ -8599,6 +8889,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox966.Size = new System.Drawing.Size(87, 17);
             this.checkBox966.TabIndex = 326;
             this.checkBox966.Text = "checkBox966";
+            this.checkBox966.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox967
             // 
@@ -8608,6 +8899,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox967.Size = new System.Drawing.Size(87, 17);
             this.checkBox967.TabIndex = 327;
             this.checkBox967.Text = "checkBox967";
+            this.checkBox967.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox968
             // 
@@ -8617,6 +8909,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox968.Size = new System.Drawing.Size(87, 17);
             this.checkBox968.TabIndex = 328;
             this.checkBox968.Text = "checkBox968";
+            this.checkBox968.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox969
             // 
@@ -8626,6 +8919,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox969.Size = new System.Drawing.Size(87, 17);
             this.checkBox969.TabIndex = 329;
             this.checkBox969.Text = "checkBox969";
+            this.checkBox969.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox970
             // 
@@ -8635,6 +8929,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox970.Size = new System.Drawing.Size(87, 17);
             this.checkBox970.TabIndex = 330;
             this.checkBox970.Text = "checkBox970";
+            this.checkBox970.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox971
             // 
@@ -8644,6 +8939,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox971.Size = new System.Drawing.Size(87, 17);
             this.checkBox971.TabIndex = 331;
             this.checkBox971.Text = "checkBox971";
+            this.checkBox971.CheckedChanged += new System.EventHandler(this.checkBox366_CheckedChanged);
             // 
             // checkBox979
             // 
@@ -8653,6 +8949,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox979.Size = new System.Drawing.Size(87, 17);
             this.checkBox979.TabIndex = 332;
             this.checkBox979.Text = "checkBox979";
+            this.checkBox979.CheckedChanged += new System.EventHandler(this.checkBox983_CheckedChanged);
             // 
             // checkBox980
             // 
@@ -8672,6 +8969,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox981.Size = new System.Drawing.Size(87, 17);
             this.checkBox981.TabIndex = 334;
             this.checkBox981.Text = "checkBox981";
+            this.checkBox981.CheckedChanged += new System.EventHandler(this.checkBox983_CheckedChanged);
             // 
             // checkBox982
             // 
@@ -8681,6 +8979,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox982.Size = new System.Drawing.Size(87, 17);
             this.checkBox982.TabIndex = 335;
             this.checkBox982.Text = "checkBox982";
+            this.checkBox982.CheckedChanged += new System.EventHandler(this.checkBox983_CheckedChanged);
             // 
             // checkBox983
             // 
@@ -8700,6 +8999,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox984.Size = new System.Drawing.Size(87, 17);
             this.checkBox984.TabIndex = 337;
             this.checkBox984.Text = "checkBox984";
+            this.checkBox984.CheckedChanged += new System.EventHandler(this.checkBox993_CheckedChanged);
             // 
             // checkBox985
             // 
@@ -8709,6 +9009,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox985.Size = new System.Drawing.Size(87, 17);
             this.checkBox985.TabIndex = 338;
             this.checkBox985.Text = "checkBox985";
+            this.checkBox985.CheckedChanged += new System.EventHandler(this.checkBox993_CheckedChanged);
             // 
             // checkBox986
             // 
@@ -8718,6 +9019,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox986.Size = new System.Drawing.Size(87, 17);
             this.checkBox986.TabIndex = 339;
             this.checkBox986.Text = "checkBox986";
+            this.checkBox986.CheckedChanged += new System.EventHandler(this.checkBox993_CheckedChanged);
             // 
             // checkBox991
             // 
@@ -8727,6 +9029,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox991.Size = new System.Drawing.Size(87, 17);
             this.checkBox991.TabIndex = 340;
             this.checkBox991.Text = "checkBox991";
+            this.checkBox991.CheckedChanged += new System.EventHandler(this.checkBox993_CheckedChanged);
             // 
             // checkBox992
             // 
@@ -8736,6 +9039,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox992.Size = new System.Drawing.Size(87, 17);
             this.checkBox992.TabIndex = 341;
             this.checkBox992.Text = "checkBox992";
+            this.checkBox992.CheckedChanged += new System.EventHandler(this.checkBox993_CheckedChanged);
             // 
             // checkBox993
             // 
@@ -8755,6 +9059,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox994.Size = new System.Drawing.Size(87, 17);
             this.checkBox994.TabIndex = 343;
             this.checkBox994.Text = "checkBox994";
+            this.checkBox994.CheckedChanged += new System.EventHandler(this.checkBox999_CheckedChanged);
             // 
             // checkBox995
             // 
@@ -8764,6 +9069,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox995.Size = new System.Drawing.Size(87, 17);
             this.checkBox995.TabIndex = 344;
             this.checkBox995.Text = "checkBox995";
+            this.checkBox995.CheckedChanged += new System.EventHandler(this.checkBox999_CheckedChanged);
             // 
             // checkBox996
             // 
@@ -8773,6 +9079,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox996.Size = new System.Drawing.Size(87, 17);
             this.checkBox996.TabIndex = 345;
             this.checkBox996.Text = "checkBox996";
+            this.checkBox996.CheckedChanged += new System.EventHandler(this.checkBox999_CheckedChanged);
             // 
             // checkBox997
             // 
@@ -8782,6 +9089,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox997.Size = new System.Drawing.Size(87, 17);
             this.checkBox997.TabIndex = 346;
             this.checkBox997.Text = "checkBox997";
+            this.checkBox997.CheckedChanged += new System.EventHandler(this.checkBox999_CheckedChanged);
             // 
             // checkBox998
             // 
@@ -8791,6 +9099,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox998.Size = new System.Drawing.Size(87, 17);
             this.checkBox998.TabIndex = 347;
             this.checkBox998.Text = "checkBox998";
+            this.checkBox998.CheckedChanged += new System.EventHandler(this.checkBox999_CheckedChanged);
             // 
             // checkBox999
             // 
@@ -8810,6 +9119,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1000.Size = new System.Drawing.Size(93, 17);
             this.checkBox1000.TabIndex = 349;
             this.checkBox1000.Text = "checkBox1000";
+            this.checkBox1000.CheckedChanged += new System.EventHandler(this.checkBox980_CheckedChanged);
             // 
             // checkBox1001
             // 
@@ -8819,6 +9129,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1001.Size = new System.Drawing.Size(93, 17);
             this.checkBox1001.TabIndex = 350;
             this.checkBox1001.Text = "checkBox1001";
+            this.checkBox1001.CheckedChanged += new System.EventHandler(this.checkBox980_CheckedChanged);
             // 
             // checkBox1002
             // 
@@ -8828,6 +9139,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1002.Size = new System.Drawing.Size(93, 17);
             this.checkBox1002.TabIndex = 351;
             this.checkBox1002.Text = "checkBox1002";
+            this.checkBox1002.CheckedChanged += new System.EventHandler(this.checkBox980_CheckedChanged);
             // 
             // checkBox1003
             // 
@@ -8837,6 +9149,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1003.Size = new System.Drawing.Size(93, 17);
             this.checkBox1003.TabIndex = 352;
             this.checkBox1003.Text = "checkBox1003";
+            this.checkBox1003.CheckedChanged += new System.EventHandler(this.checkBox980_CheckedChanged);
             // 
             // checkBox1004
             // 
@@ -8846,6 +9159,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1004.Size = new System.Drawing.Size(93, 17);
             this.checkBox1004.TabIndex = 353;
             this.checkBox1004.Text = "checkBox1004";
+            this.checkBox1004.CheckedChanged += new System.EventHandler(this.checkBox980_CheckedChanged);
             // 
             // checkBox1035
             // 
@@ -8855,6 +9169,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1035.Size = new System.Drawing.Size(93, 17);
             this.checkBox1035.TabIndex = 354;
             this.checkBox1035.Text = "checkBox1035";
+            this.checkBox1035.CheckedChanged += new System.EventHandler(this.checkBox1050_CheckedChanged);
             // 
             // checkBox1039
             // 
@@ -8864,6 +9179,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1039.Size = new System.Drawing.Size(93, 17);
             this.checkBox1039.TabIndex = 355;
             this.checkBox1039.Text = "checkBox1039";
+            this.checkBox1039.CheckedChanged += new System.EventHandler(this.checkBox1043_CheckedChanged);
             // 
             // checkBox1040
             // 
@@ -8873,6 +9189,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1040.Size = new System.Drawing.Size(93, 17);
             this.checkBox1040.TabIndex = 356;
             this.checkBox1040.Text = "checkBox1040";
+            this.checkBox1040.CheckedChanged += new System.EventHandler(this.checkBox1043_CheckedChanged);
             // 
             // checkBox1041
             // 
@@ -8882,6 +9199,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1041.Size = new System.Drawing.Size(93, 17);
             this.checkBox1041.TabIndex = 357;
             this.checkBox1041.Text = "checkBox1041";
+            this.checkBox1041.CheckedChanged += new System.EventHandler(this.checkBox1043_CheckedChanged);
             // 
             // checkBox1042
             // 
@@ -8891,6 +9209,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1042.Size = new System.Drawing.Size(93, 17);
             this.checkBox1042.TabIndex = 358;
             this.checkBox1042.Text = "checkBox1042";
+            this.checkBox1042.CheckedChanged += new System.EventHandler(this.checkBox1043_CheckedChanged);
             // 
             // checkBox1043
             // 
@@ -8910,6 +9229,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1044.Size = new System.Drawing.Size(93, 17);
             this.checkBox1044.TabIndex = 360;
             this.checkBox1044.Text = "checkBox1044";
+            this.checkBox1044.CheckedChanged += new System.EventHandler(this.checkBox1048_CheckedChanged);
             // 
             // checkBox1045
             // 
@@ -8919,6 +9239,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1045.Size = new System.Drawing.Size(93, 17);
             this.checkBox1045.TabIndex = 361;
             this.checkBox1045.Text = "checkBox1045";
+            this.checkBox1045.CheckedChanged += new System.EventHandler(this.checkBox1048_CheckedChanged);
             // 
             // checkBox1046
             // 
@@ -8928,6 +9249,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1046.Size = new System.Drawing.Size(93, 17);
             this.checkBox1046.TabIndex = 362;
             this.checkBox1046.Text = "checkBox1046";
+            this.checkBox1046.CheckedChanged += new System.EventHandler(this.checkBox1048_CheckedChanged);
             // 
             // checkBox1047
             // 
@@ -8937,6 +9259,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1047.Size = new System.Drawing.Size(93, 17);
             this.checkBox1047.TabIndex = 363;
             this.checkBox1047.Text = "checkBox1047";
+            this.checkBox1047.CheckedChanged += new System.EventHandler(this.checkBox1048_CheckedChanged);
             // 
             // checkBox1048
             // 
@@ -8956,6 +9279,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1049.Size = new System.Drawing.Size(93, 17);
             this.checkBox1049.TabIndex = 365;
             this.checkBox1049.Text = "checkBox1049";
+            this.checkBox1049.CheckedChanged += new System.EventHandler(this.checkBox1211_CheckedChanged);
             // 
             // checkBox1050
             // 
@@ -8975,6 +9299,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1051.Size = new System.Drawing.Size(93, 17);
             this.checkBox1051.TabIndex = 367;
             this.checkBox1051.Text = "checkBox1051";
+            this.checkBox1051.CheckedChanged += new System.EventHandler(this.checkBox1071_CheckedChanged);
             // 
             // checkBox1053
             // 
@@ -8984,6 +9309,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1053.Size = new System.Drawing.Size(93, 17);
             this.checkBox1053.TabIndex = 368;
             this.checkBox1053.Text = "checkBox1053";
+            this.checkBox1053.CheckedChanged += new System.EventHandler(this.checkBox1050_CheckedChanged);
             // 
             // checkBox1054
             // 
@@ -8993,6 +9319,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1054.Size = new System.Drawing.Size(93, 17);
             this.checkBox1054.TabIndex = 369;
             this.checkBox1054.Text = "checkBox1054";
+            this.checkBox1054.CheckedChanged += new System.EventHandler(this.checkBox1050_CheckedChanged);
             // 
             // checkBox1055
             // 
@@ -9002,6 +9329,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1055.Size = new System.Drawing.Size(93, 17);
             this.checkBox1055.TabIndex = 370;
             this.checkBox1055.Text = "checkBox1055";
+            this.checkBox1055.CheckedChanged += new System.EventHandler(this.checkBox1050_CheckedChanged);
             // 
             // checkBox1056
             // 
@@ -9011,6 +9339,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1056.Size = new System.Drawing.Size(93, 17);
             this.checkBox1056.TabIndex = 371;
             this.checkBox1056.Text = "checkBox1056";
+            this.checkBox1056.CheckedChanged += new System.EventHandler(this.checkBox1050_CheckedChanged);
             // 
             // checkBox1070
             // 
@@ -9020,6 +9349,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1070.Size = new System.Drawing.Size(93, 17);
             this.checkBox1070.TabIndex = 372;
             this.checkBox1070.Text = "checkBox1070";
+            this.checkBox1070.CheckedChanged += new System.EventHandler(this.checkBox1071_CheckedChanged);
             // 
             // checkBox1071
             // 
@@ -9039,6 +9369,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1074.Size = new System.Drawing.Size(93, 17);
             this.checkBox1074.TabIndex = 374;
             this.checkBox1074.Text = "checkBox1074";
+            this.checkBox1074.CheckedChanged += new System.EventHandler(this.checkBox1079_CheckedChanged);
             // 
             // checkBox1075
             // 
@@ -9048,6 +9379,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1075.Size = new System.Drawing.Size(93, 17);
             this.checkBox1075.TabIndex = 375;
             this.checkBox1075.Text = "checkBox1075";
+            this.checkBox1075.CheckedChanged += new System.EventHandler(this.checkBox1079_CheckedChanged);
             // 
             // checkBox1076
             // 
@@ -9057,6 +9389,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1076.Size = new System.Drawing.Size(93, 17);
             this.checkBox1076.TabIndex = 376;
             this.checkBox1076.Text = "checkBox1076";
+            this.checkBox1076.CheckedChanged += new System.EventHandler(this.checkBox1079_CheckedChanged);
             // 
             // checkBox1077
             // 
@@ -9066,6 +9399,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1077.Size = new System.Drawing.Size(93, 17);
             this.checkBox1077.TabIndex = 377;
             this.checkBox1077.Text = "checkBox1077";
+            this.checkBox1077.CheckedChanged += new System.EventHandler(this.checkBox1079_CheckedChanged);
             // 
             // checkBox1078
             // 
@@ -9075,6 +9409,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1078.Size = new System.Drawing.Size(93, 17);
             this.checkBox1078.TabIndex = 378;
             this.checkBox1078.Text = "checkBox1078";
+            this.checkBox1078.CheckedChanged += new System.EventHandler(this.checkBox1079_CheckedChanged);
             // 
             // checkBox1079
             // 
@@ -9094,6 +9429,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1208.Size = new System.Drawing.Size(93, 17);
             this.checkBox1208.TabIndex = 380;
             this.checkBox1208.Text = "checkBox1208";
+            this.checkBox1208.CheckedChanged += new System.EventHandler(this.checkBox1211_CheckedChanged);
             // 
             // checkBox1209
             // 
@@ -9103,6 +9439,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1209.Size = new System.Drawing.Size(93, 17);
             this.checkBox1209.TabIndex = 381;
             this.checkBox1209.Text = "checkBox1209";
+            this.checkBox1209.CheckedChanged += new System.EventHandler(this.checkBox1211_CheckedChanged);
             // 
             // checkBox1210
             // 
@@ -9112,6 +9449,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1210.Size = new System.Drawing.Size(93, 17);
             this.checkBox1210.TabIndex = 382;
             this.checkBox1210.Text = "checkBox1210";
+            this.checkBox1210.CheckedChanged += new System.EventHandler(this.checkBox1211_CheckedChanged);
             // 
             // checkBox1211
             // 
@@ -9131,6 +9469,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1217.Size = new System.Drawing.Size(93, 17);
             this.checkBox1217.TabIndex = 384;
             this.checkBox1217.Text = "checkBox1217";
+            this.checkBox1217.CheckedChanged += new System.EventHandler(this.checkBox1221_CheckedChanged);
             // 
             // checkBox1218
             // 
@@ -9140,6 +9479,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1218.Size = new System.Drawing.Size(93, 17);
             this.checkBox1218.TabIndex = 385;
             this.checkBox1218.Text = "checkBox1218";
+            this.checkBox1218.CheckedChanged += new System.EventHandler(this.checkBox1221_CheckedChanged);
             // 
             // checkBox1219
             // 
@@ -9149,6 +9489,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1219.Size = new System.Drawing.Size(93, 17);
             this.checkBox1219.TabIndex = 386;
             this.checkBox1219.Text = "checkBox1219";
+            this.checkBox1219.CheckedChanged += new System.EventHandler(this.checkBox1221_CheckedChanged);
             // 
             // checkBox1220
             // 
@@ -9158,6 +9499,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1220.Size = new System.Drawing.Size(93, 17);
             this.checkBox1220.TabIndex = 387;
             this.checkBox1220.Text = "checkBox1220";
+            this.checkBox1220.CheckedChanged += new System.EventHandler(this.checkBox1221_CheckedChanged);
             // 
             // checkBox1221
             // 
@@ -9177,6 +9519,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1222.Size = new System.Drawing.Size(93, 17);
             this.checkBox1222.TabIndex = 389;
             this.checkBox1222.Text = "checkBox1222";
+            this.checkBox1222.CheckedChanged += new System.EventHandler(this.checkBox1338_CheckedChanged);
             // 
             // checkBox1223
             // 
@@ -9186,6 +9529,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1223.Size = new System.Drawing.Size(93, 17);
             this.checkBox1223.TabIndex = 390;
             this.checkBox1223.Text = "checkBox1223";
+            this.checkBox1223.CheckedChanged += new System.EventHandler(this.checkBox1338_CheckedChanged);
             // 
             // checkBox1336
             // 
@@ -9195,6 +9539,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1336.Size = new System.Drawing.Size(93, 17);
             this.checkBox1336.TabIndex = 391;
             this.checkBox1336.Text = "checkBox1336";
+            this.checkBox1336.CheckedChanged += new System.EventHandler(this.checkBox1338_CheckedChanged);
             // 
             // checkBox1337
             // 
@@ -9204,6 +9549,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1337.Size = new System.Drawing.Size(93, 17);
             this.checkBox1337.TabIndex = 392;
             this.checkBox1337.Text = "checkBox1337";
+            this.checkBox1337.CheckedChanged += new System.EventHandler(this.checkBox1338_CheckedChanged);
             // 
             // checkBox1338
             // 
@@ -9223,6 +9569,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1339.Size = new System.Drawing.Size(93, 17);
             this.checkBox1339.TabIndex = 394;
             this.checkBox1339.Text = "checkBox1339";
+            this.checkBox1339.CheckedChanged += new System.EventHandler(this.checkBox1343_CheckedChanged);
             // 
             // checkBox1340
             // 
@@ -9232,6 +9579,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1340.Size = new System.Drawing.Size(93, 17);
             this.checkBox1340.TabIndex = 395;
             this.checkBox1340.Text = "checkBox1340";
+            this.checkBox1340.CheckedChanged += new System.EventHandler(this.checkBox1343_CheckedChanged);
             // 
             // checkBox1341
             // 
@@ -9241,6 +9589,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1341.Size = new System.Drawing.Size(93, 17);
             this.checkBox1341.TabIndex = 396;
             this.checkBox1341.Text = "checkBox1341";
+            this.checkBox1341.CheckedChanged += new System.EventHandler(this.checkBox1343_CheckedChanged);
             // 
             // checkBox1342
             // 
@@ -9250,6 +9599,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1342.Size = new System.Drawing.Size(93, 17);
             this.checkBox1342.TabIndex = 397;
             this.checkBox1342.Text = "checkBox1342";
+            this.checkBox1342.CheckedChanged += new System.EventHandler(this.checkBox1343_CheckedChanged);
             // 
             // checkBox1343
             // 
@@ -9269,6 +9619,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1344.Size = new System.Drawing.Size(93, 17);
             this.checkBox1344.TabIndex = 399;
             this.checkBox1344.Text = "checkBox1344";
+            this.checkBox1344.CheckedChanged += new System.EventHandler(this.checkBox1348_CheckedChanged);
             // 
             // checkBox1345
             // 
@@ -9278,6 +9629,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1345.Size = new System.Drawing.Size(93, 17);
             this.checkBox1345.TabIndex = 400;
             this.checkBox1345.Text = "checkBox1345";
+            this.checkBox1345.CheckedChanged += new System.EventHandler(this.checkBox1348_CheckedChanged);
             // 
             // checkBox1346
             // 
@@ -9287,6 +9639,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1346.Size = new System.Drawing.Size(93, 17);
             this.checkBox1346.TabIndex = 401;
             this.checkBox1346.Text = "checkBox1346";
+            this.checkBox1346.CheckedChanged += new System.EventHandler(this.checkBox1348_CheckedChanged);
             // 
             // checkBox1347
             // 
@@ -9296,6 +9649,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1347.Size = new System.Drawing.Size(93, 17);
             this.checkBox1347.TabIndex = 402;
             this.checkBox1347.Text = "checkBox1347";
+            this.checkBox1347.CheckedChanged += new System.EventHandler(this.checkBox1348_CheckedChanged);
             // 
             // checkBox1348
             // 
@@ -9315,6 +9669,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1349.Size = new System.Drawing.Size(93, 17);
             this.checkBox1349.TabIndex = 404;
             this.checkBox1349.Text = "checkBox1349";
+            this.checkBox1349.CheckedChanged += new System.EventHandler(this.checkBox1353_CheckedChanged);
             // 
             // checkBox1350
             // 
@@ -9324,6 +9679,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1350.Size = new System.Drawing.Size(93, 17);
             this.checkBox1350.TabIndex = 405;
             this.checkBox1350.Text = "checkBox1350";
+            this.checkBox1350.CheckedChanged += new System.EventHandler(this.checkBox1353_CheckedChanged);
             // 
             // checkBox1351
             // 
@@ -9333,6 +9689,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1351.Size = new System.Drawing.Size(93, 17);
             this.checkBox1351.TabIndex = 406;
             this.checkBox1351.Text = "checkBox1351";
+            this.checkBox1351.CheckedChanged += new System.EventHandler(this.checkBox1353_CheckedChanged);
             // 
             // checkBox1352
             // 
@@ -9342,6 +9699,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1352.Size = new System.Drawing.Size(93, 17);
             this.checkBox1352.TabIndex = 407;
             this.checkBox1352.Text = "checkBox1352";
+            this.checkBox1352.CheckedChanged += new System.EventHandler(this.checkBox1353_CheckedChanged);
             // 
             // checkBox1353
             // 
@@ -13279,6 +13637,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox34.Size = new System.Drawing.Size(81, 17);
             this.checkBox34.TabIndex = 33;
             this.checkBox34.Text = "checkBox34";
+            this.checkBox34.CheckedChanged += new System.EventHandler(this.checkBox106_CheckedChanged);
             // 
             // checkBox35
             // 
@@ -13288,6 +13647,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox35.Size = new System.Drawing.Size(81, 17);
             this.checkBox35.TabIndex = 34;
             this.checkBox35.Text = "checkBox35";
+            this.checkBox35.CheckedChanged += new System.EventHandler(this.checkBox106_CheckedChanged);
             // 
             // checkBox40
             // 
@@ -13297,6 +13657,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox40.Size = new System.Drawing.Size(81, 17);
             this.checkBox40.TabIndex = 35;
             this.checkBox40.Text = "checkBox40";
+            this.checkBox40.CheckedChanged += new System.EventHandler(this.checkBox106_CheckedChanged);
             // 
             // checkBox41
             // 
@@ -13306,6 +13667,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox41.Size = new System.Drawing.Size(81, 17);
             this.checkBox41.TabIndex = 36;
             this.checkBox41.Text = "checkBox41";
+            this.checkBox41.CheckedChanged += new System.EventHandler(this.checkBox106_CheckedChanged);
             // 
             // checkBox42
             // 
@@ -13315,6 +13677,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox42.Size = new System.Drawing.Size(81, 17);
             this.checkBox42.TabIndex = 37;
             this.checkBox42.Text = "checkBox42";
+            this.checkBox42.CheckedChanged += new System.EventHandler(this.checkBox33_CheckedChanged);
             // 
             // checkBox43
             // 
@@ -13324,6 +13687,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox43.Size = new System.Drawing.Size(81, 17);
             this.checkBox43.TabIndex = 38;
             this.checkBox43.Text = "checkBox43";
+            this.checkBox43.CheckedChanged += new System.EventHandler(this.checkBox32_CheckedChanged);
             // 
             // checkBox44
             // 
@@ -13333,6 +13697,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox44.Size = new System.Drawing.Size(81, 17);
             this.checkBox44.TabIndex = 39;
             this.checkBox44.Text = "checkBox44";
+            this.checkBox44.CheckedChanged += new System.EventHandler(this.checkBox31_CheckedChanged);
             // 
             // checkBox45
             // 
@@ -13342,6 +13707,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox45.Size = new System.Drawing.Size(81, 17);
             this.checkBox45.TabIndex = 40;
             this.checkBox45.Text = "checkBox45";
+            this.checkBox45.CheckedChanged += new System.EventHandler(this.checkBox30_CheckedChanged);
             // 
             // checkBox46
             // 
@@ -13351,6 +13717,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox46.Size = new System.Drawing.Size(81, 17);
             this.checkBox46.TabIndex = 41;
             this.checkBox46.Text = "checkBox46";
+            this.checkBox46.CheckedChanged += new System.EventHandler(this.checkBox29_CheckedChanged);
             // 
             // checkBox47
             // 
@@ -13360,6 +13727,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox47.Size = new System.Drawing.Size(81, 17);
             this.checkBox47.TabIndex = 42;
             this.checkBox47.Text = "checkBox47";
+            this.checkBox47.CheckedChanged += new System.EventHandler(this.checkBox28_CheckedChanged);
             // 
             // checkBox48
             // 
@@ -13369,6 +13737,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox48.Size = new System.Drawing.Size(81, 17);
             this.checkBox48.TabIndex = 43;
             this.checkBox48.Text = "checkBox48";
+            this.checkBox48.CheckedChanged += new System.EventHandler(this.checkBox27_CheckedChanged);
             // 
             // checkBox49
             // 
@@ -13378,6 +13747,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox49.Size = new System.Drawing.Size(81, 17);
             this.checkBox49.TabIndex = 44;
             this.checkBox49.Text = "checkBox49";
+            this.checkBox49.CheckedChanged += new System.EventHandler(this.checkBox26_CheckedChanged);
             // 
             // checkBox50
             // 
@@ -13387,6 +13757,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox50.Size = new System.Drawing.Size(81, 17);
             this.checkBox50.TabIndex = 45;
             this.checkBox50.Text = "checkBox50";
+            this.checkBox50.CheckedChanged += new System.EventHandler(this.checkBox25_CheckedChanged);
             // 
             // checkBox51
             // 
@@ -13396,6 +13767,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox51.Size = new System.Drawing.Size(81, 17);
             this.checkBox51.TabIndex = 46;
             this.checkBox51.Text = "checkBox51";
+            this.checkBox51.CheckedChanged += new System.EventHandler(this.checkBox24_CheckedChanged);
             // 
             // checkBox52
             // 
@@ -13405,6 +13777,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox52.Size = new System.Drawing.Size(81, 17);
             this.checkBox52.TabIndex = 47;
             this.checkBox52.Text = "checkBox52";
+            this.checkBox52.CheckedChanged += new System.EventHandler(this.checkBox23_CheckedChanged);
             // 
             // checkBox53
             // 
@@ -13414,6 +13787,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox53.Size = new System.Drawing.Size(81, 17);
             this.checkBox53.TabIndex = 48;
             this.checkBox53.Text = "checkBox53";
+            this.checkBox53.CheckedChanged += new System.EventHandler(this.checkBox22_CheckedChanged);
             // 
             // checkBox54
             // 
@@ -13423,6 +13797,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox54.Size = new System.Drawing.Size(81, 17);
             this.checkBox54.TabIndex = 49;
             this.checkBox54.Text = "checkBox54";
+            this.checkBox54.CheckedChanged += new System.EventHandler(this.checkBox21_CheckedChanged);
             // 
             // checkBox55
             // 
@@ -13432,6 +13807,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox55.Size = new System.Drawing.Size(81, 17);
             this.checkBox55.TabIndex = 50;
             this.checkBox55.Text = "checkBox55";
+            this.checkBox55.CheckedChanged += new System.EventHandler(this.checkBox20_CheckedChanged);
             // 
             // checkBox56
             // 
@@ -13441,6 +13817,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox56.Size = new System.Drawing.Size(81, 17);
             this.checkBox56.TabIndex = 51;
             this.checkBox56.Text = "checkBox56";
+            this.checkBox56.CheckedChanged += new System.EventHandler(this.checkBox19_CheckedChanged);
             // 
             // checkBox57
             // 
@@ -13450,6 +13827,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox57.Size = new System.Drawing.Size(81, 17);
             this.checkBox57.TabIndex = 52;
             this.checkBox57.Text = "checkBox57";
+            this.checkBox57.CheckedChanged += new System.EventHandler(this.checkBox18_CheckedChanged);
             // 
             // checkBox58
             // 
@@ -13459,6 +13837,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox58.Size = new System.Drawing.Size(81, 17);
             this.checkBox58.TabIndex = 53;
             this.checkBox58.Text = "checkBox58";
+            this.checkBox58.CheckedChanged += new System.EventHandler(this.checkBox17_CheckedChanged);
             // 
             // checkBox59
             // 
@@ -13468,6 +13847,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox59.Size = new System.Drawing.Size(81, 17);
             this.checkBox59.TabIndex = 54;
             this.checkBox59.Text = "checkBox59";
+            this.checkBox59.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
             // 
             // checkBox60
             // 
@@ -13477,6 +13857,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox60.Size = new System.Drawing.Size(81, 17);
             this.checkBox60.TabIndex = 55;
             this.checkBox60.Text = "checkBox60";
+            this.checkBox60.CheckedChanged += new System.EventHandler(this.checkBox15_CheckedChanged);
             // 
             // checkBox61
             // 
@@ -13568,6 +13949,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox70.Size = new System.Drawing.Size(81, 17);
             this.checkBox70.TabIndex = 65;
             this.checkBox70.Text = "checkBox70";
+            this.checkBox70.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
             // 
             // checkBox73
             // 
@@ -13577,6 +13959,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox73.Size = new System.Drawing.Size(81, 17);
             this.checkBox73.TabIndex = 66;
             this.checkBox73.Text = "checkBox73";
+            this.checkBox73.CheckedChanged += new System.EventHandler(this.checkBox106_CheckedChanged);
             // 
             // checkBox74
             // 
@@ -13586,6 +13969,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox74.Size = new System.Drawing.Size(81, 17);
             this.checkBox74.TabIndex = 67;
             this.checkBox74.Text = "checkBox74";
+            this.checkBox74.CheckedChanged += new System.EventHandler(this.checkBox106_CheckedChanged);
             // 
             // checkBox75
             // 
@@ -13595,6 +13979,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox75.Size = new System.Drawing.Size(81, 17);
             this.checkBox75.TabIndex = 68;
             this.checkBox75.Text = "checkBox75";
+            this.checkBox75.CheckedChanged += new System.EventHandler(this.checkBox33_CheckedChanged);
             // 
             // checkBox76
             // 
@@ -13604,6 +13989,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox76.Size = new System.Drawing.Size(81, 17);
             this.checkBox76.TabIndex = 69;
             this.checkBox76.Text = "checkBox76";
+            this.checkBox76.CheckedChanged += new System.EventHandler(this.checkBox32_CheckedChanged);
             // 
             // checkBox77
             // 
@@ -13613,6 +13999,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox77.Size = new System.Drawing.Size(81, 17);
             this.checkBox77.TabIndex = 70;
             this.checkBox77.Text = "checkBox77";
+            this.checkBox77.CheckedChanged += new System.EventHandler(this.checkBox31_CheckedChanged);
             // 
             // checkBox78
             // 
@@ -13622,6 +14009,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox78.Size = new System.Drawing.Size(81, 17);
             this.checkBox78.TabIndex = 71;
             this.checkBox78.Text = "checkBox78";
+            this.checkBox78.CheckedChanged += new System.EventHandler(this.checkBox30_CheckedChanged);
             // 
             // checkBox79
             // 
@@ -13631,6 +14019,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox79.Size = new System.Drawing.Size(81, 17);
             this.checkBox79.TabIndex = 72;
             this.checkBox79.Text = "checkBox79";
+            this.checkBox79.CheckedChanged += new System.EventHandler(this.checkBox29_CheckedChanged);
             // 
             // checkBox80
             // 
@@ -13640,6 +14029,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox80.Size = new System.Drawing.Size(81, 17);
             this.checkBox80.TabIndex = 73;
             this.checkBox80.Text = "checkBox80";
+            this.checkBox80.CheckedChanged += new System.EventHandler(this.checkBox28_CheckedChanged);
             // 
             // checkBox81
             // 
@@ -13649,6 +14039,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox81.Size = new System.Drawing.Size(81, 17);
             this.checkBox81.TabIndex = 74;
             this.checkBox81.Text = "checkBox81";
+            this.checkBox81.CheckedChanged += new System.EventHandler(this.checkBox27_CheckedChanged);
             // 
             // checkBox82
             // 
@@ -13658,6 +14049,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox82.Size = new System.Drawing.Size(81, 17);
             this.checkBox82.TabIndex = 75;
             this.checkBox82.Text = "checkBox82";
+            this.checkBox82.CheckedChanged += new System.EventHandler(this.checkBox26_CheckedChanged);
             // 
             // checkBox83
             // 
@@ -13667,6 +14059,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox83.Size = new System.Drawing.Size(81, 17);
             this.checkBox83.TabIndex = 76;
             this.checkBox83.Text = "checkBox83";
+            this.checkBox83.CheckedChanged += new System.EventHandler(this.checkBox25_CheckedChanged);
             // 
             // checkBox84
             // 
@@ -13676,6 +14069,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox84.Size = new System.Drawing.Size(81, 17);
             this.checkBox84.TabIndex = 77;
             this.checkBox84.Text = "checkBox84";
+            this.checkBox84.CheckedChanged += new System.EventHandler(this.checkBox24_CheckedChanged);
             // 
             // checkBox85
             // 
@@ -13685,6 +14079,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox85.Size = new System.Drawing.Size(81, 17);
             this.checkBox85.TabIndex = 78;
             this.checkBox85.Text = "checkBox85";
+            this.checkBox85.CheckedChanged += new System.EventHandler(this.checkBox23_CheckedChanged);
             // 
             // checkBox86
             // 
@@ -13694,6 +14089,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox86.Size = new System.Drawing.Size(81, 17);
             this.checkBox86.TabIndex = 79;
             this.checkBox86.Text = "checkBox86";
+            this.checkBox86.CheckedChanged += new System.EventHandler(this.checkBox22_CheckedChanged);
             // 
             // checkBox87
             // 
@@ -13703,6 +14099,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox87.Size = new System.Drawing.Size(81, 17);
             this.checkBox87.TabIndex = 80;
             this.checkBox87.Text = "checkBox87";
+            this.checkBox87.CheckedChanged += new System.EventHandler(this.checkBox21_CheckedChanged);
             // 
             // checkBox88
             // 
@@ -13712,6 +14109,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox88.Size = new System.Drawing.Size(81, 17);
             this.checkBox88.TabIndex = 81;
             this.checkBox88.Text = "checkBox88";
+            this.checkBox88.CheckedChanged += new System.EventHandler(this.checkBox20_CheckedChanged);
             // 
             // checkBox89
             // 
@@ -13721,6 +14119,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox89.Size = new System.Drawing.Size(81, 17);
             this.checkBox89.TabIndex = 82;
             this.checkBox89.Text = "checkBox89";
+            this.checkBox89.CheckedChanged += new System.EventHandler(this.checkBox19_CheckedChanged);
             // 
             // checkBox90
             // 
@@ -13730,6 +14129,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox90.Size = new System.Drawing.Size(81, 17);
             this.checkBox90.TabIndex = 83;
             this.checkBox90.Text = "checkBox90";
+            this.checkBox90.CheckedChanged += new System.EventHandler(this.checkBox18_CheckedChanged);
             // 
             // checkBox91
             // 
@@ -13739,6 +14139,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox91.Size = new System.Drawing.Size(81, 17);
             this.checkBox91.TabIndex = 84;
             this.checkBox91.Text = "checkBox91";
+            this.checkBox91.CheckedChanged += new System.EventHandler(this.checkBox17_CheckedChanged);
             // 
             // checkBox92
             // 
@@ -13748,6 +14149,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox92.Size = new System.Drawing.Size(81, 17);
             this.checkBox92.TabIndex = 85;
             this.checkBox92.Text = "checkBox92";
+            this.checkBox92.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
             // 
             // checkBox93
             // 
@@ -13757,6 +14159,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox93.Size = new System.Drawing.Size(81, 17);
             this.checkBox93.TabIndex = 86;
             this.checkBox93.Text = "checkBox93";
+            this.checkBox93.CheckedChanged += new System.EventHandler(this.checkBox15_CheckedChanged);
             // 
             // checkBox94
             // 
@@ -13849,6 +14252,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox103.Size = new System.Drawing.Size(87, 17);
             this.checkBox103.TabIndex = 96;
             this.checkBox103.Text = "checkBox103";
+            this.checkBox103.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
             // 
             // checkBox106
             // 
@@ -13868,6 +14272,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox108.Size = new System.Drawing.Size(87, 17);
             this.checkBox108.TabIndex = 98;
             this.checkBox108.Text = "checkBox108";
+            this.checkBox108.CheckedChanged += new System.EventHandler(this.checkBox33_CheckedChanged);
             // 
             // checkBox109
             // 
@@ -13877,6 +14282,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox109.Size = new System.Drawing.Size(87, 17);
             this.checkBox109.TabIndex = 99;
             this.checkBox109.Text = "checkBox109";
+            this.checkBox109.CheckedChanged += new System.EventHandler(this.checkBox32_CheckedChanged);
             // 
             // checkBox110
             // 
@@ -13886,6 +14292,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox110.Size = new System.Drawing.Size(87, 17);
             this.checkBox110.TabIndex = 100;
             this.checkBox110.Text = "checkBox110";
+            this.checkBox110.CheckedChanged += new System.EventHandler(this.checkBox31_CheckedChanged);
             // 
             // checkBox111
             // 
@@ -13895,6 +14302,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox111.Size = new System.Drawing.Size(87, 17);
             this.checkBox111.TabIndex = 101;
             this.checkBox111.Text = "checkBox111";
+            this.checkBox111.CheckedChanged += new System.EventHandler(this.checkBox30_CheckedChanged);
             // 
             // checkBox112
             // 
@@ -13904,6 +14312,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox112.Size = new System.Drawing.Size(87, 17);
             this.checkBox112.TabIndex = 102;
             this.checkBox112.Text = "checkBox112";
+            this.checkBox112.CheckedChanged += new System.EventHandler(this.checkBox29_CheckedChanged);
             // 
             // checkBox113
             // 
@@ -13913,6 +14322,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox113.Size = new System.Drawing.Size(87, 17);
             this.checkBox113.TabIndex = 103;
             this.checkBox113.Text = "checkBox113";
+            this.checkBox113.CheckedChanged += new System.EventHandler(this.checkBox28_CheckedChanged);
             // 
             // checkBox114
             // 
@@ -13922,6 +14332,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox114.Size = new System.Drawing.Size(87, 17);
             this.checkBox114.TabIndex = 104;
             this.checkBox114.Text = "checkBox114";
+            this.checkBox114.CheckedChanged += new System.EventHandler(this.checkBox27_CheckedChanged);
             // 
             // checkBox115
             // 
@@ -13931,6 +14342,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox115.Size = new System.Drawing.Size(87, 17);
             this.checkBox115.TabIndex = 105;
             this.checkBox115.Text = "checkBox115";
+            this.checkBox115.CheckedChanged += new System.EventHandler(this.checkBox26_CheckedChanged);
             // 
             // checkBox116
             // 
@@ -13940,6 +14352,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox116.Size = new System.Drawing.Size(87, 17);
             this.checkBox116.TabIndex = 106;
             this.checkBox116.Text = "checkBox116";
+            this.checkBox116.CheckedChanged += new System.EventHandler(this.checkBox25_CheckedChanged);
             // 
             // checkBox117
             // 
@@ -13949,6 +14362,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox117.Size = new System.Drawing.Size(87, 17);
             this.checkBox117.TabIndex = 107;
             this.checkBox117.Text = "checkBox117";
+            this.checkBox117.CheckedChanged += new System.EventHandler(this.checkBox24_CheckedChanged);
             // 
             // checkBox118
             // 
@@ -13958,6 +14372,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox118.Size = new System.Drawing.Size(87, 17);
             this.checkBox118.TabIndex = 108;
             this.checkBox118.Text = "checkBox118";
+            this.checkBox118.CheckedChanged += new System.EventHandler(this.checkBox23_CheckedChanged);
             // 
             // checkBox119
             // 
@@ -13967,6 +14382,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox119.Size = new System.Drawing.Size(87, 17);
             this.checkBox119.TabIndex = 109;
             this.checkBox119.Text = "checkBox119";
+            this.checkBox119.CheckedChanged += new System.EventHandler(this.checkBox22_CheckedChanged);
             // 
             // checkBox120
             // 
@@ -13976,6 +14392,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox120.Size = new System.Drawing.Size(87, 17);
             this.checkBox120.TabIndex = 110;
             this.checkBox120.Text = "checkBox120";
+            this.checkBox120.CheckedChanged += new System.EventHandler(this.checkBox21_CheckedChanged);
             // 
             // checkBox121
             // 
@@ -13985,6 +14402,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox121.Size = new System.Drawing.Size(87, 17);
             this.checkBox121.TabIndex = 111;
             this.checkBox121.Text = "checkBox121";
+            this.checkBox121.CheckedChanged += new System.EventHandler(this.checkBox20_CheckedChanged);
             // 
             // checkBox122
             // 
@@ -13994,6 +14412,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox122.Size = new System.Drawing.Size(87, 17);
             this.checkBox122.TabIndex = 112;
             this.checkBox122.Text = "checkBox122";
+            this.checkBox122.CheckedChanged += new System.EventHandler(this.checkBox19_CheckedChanged);
             // 
             // checkBox123
             // 
@@ -14003,6 +14422,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox123.Size = new System.Drawing.Size(87, 17);
             this.checkBox123.TabIndex = 113;
             this.checkBox123.Text = "checkBox123";
+            this.checkBox123.CheckedChanged += new System.EventHandler(this.checkBox18_CheckedChanged);
             // 
             // checkBox124
             // 
@@ -14012,6 +14432,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox124.Size = new System.Drawing.Size(87, 17);
             this.checkBox124.TabIndex = 114;
             this.checkBox124.Text = "checkBox124";
+            this.checkBox124.CheckedChanged += new System.EventHandler(this.checkBox17_CheckedChanged);
             // 
             // checkBox125
             // 
@@ -14021,6 +14442,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox125.Size = new System.Drawing.Size(87, 17);
             this.checkBox125.TabIndex = 115;
             this.checkBox125.Text = "checkBox125";
+            this.checkBox125.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
             // 
             // checkBox126
             // 
@@ -14030,6 +14452,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox126.Size = new System.Drawing.Size(87, 17);
             this.checkBox126.TabIndex = 116;
             this.checkBox126.Text = "checkBox126";
+            this.checkBox126.CheckedChanged += new System.EventHandler(this.checkBox15_CheckedChanged);
             // 
             // checkBox127
             // 
@@ -14121,6 +14544,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox151.Size = new System.Drawing.Size(87, 17);
             this.checkBox151.TabIndex = 126;
             this.checkBox151.Text = "checkBox151";
+            this.checkBox151.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
             // 
             // checkBox154
             // 
@@ -14139,6 +14563,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox156.Size = new System.Drawing.Size(87, 17);
             this.checkBox156.TabIndex = 128;
             this.checkBox156.Text = "checkBox156";
+            this.checkBox156.CheckedChanged += new System.EventHandler(this.checkBox33_CheckedChanged);
             // 
             // checkBox157
             // 
@@ -14148,6 +14573,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox157.Size = new System.Drawing.Size(87, 17);
             this.checkBox157.TabIndex = 129;
             this.checkBox157.Text = "checkBox157";
+            this.checkBox157.CheckedChanged += new System.EventHandler(this.checkBox32_CheckedChanged);
             // 
             // checkBox158
             // 
@@ -14157,6 +14583,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox158.Size = new System.Drawing.Size(87, 17);
             this.checkBox158.TabIndex = 130;
             this.checkBox158.Text = "checkBox158";
+            this.checkBox158.CheckedChanged += new System.EventHandler(this.checkBox31_CheckedChanged);
             // 
             // checkBox159
             // 
@@ -14166,6 +14593,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox159.Size = new System.Drawing.Size(87, 17);
             this.checkBox159.TabIndex = 131;
             this.checkBox159.Text = "checkBox159";
+            this.checkBox159.CheckedChanged += new System.EventHandler(this.checkBox30_CheckedChanged);
             // 
             // checkBox160
             // 
@@ -14175,6 +14603,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox160.Size = new System.Drawing.Size(87, 17);
             this.checkBox160.TabIndex = 132;
             this.checkBox160.Text = "checkBox160";
+            this.checkBox160.CheckedChanged += new System.EventHandler(this.checkBox29_CheckedChanged);
             // 
             // checkBox161
             // 
@@ -14184,6 +14613,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox161.Size = new System.Drawing.Size(87, 17);
             this.checkBox161.TabIndex = 133;
             this.checkBox161.Text = "checkBox161";
+            this.checkBox161.CheckedChanged += new System.EventHandler(this.checkBox28_CheckedChanged);
             // 
             // checkBox162
             // 
@@ -14193,6 +14623,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox162.Size = new System.Drawing.Size(87, 17);
             this.checkBox162.TabIndex = 134;
             this.checkBox162.Text = "checkBox162";
+            this.checkBox162.CheckedChanged += new System.EventHandler(this.checkBox27_CheckedChanged);
             // 
             // checkBox163
             // 
@@ -14202,6 +14633,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox163.Size = new System.Drawing.Size(87, 17);
             this.checkBox163.TabIndex = 135;
             this.checkBox163.Text = "checkBox163";
+            this.checkBox163.CheckedChanged += new System.EventHandler(this.checkBox26_CheckedChanged);
             // 
             // checkBox164
             // 
@@ -14211,6 +14643,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox164.Size = new System.Drawing.Size(87, 17);
             this.checkBox164.TabIndex = 136;
             this.checkBox164.Text = "checkBox164";
+            this.checkBox164.CheckedChanged += new System.EventHandler(this.checkBox25_CheckedChanged);
             // 
             // checkBox165
             // 
@@ -14220,6 +14653,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox165.Size = new System.Drawing.Size(87, 17);
             this.checkBox165.TabIndex = 137;
             this.checkBox165.Text = "checkBox165";
+            this.checkBox165.CheckedChanged += new System.EventHandler(this.checkBox24_CheckedChanged);
             // 
             // checkBox166
             // 
@@ -14229,6 +14663,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox166.Size = new System.Drawing.Size(87, 17);
             this.checkBox166.TabIndex = 138;
             this.checkBox166.Text = "checkBox166";
+            this.checkBox166.CheckedChanged += new System.EventHandler(this.checkBox23_CheckedChanged);
             // 
             // checkBox167
             // 
@@ -14238,6 +14673,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox167.Size = new System.Drawing.Size(87, 17);
             this.checkBox167.TabIndex = 139;
             this.checkBox167.Text = "checkBox167";
+            this.checkBox167.CheckedChanged += new System.EventHandler(this.checkBox22_CheckedChanged);
             // 
             // checkBox168
             // 
@@ -14247,6 +14683,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox168.Size = new System.Drawing.Size(87, 17);
             this.checkBox168.TabIndex = 140;
             this.checkBox168.Text = "checkBox168";
+            this.checkBox168.CheckedChanged += new System.EventHandler(this.checkBox21_CheckedChanged);
             // 
             // checkBox169
             // 
@@ -14256,6 +14693,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox169.Size = new System.Drawing.Size(87, 17);
             this.checkBox169.TabIndex = 141;
             this.checkBox169.Text = "checkBox169";
+            this.checkBox169.CheckedChanged += new System.EventHandler(this.checkBox20_CheckedChanged);
             // 
             // checkBox170
             // 
@@ -14265,6 +14703,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox170.Size = new System.Drawing.Size(87, 17);
             this.checkBox170.TabIndex = 142;
             this.checkBox170.Text = "checkBox170";
+            this.checkBox170.CheckedChanged += new System.EventHandler(this.checkBox19_CheckedChanged);
             // 
             // checkBox171
             // 
@@ -14274,6 +14713,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox171.Size = new System.Drawing.Size(87, 17);
             this.checkBox171.TabIndex = 143;
             this.checkBox171.Text = "checkBox171";
+            this.checkBox171.CheckedChanged += new System.EventHandler(this.checkBox18_CheckedChanged);
             // 
             // checkBox172
             // 
@@ -14283,6 +14723,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox172.Size = new System.Drawing.Size(87, 17);
             this.checkBox172.TabIndex = 144;
             this.checkBox172.Text = "checkBox172";
+            this.checkBox172.CheckedChanged += new System.EventHandler(this.checkBox17_CheckedChanged);
             // 
             // checkBox173
             // 
@@ -14292,6 +14733,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox173.Size = new System.Drawing.Size(87, 17);
             this.checkBox173.TabIndex = 145;
             this.checkBox173.Text = "checkBox173";
+            this.checkBox173.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
             // 
             // checkBox174
             // 
@@ -14301,6 +14743,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox174.Size = new System.Drawing.Size(87, 17);
             this.checkBox174.TabIndex = 146;
             this.checkBox174.Text = "checkBox174";
+            this.checkBox174.CheckedChanged += new System.EventHandler(this.checkBox15_CheckedChanged);
             // 
             // checkBox175
             // 
@@ -14391,6 +14834,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox184.Size = new System.Drawing.Size(87, 17);
             this.checkBox184.TabIndex = 156;
             this.checkBox184.Text = "checkBox184";
+            this.checkBox184.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
             // 
             // checkBox186
             // 
@@ -14410,6 +14854,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox189.Size = new System.Drawing.Size(87, 17);
             this.checkBox189.TabIndex = 158;
             this.checkBox189.Text = "checkBox189";
+            this.checkBox189.CheckedChanged += new System.EventHandler(this.checkBox33_CheckedChanged);
             // 
             // checkBox190
             // 
@@ -14419,6 +14864,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox190.Size = new System.Drawing.Size(87, 17);
             this.checkBox190.TabIndex = 159;
             this.checkBox190.Text = "checkBox190";
+            this.checkBox190.CheckedChanged += new System.EventHandler(this.checkBox32_CheckedChanged);
             // 
             // checkBox191
             // 
@@ -14428,6 +14874,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox191.Size = new System.Drawing.Size(87, 17);
             this.checkBox191.TabIndex = 160;
             this.checkBox191.Text = "checkBox191";
+            this.checkBox191.CheckedChanged += new System.EventHandler(this.checkBox31_CheckedChanged);
             // 
             // checkBox192
             // 
@@ -14437,6 +14884,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox192.Size = new System.Drawing.Size(87, 17);
             this.checkBox192.TabIndex = 161;
             this.checkBox192.Text = "checkBox192";
+            this.checkBox192.CheckedChanged += new System.EventHandler(this.checkBox30_CheckedChanged);
             // 
             // checkBox193
             // 
@@ -14446,6 +14894,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox193.Size = new System.Drawing.Size(87, 17);
             this.checkBox193.TabIndex = 162;
             this.checkBox193.Text = "checkBox193";
+            this.checkBox193.CheckedChanged += new System.EventHandler(this.checkBox29_CheckedChanged);
             // 
             // checkBox194
             // 
@@ -14455,6 +14904,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox194.Size = new System.Drawing.Size(87, 17);
             this.checkBox194.TabIndex = 163;
             this.checkBox194.Text = "checkBox194";
+            this.checkBox194.CheckedChanged += new System.EventHandler(this.checkBox28_CheckedChanged);
             // 
             // checkBox195
             // 
@@ -14464,6 +14914,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox195.Size = new System.Drawing.Size(87, 17);
             this.checkBox195.TabIndex = 164;
             this.checkBox195.Text = "checkBox195";
+            this.checkBox195.CheckedChanged += new System.EventHandler(this.checkBox27_CheckedChanged);
             // 
             // checkBox196
             // 
@@ -14473,6 +14924,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox196.Size = new System.Drawing.Size(87, 17);
             this.checkBox196.TabIndex = 165;
             this.checkBox196.Text = "checkBox196";
+            this.checkBox196.CheckedChanged += new System.EventHandler(this.checkBox26_CheckedChanged);
             // 
             // checkBox197
             // 
@@ -14482,6 +14934,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox197.Size = new System.Drawing.Size(87, 17);
             this.checkBox197.TabIndex = 166;
             this.checkBox197.Text = "checkBox197";
+            this.checkBox197.CheckedChanged += new System.EventHandler(this.checkBox25_CheckedChanged);
             // 
             // checkBox198
             // 
@@ -14491,6 +14944,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox198.Size = new System.Drawing.Size(87, 17);
             this.checkBox198.TabIndex = 167;
             this.checkBox198.Text = "checkBox198";
+            this.checkBox198.CheckedChanged += new System.EventHandler(this.checkBox24_CheckedChanged);
             // 
             // checkBox199
             // 
@@ -14500,6 +14954,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox199.Size = new System.Drawing.Size(87, 17);
             this.checkBox199.TabIndex = 168;
             this.checkBox199.Text = "checkBox199";
+            this.checkBox199.CheckedChanged += new System.EventHandler(this.checkBox23_CheckedChanged);
             // 
             // checkBox200
             // 
@@ -14509,6 +14964,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox200.Size = new System.Drawing.Size(87, 17);
             this.checkBox200.TabIndex = 169;
             this.checkBox200.Text = "checkBox200";
+            this.checkBox200.CheckedChanged += new System.EventHandler(this.checkBox22_CheckedChanged);
             // 
             // checkBox201
             // 
@@ -14518,6 +14974,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox201.Size = new System.Drawing.Size(87, 17);
             this.checkBox201.TabIndex = 170;
             this.checkBox201.Text = "checkBox201";
+            this.checkBox201.CheckedChanged += new System.EventHandler(this.checkBox21_CheckedChanged);
             // 
             // checkBox202
             // 
@@ -14527,6 +14984,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox202.Size = new System.Drawing.Size(87, 17);
             this.checkBox202.TabIndex = 171;
             this.checkBox202.Text = "checkBox202";
+            this.checkBox202.CheckedChanged += new System.EventHandler(this.checkBox20_CheckedChanged);
             // 
             // checkBox203
             // 
@@ -14536,6 +14994,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox203.Size = new System.Drawing.Size(87, 17);
             this.checkBox203.TabIndex = 172;
             this.checkBox203.Text = "checkBox203";
+            this.checkBox203.CheckedChanged += new System.EventHandler(this.checkBox19_CheckedChanged);
             // 
             // checkBox204
             // 
@@ -14545,6 +15004,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox204.Size = new System.Drawing.Size(87, 17);
             this.checkBox204.TabIndex = 173;
             this.checkBox204.Text = "checkBox204";
+            this.checkBox204.CheckedChanged += new System.EventHandler(this.checkBox18_CheckedChanged);
             // 
             // checkBox205
             // 
@@ -14554,6 +15014,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox205.Size = new System.Drawing.Size(87, 17);
             this.checkBox205.TabIndex = 174;
             this.checkBox205.Text = "checkBox205";
+            this.checkBox205.CheckedChanged += new System.EventHandler(this.checkBox17_CheckedChanged);
             // 
             // checkBox206
             // 
@@ -14563,6 +15024,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox206.Size = new System.Drawing.Size(87, 17);
             this.checkBox206.TabIndex = 175;
             this.checkBox206.Text = "checkBox206";
+            this.checkBox206.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
             // 
             // checkBox207
             // 
@@ -14572,6 +15034,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox207.Size = new System.Drawing.Size(87, 17);
             this.checkBox207.TabIndex = 176;
             this.checkBox207.Text = "checkBox207";
+            this.checkBox207.CheckedChanged += new System.EventHandler(this.checkBox15_CheckedChanged);
             // 
             // checkBox208
             // 
@@ -14653,6 +15116,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox217.Size = new System.Drawing.Size(87, 17);
             this.checkBox217.TabIndex = 185;
             this.checkBox217.Text = "checkBox217";
+            this.checkBox217.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
             // 
             // checkBox218
             // 
@@ -14662,6 +15126,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox218.Size = new System.Drawing.Size(87, 17);
             this.checkBox218.TabIndex = 186;
             this.checkBox218.Text = "checkBox218";
+            this.checkBox218.CheckedChanged += new System.EventHandler(this.checkBox252_CheckedChanged);
             // 
             // checkBox219
             // 
@@ -14671,6 +15136,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox219.Size = new System.Drawing.Size(87, 17);
             this.checkBox219.TabIndex = 187;
             this.checkBox219.Text = "checkBox219";
+            this.checkBox219.CheckedChanged += new System.EventHandler(this.checkBox252_CheckedChanged);
             // 
             // checkBox221
             // 
@@ -14680,6 +15146,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox221.Size = new System.Drawing.Size(87, 17);
             this.checkBox221.TabIndex = 188;
             this.checkBox221.Text = "checkBox221";
+            this.checkBox221.CheckedChanged += new System.EventHandler(this.checkBox252_CheckedChanged);
             // 
             // checkBox222
             // 
@@ -14689,6 +15156,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox222.Size = new System.Drawing.Size(87, 17);
             this.checkBox222.TabIndex = 189;
             this.checkBox222.Text = "checkBox222";
+            this.checkBox222.CheckedChanged += new System.EventHandler(this.checkBox33_CheckedChanged);
             // 
             // checkBox223
             // 
@@ -14698,6 +15166,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox223.Size = new System.Drawing.Size(87, 17);
             this.checkBox223.TabIndex = 190;
             this.checkBox223.Text = "checkBox223";
+            this.checkBox223.CheckedChanged += new System.EventHandler(this.checkBox32_CheckedChanged);
             // 
             // checkBox224
             // 
@@ -14707,6 +15176,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox224.Size = new System.Drawing.Size(87, 17);
             this.checkBox224.TabIndex = 191;
             this.checkBox224.Text = "checkBox224";
+            this.checkBox224.CheckedChanged += new System.EventHandler(this.checkBox31_CheckedChanged);
             // 
             // checkBox225
             // 
@@ -14716,6 +15186,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox225.Size = new System.Drawing.Size(87, 17);
             this.checkBox225.TabIndex = 192;
             this.checkBox225.Text = "checkBox225";
+            this.checkBox225.CheckedChanged += new System.EventHandler(this.checkBox30_CheckedChanged);
             // 
             // checkBox226
             // 
@@ -14725,6 +15196,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox226.Size = new System.Drawing.Size(87, 17);
             this.checkBox226.TabIndex = 193;
             this.checkBox226.Text = "checkBox226";
+            this.checkBox226.CheckedChanged += new System.EventHandler(this.checkBox29_CheckedChanged);
             // 
             // checkBox227
             // 
@@ -14734,6 +15206,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox227.Size = new System.Drawing.Size(87, 17);
             this.checkBox227.TabIndex = 194;
             this.checkBox227.Text = "checkBox227";
+            this.checkBox227.CheckedChanged += new System.EventHandler(this.checkBox28_CheckedChanged);
             // 
             // checkBox228
             // 
@@ -14743,6 +15216,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox228.Size = new System.Drawing.Size(87, 17);
             this.checkBox228.TabIndex = 195;
             this.checkBox228.Text = "checkBox228";
+            this.checkBox228.CheckedChanged += new System.EventHandler(this.checkBox27_CheckedChanged);
             // 
             // checkBox229
             // 
@@ -14752,6 +15226,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox229.Size = new System.Drawing.Size(87, 17);
             this.checkBox229.TabIndex = 196;
             this.checkBox229.Text = "checkBox229";
+            this.checkBox229.CheckedChanged += new System.EventHandler(this.checkBox26_CheckedChanged);
             // 
             // checkBox230
             // 
@@ -14761,6 +15236,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox230.Size = new System.Drawing.Size(87, 17);
             this.checkBox230.TabIndex = 197;
             this.checkBox230.Text = "checkBox230";
+            this.checkBox230.CheckedChanged += new System.EventHandler(this.checkBox25_CheckedChanged);
             // 
             // checkBox231
             // 
@@ -14770,6 +15246,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox231.Size = new System.Drawing.Size(87, 17);
             this.checkBox231.TabIndex = 198;
             this.checkBox231.Text = "checkBox231";
+            this.checkBox231.CheckedChanged += new System.EventHandler(this.checkBox24_CheckedChanged);
             // 
             // checkBox232
             // 
@@ -14779,6 +15256,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox232.Size = new System.Drawing.Size(87, 17);
             this.checkBox232.TabIndex = 199;
             this.checkBox232.Text = "checkBox232";
+            this.checkBox232.CheckedChanged += new System.EventHandler(this.checkBox23_CheckedChanged);
             // 
             // checkBox233
             // 
@@ -14788,6 +15266,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox233.Size = new System.Drawing.Size(87, 17);
             this.checkBox233.TabIndex = 200;
             this.checkBox233.Text = "checkBox233";
+            this.checkBox233.CheckedChanged += new System.EventHandler(this.checkBox22_CheckedChanged);
             // 
             // checkBox234
             // 
@@ -14797,6 +15276,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox234.Size = new System.Drawing.Size(87, 17);
             this.checkBox234.TabIndex = 201;
             this.checkBox234.Text = "checkBox234";
+            this.checkBox234.CheckedChanged += new System.EventHandler(this.checkBox21_CheckedChanged);
             // 
             // checkBox235
             // 
@@ -14806,6 +15286,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox235.Size = new System.Drawing.Size(87, 17);
             this.checkBox235.TabIndex = 202;
             this.checkBox235.Text = "checkBox235";
+            this.checkBox235.CheckedChanged += new System.EventHandler(this.checkBox20_CheckedChanged);
             // 
             // checkBox236
             // 
@@ -14815,6 +15296,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox236.Size = new System.Drawing.Size(87, 17);
             this.checkBox236.TabIndex = 203;
             this.checkBox236.Text = "checkBox236";
+            this.checkBox236.CheckedChanged += new System.EventHandler(this.checkBox19_CheckedChanged);
             // 
             // checkBox237
             // 
@@ -14824,6 +15306,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox237.Size = new System.Drawing.Size(87, 17);
             this.checkBox237.TabIndex = 204;
             this.checkBox237.Text = "checkBox237";
+            this.checkBox237.CheckedChanged += new System.EventHandler(this.checkBox18_CheckedChanged);
             // 
             // checkBox238
             // 
@@ -14833,6 +15316,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox238.Size = new System.Drawing.Size(87, 17);
             this.checkBox238.TabIndex = 205;
             this.checkBox238.Text = "checkBox238";
+            this.checkBox238.CheckedChanged += new System.EventHandler(this.checkBox17_CheckedChanged);
             // 
             // checkBox239
             // 
@@ -14842,6 +15326,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox239.Size = new System.Drawing.Size(87, 17);
             this.checkBox239.TabIndex = 206;
             this.checkBox239.Text = "checkBox239";
+            this.checkBox239.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
             // 
             // checkBox240
             // 
@@ -14851,6 +15336,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox240.Size = new System.Drawing.Size(87, 17);
             this.checkBox240.TabIndex = 207;
             this.checkBox240.Text = "checkBox240";
+            this.checkBox240.CheckedChanged += new System.EventHandler(this.checkBox15_CheckedChanged);
             // 
             // checkBox241
             // 
@@ -14923,6 +15409,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox248.Size = new System.Drawing.Size(87, 17);
             this.checkBox248.TabIndex = 215;
             this.checkBox248.Text = "checkBox248";
+            this.checkBox248.CheckedChanged += new System.EventHandler(this.checkBox252_CheckedChanged);
             // 
             // checkBox249
             // 
@@ -14941,6 +15428,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox250.Size = new System.Drawing.Size(87, 17);
             this.checkBox250.TabIndex = 217;
             this.checkBox250.Text = "checkBox250";
+            this.checkBox250.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
             // 
             // checkBox251
             // 
@@ -14950,6 +15438,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox251.Size = new System.Drawing.Size(87, 17);
             this.checkBox251.TabIndex = 218;
             this.checkBox251.Text = "checkBox251";
+            this.checkBox251.CheckedChanged += new System.EventHandler(this.checkBox252_CheckedChanged);
             // 
             // checkBox252
             // 
@@ -14969,6 +15458,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox254.Size = new System.Drawing.Size(87, 17);
             this.checkBox254.TabIndex = 220;
             this.checkBox254.Text = "checkBox254";
+            this.checkBox254.CheckedChanged += new System.EventHandler(this.checkBox259_CheckedChanged);
             // 
             // checkBox255
             // 
@@ -14978,6 +15468,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox255.Size = new System.Drawing.Size(87, 17);
             this.checkBox255.TabIndex = 221;
             this.checkBox255.Text = "checkBox255";
+            this.checkBox255.CheckedChanged += new System.EventHandler(this.checkBox259_CheckedChanged);
             // 
             // checkBox256
             // 
@@ -14987,6 +15478,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox256.Size = new System.Drawing.Size(87, 17);
             this.checkBox256.TabIndex = 222;
             this.checkBox256.Text = "checkBox256";
+            this.checkBox256.CheckedChanged += new System.EventHandler(this.checkBox259_CheckedChanged);
             // 
             // checkBox257
             // 
@@ -14996,6 +15488,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox257.Size = new System.Drawing.Size(87, 17);
             this.checkBox257.TabIndex = 223;
             this.checkBox257.Text = "checkBox257";
+            this.checkBox257.CheckedChanged += new System.EventHandler(this.checkBox259_CheckedChanged);
             // 
             // checkBox258
             // 
@@ -15005,6 +15498,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox258.Size = new System.Drawing.Size(87, 17);
             this.checkBox258.TabIndex = 224;
             this.checkBox258.Text = "checkBox258";
+            this.checkBox258.CheckedChanged += new System.EventHandler(this.checkBox259_CheckedChanged);
             // 
             // checkBox259
             // 
@@ -15024,6 +15518,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox261.Size = new System.Drawing.Size(87, 17);
             this.checkBox261.TabIndex = 226;
             this.checkBox261.Text = "checkBox261";
+            this.checkBox261.CheckedChanged += new System.EventHandler(this.checkBox266_CheckedChanged);
             // 
             // checkBox262
             // 
@@ -15033,6 +15528,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox262.Size = new System.Drawing.Size(87, 17);
             this.checkBox262.TabIndex = 227;
             this.checkBox262.Text = "checkBox262";
+            this.checkBox262.CheckedChanged += new System.EventHandler(this.checkBox266_CheckedChanged);
             // 
             // checkBox263
             // 
@@ -15042,6 +15538,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox263.Size = new System.Drawing.Size(87, 17);
             this.checkBox263.TabIndex = 228;
             this.checkBox263.Text = "checkBox263";
+            this.checkBox263.CheckedChanged += new System.EventHandler(this.checkBox266_CheckedChanged);
             // 
             // checkBox264
             // 
@@ -15051,6 +15548,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox264.Size = new System.Drawing.Size(87, 17);
             this.checkBox264.TabIndex = 229;
             this.checkBox264.Text = "checkBox264";
+            this.checkBox264.CheckedChanged += new System.EventHandler(this.checkBox266_CheckedChanged);
             // 
             // checkBox265
             // 
@@ -15060,6 +15558,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox265.Size = new System.Drawing.Size(87, 17);
             this.checkBox265.TabIndex = 230;
             this.checkBox265.Text = "checkBox265";
+            this.checkBox265.CheckedChanged += new System.EventHandler(this.checkBox266_CheckedChanged);
             // 
             // checkBox266
             // 
@@ -15079,6 +15578,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox268.Size = new System.Drawing.Size(87, 17);
             this.checkBox268.TabIndex = 232;
             this.checkBox268.Text = "checkBox268";
+            this.checkBox268.CheckedChanged += new System.EventHandler(this.checkBox801_CheckedChanged);
             // 
             // checkBox269
             // 
@@ -15088,6 +15588,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox269.Size = new System.Drawing.Size(87, 17);
             this.checkBox269.TabIndex = 233;
             this.checkBox269.Text = "checkBox269";
+            this.checkBox269.CheckedChanged += new System.EventHandler(this.checkBox801_CheckedChanged);
             // 
             // checkBox754
             // 
@@ -15097,6 +15598,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox754.Size = new System.Drawing.Size(87, 17);
             this.checkBox754.TabIndex = 234;
             this.checkBox754.Text = "checkBox754";
+            this.checkBox754.CheckedChanged += new System.EventHandler(this.checkBox801_CheckedChanged);
             // 
             // checkBox797
             // 
@@ -15106,6 +15608,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox797.Size = new System.Drawing.Size(87, 17);
             this.checkBox797.TabIndex = 235;
             this.checkBox797.Text = "checkBox797";
+            this.checkBox797.CheckedChanged += new System.EventHandler(this.checkBox801_CheckedChanged);
             // 
             // checkBox800
             // 
@@ -15115,6 +15618,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox800.Size = new System.Drawing.Size(87, 17);
             this.checkBox800.TabIndex = 236;
             this.checkBox800.Text = "checkBox800";
+            this.checkBox800.CheckedChanged += new System.EventHandler(this.checkBox801_CheckedChanged);
             // 
             // checkBox801
             // 
@@ -15134,6 +15638,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox803.Size = new System.Drawing.Size(87, 17);
             this.checkBox803.TabIndex = 238;
             this.checkBox803.Text = "checkBox803";
+            this.checkBox803.CheckedChanged += new System.EventHandler(this.checkBox823_CheckedChanged);
             // 
             // checkBox804
             // 
@@ -15143,6 +15648,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox804.Size = new System.Drawing.Size(87, 17);
             this.checkBox804.TabIndex = 239;
             this.checkBox804.Text = "checkBox804";
+            this.checkBox804.CheckedChanged += new System.EventHandler(this.checkBox823_CheckedChanged);
             // 
             // checkBox820
             // 
@@ -15152,6 +15658,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox820.Size = new System.Drawing.Size(87, 17);
             this.checkBox820.TabIndex = 240;
             this.checkBox820.Text = "checkBox820";
+            this.checkBox820.CheckedChanged += new System.EventHandler(this.checkBox823_CheckedChanged);
             // 
             // checkBox821
             // 
@@ -15161,6 +15668,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox821.Size = new System.Drawing.Size(87, 17);
             this.checkBox821.TabIndex = 241;
             this.checkBox821.Text = "checkBox821";
+            this.checkBox821.CheckedChanged += new System.EventHandler(this.checkBox823_CheckedChanged);
             // 
             // checkBox822
             // 
@@ -15170,6 +15678,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox822.Size = new System.Drawing.Size(87, 17);
             this.checkBox822.TabIndex = 242;
             this.checkBox822.Text = "checkBox822";
+            this.checkBox822.CheckedChanged += new System.EventHandler(this.checkBox823_CheckedChanged);
             // 
             // checkBox823
             // 
@@ -15209,6 +15718,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox956.Size = new System.Drawing.Size(87, 17);
             this.checkBox956.TabIndex = 246;
             this.checkBox956.Text = "checkBox956";
+            this.checkBox956.CheckedChanged += new System.EventHandler(this.checkBox951_CheckedChanged);
             // 
             // checkBox957
             // 
@@ -15218,6 +15728,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox957.Size = new System.Drawing.Size(87, 17);
             this.checkBox957.TabIndex = 247;
             this.checkBox957.Text = "checkBox957";
+            this.checkBox957.CheckedChanged += new System.EventHandler(this.checkBox951_CheckedChanged);
             // 
             // checkBox972
             // 
@@ -15227,6 +15738,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox972.Size = new System.Drawing.Size(87, 17);
             this.checkBox972.TabIndex = 248;
             this.checkBox972.Text = "checkBox972";
+            this.checkBox972.CheckedChanged += new System.EventHandler(this.checkBox951_CheckedChanged);
             // 
             // checkBox973
             // 
@@ -15236,6 +15748,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox973.Size = new System.Drawing.Size(87, 17);
             this.checkBox973.TabIndex = 249;
             this.checkBox973.Text = "checkBox973";
+            this.checkBox973.CheckedChanged += new System.EventHandler(this.checkBox951_CheckedChanged);
             // 
             // checkBox974
             // 
@@ -15255,6 +15768,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox975.Size = new System.Drawing.Size(87, 17);
             this.checkBox975.TabIndex = 251;
             this.checkBox975.Text = "checkBox975";
+            this.checkBox975.CheckedChanged += new System.EventHandler(this.checkBox974_CheckedChanged);
             // 
             // checkBox976
             // 
@@ -15264,6 +15778,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox976.Size = new System.Drawing.Size(87, 17);
             this.checkBox976.TabIndex = 252;
             this.checkBox976.Text = "checkBox976";
+            this.checkBox976.CheckedChanged += new System.EventHandler(this.checkBox974_CheckedChanged);
             // 
             // checkBox977
             // 
@@ -15273,6 +15788,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox977.Size = new System.Drawing.Size(87, 17);
             this.checkBox977.TabIndex = 253;
             this.checkBox977.Text = "checkBox977";
+            this.checkBox977.CheckedChanged += new System.EventHandler(this.checkBox974_CheckedChanged);
             // 
             // checkBox978
             // 
@@ -15282,6 +15798,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox978.Size = new System.Drawing.Size(87, 17);
             this.checkBox978.TabIndex = 254;
             this.checkBox978.Text = "checkBox978";
+            this.checkBox978.CheckedChanged += new System.EventHandler(this.checkBox974_CheckedChanged);
             // 
             // checkBox1008
             // 
@@ -17374,6 +17891,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox2002.Size = new System.Drawing.Size(93, 17);
             this.checkBox2002.TabIndex = 42;
             this.checkBox2002.Text = "checkBox2002";
+            this.checkBox2002.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox2003
             // 
@@ -17383,6 +17901,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox2003.Size = new System.Drawing.Size(93, 17);
             this.checkBox2003.TabIndex = 43;
             this.checkBox2003.Text = "checkBox2003";
+            this.checkBox2003.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_HabAckLk
             // 
@@ -17461,6 +17980,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscH_S37.Size = new System.Drawing.Size(147, 17);
             this.checkBox_PartOscH_S37.TabIndex = 51;
             this.checkBox_PartOscH_S37.Text = "checkBox_PartOscH_S37";
+            this.checkBox_PartOscH_S37.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscH_S27x
             // 
@@ -17470,6 +17990,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscH_S27x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscH_S27x.TabIndex = 52;
             this.checkBox_PartOscH_S27x.Text = "checkBox_PartOscH_S27x";
+            this.checkBox_PartOscH_S27x.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscH_S37_46
             // 
@@ -17479,6 +18000,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscH_S37_46.Size = new System.Drawing.Size(165, 17);
             this.checkBox_PartOscH_S37_46.TabIndex = 53;
             this.checkBox_PartOscH_S37_46.Text = "checkBox_PartOscH_S37_46";
+            this.checkBox_PartOscH_S37_46.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscH_S59N
             // 
@@ -17488,6 +18010,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscH_S59N.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscH_S59N.TabIndex = 54;
             this.checkBox_PartOscH_S59N.Text = "checkBox_PartOscH_S59N";
+            this.checkBox_PartOscH_S59N.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscH_S59x
             // 
@@ -17497,6 +18020,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscH_S59x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscH_S59x.TabIndex = 55;
             this.checkBox_PartOscH_S59x.Text = "checkBox_PartOscH_S59x";
+            this.checkBox_PartOscH_S59x.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscH_S81x
             // 
@@ -17506,6 +18030,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscH_S81x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscH_S81x.TabIndex = 56;
             this.checkBox_PartOscH_S81x.Text = "checkBox_PartOscH_S81x";
+            this.checkBox_PartOscH_S81x.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S32_2
             // 
@@ -17515,6 +18040,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S32_2.Size = new System.Drawing.Size(159, 17);
             this.checkBox_PartOscL_S32_2.TabIndex = 57;
             this.checkBox_PartOscL_S32_2.Text = "checkBox_PartOscL_S32_2";
+            this.checkBox_PartOscL_S32_2.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S32x
             // 
@@ -17524,6 +18050,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S32x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscL_S32x.TabIndex = 58;
             this.checkBox_PartOscL_S32x.Text = "checkBox_PartOscL_S32x";
+            this.checkBox_PartOscL_S32x.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S50N
             // 
@@ -17533,6 +18060,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S50N.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscL_S50N.TabIndex = 59;
             this.checkBox_PartOscL_S50N.Text = "checkBox_PartOscL_S50N";
+            this.checkBox_PartOscL_S50N.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S50Q
             // 
@@ -17542,6 +18070,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S50Q.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscL_S50Q.TabIndex = 60;
             this.checkBox_PartOscL_S50Q.Text = "checkBox_PartOscL_S50Q";
+            this.checkBox_PartOscL_S50Q.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S50x
             // 
@@ -17561,6 +18090,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S51N.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscL_S51N.TabIndex = 62;
             this.checkBox_PartOscL_S51N.Text = "checkBox_PartOscL_S51N";
+            this.checkBox_PartOscL_S51N.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S51Q
             // 
@@ -17570,6 +18100,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S51Q.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscL_S51Q.TabIndex = 63;
             this.checkBox_PartOscL_S51Q.Text = "checkBox_PartOscL_S51Q";
+            this.checkBox_PartOscL_S51Q.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S51x
             // 
@@ -17579,6 +18110,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S51x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscL_S51x.TabIndex = 64;
             this.checkBox_PartOscL_S51x.Text = "checkBox_PartOscL_S51x";
+            this.checkBox_PartOscL_S51x.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S67N_1
             // 
@@ -17588,6 +18120,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S67N_1.Size = new System.Drawing.Size(165, 17);
             this.checkBox_PartOscL_S67N_1.TabIndex = 65;
             this.checkBox_PartOscL_S67N_1.Text = "checkBox_PartOscL_S67N_1";
+            this.checkBox_PartOscL_S67N_1.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S67N_2
             // 
@@ -17597,6 +18130,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S67N_2.Size = new System.Drawing.Size(165, 17);
             this.checkBox_PartOscL_S67N_2.TabIndex = 66;
             this.checkBox_PartOscL_S67N_2.Text = "checkBox_PartOscL_S67N_2";
+            this.checkBox_PartOscL_S67N_2.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S67_2
             // 
@@ -17606,6 +18140,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S67_2.Size = new System.Drawing.Size(159, 17);
             this.checkBox_PartOscL_S67_2.TabIndex = 67;
             this.checkBox_PartOscL_S67_2.Text = "checkBox_PartOscL_S67_2";
+            this.checkBox_PartOscL_S67_2.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_PartOscL_S67x
             // 
@@ -17615,6 +18150,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_PartOscL_S67x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_PartOscL_S67x.TabIndex = 68;
             this.checkBox_PartOscL_S67x.Text = "checkBox_PartOscL_S67x";
+            this.checkBox_PartOscL_S67x.CheckedChanged += new System.EventHandler(this.checkBox_PartOscL_S50x_CheckedChanged);
             // 
             // checkBox_REG50
             // 
@@ -17653,6 +18189,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscH_S37.Size = new System.Drawing.Size(147, 17);
             this.checkBox_TripOscH_S37.TabIndex = 72;
             this.checkBox_TripOscH_S37.Text = "checkBox_TripOscH_S37";
+            this.checkBox_TripOscH_S37.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscH_S25x
             // 
@@ -17662,6 +18199,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscH_S25x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscH_S25x.TabIndex = 73;
             this.checkBox_TripOscH_S25x.Text = "checkBox_TripOscH_S25x";
+            this.checkBox_TripOscH_S25x.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscH_S27x
             // 
@@ -17671,6 +18209,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscH_S27x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscH_S27x.TabIndex = 74;
             this.checkBox_TripOscH_S27x.Text = "checkBox_TripOscH_S27x";
+            this.checkBox_TripOscH_S27x.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscH_S37_46
             // 
@@ -17680,6 +18219,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscH_S37_46.Size = new System.Drawing.Size(165, 17);
             this.checkBox_TripOscH_S37_46.TabIndex = 75;
             this.checkBox_TripOscH_S37_46.Text = "checkBox_TripOscH_S37_46";
+            this.checkBox_TripOscH_S37_46.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscH_S59N
             // 
@@ -17689,6 +18229,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscH_S59N.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscH_S59N.TabIndex = 76;
             this.checkBox_TripOscH_S59N.Text = "checkBox_TripOscH_S59N";
+            this.checkBox_TripOscH_S59N.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscH_S59x
             // 
@@ -17698,6 +18239,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscH_S59x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscH_S59x.TabIndex = 77;
             this.checkBox_TripOscH_S59x.Text = "checkBox_TripOscH_S59x";
+            this.checkBox_TripOscH_S59x.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscH_S78x
             // 
@@ -17707,6 +18249,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscH_S78x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscH_S78x.TabIndex = 78;
             this.checkBox_TripOscH_S78x.Text = "checkBox_TripOscH_S78x";
+            this.checkBox_TripOscH_S78x.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscH_S79x
             // 
@@ -17716,6 +18259,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscH_S79x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscH_S79x.TabIndex = 79;
             this.checkBox_TripOscH_S79x.Text = "checkBox_TripOscH_S79x";
+            this.checkBox_TripOscH_S79x.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscH_S81x
             // 
@@ -17725,6 +18269,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscH_S81x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscH_S81x.TabIndex = 80;
             this.checkBox_TripOscH_S81x.Text = "checkBox_TripOscH_S81x";
+            this.checkBox_TripOscH_S81x.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S32_2
             // 
@@ -17734,6 +18279,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S32_2.Size = new System.Drawing.Size(159, 17);
             this.checkBox_TripOscL_S32_2.TabIndex = 81;
             this.checkBox_TripOscL_S32_2.Text = "checkBox_TripOscL_S32_2";
+            this.checkBox_TripOscL_S32_2.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S32x
             // 
@@ -17743,6 +18289,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S32x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscL_S32x.TabIndex = 82;
             this.checkBox_TripOscL_S32x.Text = "checkBox_TripOscL_S32x";
+            this.checkBox_TripOscL_S32x.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S50N
             // 
@@ -17752,6 +18299,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S50N.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscL_S50N.TabIndex = 83;
             this.checkBox_TripOscL_S50N.Text = "checkBox_TripOscL_S50N";
+            this.checkBox_TripOscL_S50N.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S50Q
             // 
@@ -17761,6 +18309,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S50Q.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscL_S50Q.TabIndex = 84;
             this.checkBox_TripOscL_S50Q.Text = "checkBox_TripOscL_S50Q";
+            this.checkBox_TripOscL_S50Q.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S50x
             // 
@@ -17780,6 +18329,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S51N.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscL_S51N.TabIndex = 86;
             this.checkBox_TripOscL_S51N.Text = "checkBox_TripOscL_S51N";
+            this.checkBox_TripOscL_S51N.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S51Q
             // 
@@ -17789,6 +18339,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S51Q.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscL_S51Q.TabIndex = 87;
             this.checkBox_TripOscL_S51Q.Text = "checkBox_TripOscL_S51Q";
+            this.checkBox_TripOscL_S51Q.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S51x
             // 
@@ -17798,6 +18349,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S51x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscL_S51x.TabIndex = 88;
             this.checkBox_TripOscL_S51x.Text = "checkBox_TripOscL_S51x";
+            this.checkBox_TripOscL_S51x.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S67N_1
             // 
@@ -17807,6 +18359,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S67N_1.Size = new System.Drawing.Size(165, 17);
             this.checkBox_TripOscL_S67N_1.TabIndex = 89;
             this.checkBox_TripOscL_S67N_1.Text = "checkBox_TripOscL_S67N_1";
+            this.checkBox_TripOscL_S67N_1.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S67N_2
             // 
@@ -17816,6 +18369,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S67N_2.Size = new System.Drawing.Size(165, 17);
             this.checkBox_TripOscL_S67N_2.TabIndex = 90;
             this.checkBox_TripOscL_S67N_2.Text = "checkBox_TripOscL_S67N_2";
+            this.checkBox_TripOscL_S67N_2.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S67_2
             // 
@@ -17825,6 +18379,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S67_2.Size = new System.Drawing.Size(159, 17);
             this.checkBox_TripOscL_S67_2.TabIndex = 91;
             this.checkBox_TripOscL_S67_2.Text = "checkBox_TripOscL_S67_2";
+            this.checkBox_TripOscL_S67_2.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_TripOscL_S67x
             // 
@@ -17834,6 +18389,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_TripOscL_S67x.Size = new System.Drawing.Size(153, 17);
             this.checkBox_TripOscL_S67x.TabIndex = 92;
             this.checkBox_TripOscL_S67x.Text = "checkBox_TripOscL_S67x";
+            this.checkBox_TripOscL_S67x.CheckedChanged += new System.EventHandler(this.checkBox_TripOscL_S50x_CheckedChanged);
             // 
             // checkBox_XB1
             // 
@@ -24802,6 +25358,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1081.Size = new System.Drawing.Size(93, 17);
             this.checkBox1081.TabIndex = 1;
             this.checkBox1081.Text = "checkBox1081";
+            this.checkBox1081.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1082
             // 
@@ -24811,6 +25368,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1082.Size = new System.Drawing.Size(93, 17);
             this.checkBox1082.TabIndex = 2;
             this.checkBox1082.Text = "checkBox1082";
+            this.checkBox1082.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1083
             // 
@@ -24820,6 +25378,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1083.Size = new System.Drawing.Size(93, 17);
             this.checkBox1083.TabIndex = 3;
             this.checkBox1083.Text = "checkBox1083";
+            this.checkBox1083.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1084
             // 
@@ -24829,6 +25388,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1084.Size = new System.Drawing.Size(93, 17);
             this.checkBox1084.TabIndex = 4;
             this.checkBox1084.Text = "checkBox1084";
+            this.checkBox1084.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1085
             // 
@@ -24838,6 +25398,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1085.Size = new System.Drawing.Size(93, 17);
             this.checkBox1085.TabIndex = 5;
             this.checkBox1085.Text = "checkBox1085";
+            this.checkBox1085.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1086
             // 
@@ -24847,6 +25408,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1086.Size = new System.Drawing.Size(93, 17);
             this.checkBox1086.TabIndex = 6;
             this.checkBox1086.Text = "checkBox1086";
+            this.checkBox1086.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1087
             // 
@@ -24856,6 +25418,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1087.Size = new System.Drawing.Size(93, 17);
             this.checkBox1087.TabIndex = 7;
             this.checkBox1087.Text = "checkBox1087";
+            this.checkBox1087.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1088
             // 
@@ -24865,6 +25428,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1088.Size = new System.Drawing.Size(93, 17);
             this.checkBox1088.TabIndex = 8;
             this.checkBox1088.Text = "checkBox1088";
+            this.checkBox1088.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1089
             // 
@@ -24874,6 +25438,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1089.Size = new System.Drawing.Size(93, 17);
             this.checkBox1089.TabIndex = 9;
             this.checkBox1089.Text = "checkBox1089";
+            this.checkBox1089.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1090
             // 
@@ -24883,6 +25448,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1090.Size = new System.Drawing.Size(93, 17);
             this.checkBox1090.TabIndex = 10;
             this.checkBox1090.Text = "checkBox1090";
+            this.checkBox1090.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1091
             // 
@@ -24892,6 +25458,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1091.Size = new System.Drawing.Size(93, 17);
             this.checkBox1091.TabIndex = 11;
             this.checkBox1091.Text = "checkBox1091";
+            this.checkBox1091.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1092
             // 
@@ -24901,6 +25468,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1092.Size = new System.Drawing.Size(93, 17);
             this.checkBox1092.TabIndex = 12;
             this.checkBox1092.Text = "checkBox1092";
+            this.checkBox1092.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1093
             // 
@@ -24910,6 +25478,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1093.Size = new System.Drawing.Size(93, 17);
             this.checkBox1093.TabIndex = 13;
             this.checkBox1093.Text = "checkBox1093";
+            this.checkBox1093.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1094
             // 
@@ -24919,6 +25488,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1094.Size = new System.Drawing.Size(93, 17);
             this.checkBox1094.TabIndex = 14;
             this.checkBox1094.Text = "checkBox1094";
+            this.checkBox1094.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1095
             // 
@@ -24928,6 +25498,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1095.Size = new System.Drawing.Size(93, 17);
             this.checkBox1095.TabIndex = 15;
             this.checkBox1095.Text = "checkBox1095";
+            this.checkBox1095.CheckedChanged += new System.EventHandler(this.checkBox1080_CheckedChanged);
             // 
             // checkBox1096
             // 
@@ -24937,6 +25508,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1096.Size = new System.Drawing.Size(93, 17);
             this.checkBox1096.TabIndex = 16;
             this.checkBox1096.Text = "checkBox1096";
+            this.checkBox1096.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1097
             // 
@@ -24946,6 +25518,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1097.Size = new System.Drawing.Size(93, 17);
             this.checkBox1097.TabIndex = 17;
             this.checkBox1097.Text = "checkBox1097";
+            this.checkBox1097.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1098
             // 
@@ -24955,6 +25528,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1098.Size = new System.Drawing.Size(93, 17);
             this.checkBox1098.TabIndex = 18;
             this.checkBox1098.Text = "checkBox1098";
+            this.checkBox1098.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1099
             // 
@@ -24964,6 +25538,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1099.Size = new System.Drawing.Size(93, 17);
             this.checkBox1099.TabIndex = 19;
             this.checkBox1099.Text = "checkBox1099";
+            this.checkBox1099.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1100
             // 
@@ -24973,6 +25548,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1100.Size = new System.Drawing.Size(93, 17);
             this.checkBox1100.TabIndex = 20;
             this.checkBox1100.Text = "checkBox1100";
+            this.checkBox1100.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1101
             // 
@@ -24982,6 +25558,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1101.Size = new System.Drawing.Size(93, 17);
             this.checkBox1101.TabIndex = 21;
             this.checkBox1101.Text = "checkBox1101";
+            this.checkBox1101.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1102
             // 
@@ -24991,6 +25568,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1102.Size = new System.Drawing.Size(93, 17);
             this.checkBox1102.TabIndex = 22;
             this.checkBox1102.Text = "checkBox1102";
+            this.checkBox1102.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1103
             // 
@@ -25000,6 +25578,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1103.Size = new System.Drawing.Size(93, 17);
             this.checkBox1103.TabIndex = 23;
             this.checkBox1103.Text = "checkBox1103";
+            this.checkBox1103.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1104
             // 
@@ -25009,6 +25588,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1104.Size = new System.Drawing.Size(93, 17);
             this.checkBox1104.TabIndex = 24;
             this.checkBox1104.Text = "checkBox1104";
+            this.checkBox1104.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1105
             // 
@@ -25028,6 +25608,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1106.Size = new System.Drawing.Size(93, 17);
             this.checkBox1106.TabIndex = 26;
             this.checkBox1106.Text = "checkBox1106";
+            this.checkBox1106.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1107
             // 
@@ -25037,6 +25618,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1107.Size = new System.Drawing.Size(93, 17);
             this.checkBox1107.TabIndex = 27;
             this.checkBox1107.Text = "checkBox1107";
+            this.checkBox1107.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1108
             // 
@@ -25046,6 +25628,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1108.Size = new System.Drawing.Size(93, 17);
             this.checkBox1108.TabIndex = 28;
             this.checkBox1108.Text = "checkBox1108";
+            this.checkBox1108.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1109
             // 
@@ -25055,6 +25638,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1109.Size = new System.Drawing.Size(93, 17);
             this.checkBox1109.TabIndex = 29;
             this.checkBox1109.Text = "checkBox1109";
+            this.checkBox1109.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1110
             // 
@@ -25064,6 +25648,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1110.Size = new System.Drawing.Size(93, 17);
             this.checkBox1110.TabIndex = 30;
             this.checkBox1110.Text = "checkBox1110";
+            this.checkBox1110.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1111
             // 
@@ -25073,6 +25658,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1111.Size = new System.Drawing.Size(93, 17);
             this.checkBox1111.TabIndex = 31;
             this.checkBox1111.Text = "checkBox1111";
+            this.checkBox1111.CheckedChanged += new System.EventHandler(this.checkBox1105_CheckedChanged);
             // 
             // checkBox1112
             // 
@@ -25082,6 +25668,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1112.Size = new System.Drawing.Size(93, 17);
             this.checkBox1112.TabIndex = 32;
             this.checkBox1112.Text = "checkBox1112";
+            this.checkBox1112.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1113
             // 
@@ -25091,6 +25678,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1113.Size = new System.Drawing.Size(93, 17);
             this.checkBox1113.TabIndex = 33;
             this.checkBox1113.Text = "checkBox1113";
+            this.checkBox1113.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1114
             // 
@@ -25100,6 +25688,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1114.Size = new System.Drawing.Size(93, 17);
             this.checkBox1114.TabIndex = 34;
             this.checkBox1114.Text = "checkBox1114";
+            this.checkBox1114.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1115
             // 
@@ -25109,6 +25698,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1115.Size = new System.Drawing.Size(93, 17);
             this.checkBox1115.TabIndex = 35;
             this.checkBox1115.Text = "checkBox1115";
+            this.checkBox1115.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1116
             // 
@@ -25118,6 +25708,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1116.Size = new System.Drawing.Size(93, 17);
             this.checkBox1116.TabIndex = 36;
             this.checkBox1116.Text = "checkBox1116";
+            this.checkBox1116.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1117
             // 
@@ -25127,6 +25718,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1117.Size = new System.Drawing.Size(93, 17);
             this.checkBox1117.TabIndex = 37;
             this.checkBox1117.Text = "checkBox1117";
+            this.checkBox1117.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1118
             // 
@@ -25136,6 +25728,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1118.Size = new System.Drawing.Size(93, 17);
             this.checkBox1118.TabIndex = 38;
             this.checkBox1118.Text = "checkBox1118";
+            this.checkBox1118.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1119
             // 
@@ -25145,6 +25738,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1119.Size = new System.Drawing.Size(93, 17);
             this.checkBox1119.TabIndex = 39;
             this.checkBox1119.Text = "checkBox1119";
+            this.checkBox1119.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1120
             // 
@@ -25154,6 +25748,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1120.Size = new System.Drawing.Size(93, 17);
             this.checkBox1120.TabIndex = 40;
             this.checkBox1120.Text = "checkBox1120";
+            this.checkBox1120.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1121
             // 
@@ -25173,6 +25768,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1122.Size = new System.Drawing.Size(93, 17);
             this.checkBox1122.TabIndex = 42;
             this.checkBox1122.Text = "checkBox1122";
+            this.checkBox1122.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1123
             // 
@@ -25182,6 +25778,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1123.Size = new System.Drawing.Size(93, 17);
             this.checkBox1123.TabIndex = 43;
             this.checkBox1123.Text = "checkBox1123";
+            this.checkBox1123.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1124
             // 
@@ -25191,6 +25788,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1124.Size = new System.Drawing.Size(93, 17);
             this.checkBox1124.TabIndex = 44;
             this.checkBox1124.Text = "checkBox1124";
+            this.checkBox1124.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1125
             // 
@@ -25200,6 +25798,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1125.Size = new System.Drawing.Size(93, 17);
             this.checkBox1125.TabIndex = 45;
             this.checkBox1125.Text = "checkBox1125";
+            this.checkBox1125.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1126
             // 
@@ -25209,6 +25808,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1126.Size = new System.Drawing.Size(93, 17);
             this.checkBox1126.TabIndex = 46;
             this.checkBox1126.Text = "checkBox1126";
+            this.checkBox1126.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1127
             // 
@@ -25218,6 +25818,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1127.Size = new System.Drawing.Size(93, 17);
             this.checkBox1127.TabIndex = 47;
             this.checkBox1127.Text = "checkBox1127";
+            this.checkBox1127.CheckedChanged += new System.EventHandler(this.checkBox1121_CheckedChanged);
             // 
             // checkBox1128
             // 
@@ -25227,6 +25828,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1128.Size = new System.Drawing.Size(93, 17);
             this.checkBox1128.TabIndex = 48;
             this.checkBox1128.Text = "checkBox1128";
+            this.checkBox1128.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1129
             // 
@@ -25236,6 +25838,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1129.Size = new System.Drawing.Size(93, 17);
             this.checkBox1129.TabIndex = 49;
             this.checkBox1129.Text = "checkBox1129";
+            this.checkBox1129.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1130
             // 
@@ -25245,6 +25848,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1130.Size = new System.Drawing.Size(93, 17);
             this.checkBox1130.TabIndex = 50;
             this.checkBox1130.Text = "checkBox1130";
+            this.checkBox1130.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1131
             // 
@@ -25254,6 +25858,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1131.Size = new System.Drawing.Size(93, 17);
             this.checkBox1131.TabIndex = 51;
             this.checkBox1131.Text = "checkBox1131";
+            this.checkBox1131.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1132
             // 
@@ -25263,6 +25868,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1132.Size = new System.Drawing.Size(93, 17);
             this.checkBox1132.TabIndex = 52;
             this.checkBox1132.Text = "checkBox1132";
+            this.checkBox1132.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1133
             // 
@@ -25272,6 +25878,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1133.Size = new System.Drawing.Size(93, 17);
             this.checkBox1133.TabIndex = 53;
             this.checkBox1133.Text = "checkBox1133";
+            this.checkBox1133.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1134
             // 
@@ -25281,6 +25888,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1134.Size = new System.Drawing.Size(93, 17);
             this.checkBox1134.TabIndex = 54;
             this.checkBox1134.Text = "checkBox1134";
+            this.checkBox1134.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1135
             // 
@@ -25290,6 +25898,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1135.Size = new System.Drawing.Size(93, 17);
             this.checkBox1135.TabIndex = 55;
             this.checkBox1135.Text = "checkBox1135";
+            this.checkBox1135.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1136
             // 
@@ -25299,6 +25908,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1136.Size = new System.Drawing.Size(93, 17);
             this.checkBox1136.TabIndex = 56;
             this.checkBox1136.Text = "checkBox1136";
+            this.checkBox1136.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1137
             // 
@@ -25318,6 +25928,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1138.Size = new System.Drawing.Size(93, 17);
             this.checkBox1138.TabIndex = 58;
             this.checkBox1138.Text = "checkBox1138";
+            this.checkBox1138.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1139
             // 
@@ -25327,6 +25938,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1139.Size = new System.Drawing.Size(93, 17);
             this.checkBox1139.TabIndex = 59;
             this.checkBox1139.Text = "checkBox1139";
+            this.checkBox1139.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1140
             // 
@@ -25336,6 +25948,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1140.Size = new System.Drawing.Size(93, 17);
             this.checkBox1140.TabIndex = 60;
             this.checkBox1140.Text = "checkBox1140";
+            this.checkBox1140.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1141
             // 
@@ -25345,6 +25958,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1141.Size = new System.Drawing.Size(93, 17);
             this.checkBox1141.TabIndex = 61;
             this.checkBox1141.Text = "checkBox1141";
+            this.checkBox1141.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1142
             // 
@@ -25354,6 +25968,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1142.Size = new System.Drawing.Size(93, 17);
             this.checkBox1142.TabIndex = 62;
             this.checkBox1142.Text = "checkBox1142";
+            this.checkBox1142.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1143
             // 
@@ -25363,6 +25978,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1143.Size = new System.Drawing.Size(93, 17);
             this.checkBox1143.TabIndex = 63;
             this.checkBox1143.Text = "checkBox1143";
+            this.checkBox1143.CheckedChanged += new System.EventHandler(this.checkBox1137_CheckedChanged);
             // 
             // checkBox1144
             // 
@@ -25372,6 +25988,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1144.Size = new System.Drawing.Size(93, 17);
             this.checkBox1144.TabIndex = 64;
             this.checkBox1144.Text = "checkBox1144";
+            this.checkBox1144.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1145
             // 
@@ -25381,6 +25998,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1145.Size = new System.Drawing.Size(93, 17);
             this.checkBox1145.TabIndex = 65;
             this.checkBox1145.Text = "checkBox1145";
+            this.checkBox1145.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1146
             // 
@@ -25390,6 +26008,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1146.Size = new System.Drawing.Size(93, 17);
             this.checkBox1146.TabIndex = 66;
             this.checkBox1146.Text = "checkBox1146";
+            this.checkBox1146.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1147
             // 
@@ -25399,6 +26018,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1147.Size = new System.Drawing.Size(93, 17);
             this.checkBox1147.TabIndex = 67;
             this.checkBox1147.Text = "checkBox1147";
+            this.checkBox1147.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1148
             // 
@@ -25408,6 +26028,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1148.Size = new System.Drawing.Size(93, 17);
             this.checkBox1148.TabIndex = 68;
             this.checkBox1148.Text = "checkBox1148";
+            this.checkBox1148.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1149
             // 
@@ -25417,6 +26038,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1149.Size = new System.Drawing.Size(93, 17);
             this.checkBox1149.TabIndex = 69;
             this.checkBox1149.Text = "checkBox1149";
+            this.checkBox1149.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1150
             // 
@@ -25426,6 +26048,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1150.Size = new System.Drawing.Size(93, 17);
             this.checkBox1150.TabIndex = 70;
             this.checkBox1150.Text = "checkBox1150";
+            this.checkBox1150.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1151
             // 
@@ -25435,6 +26058,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1151.Size = new System.Drawing.Size(93, 17);
             this.checkBox1151.TabIndex = 71;
             this.checkBox1151.Text = "checkBox1151";
+            this.checkBox1151.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1152
             // 
@@ -25444,6 +26068,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1152.Size = new System.Drawing.Size(93, 17);
             this.checkBox1152.TabIndex = 72;
             this.checkBox1152.Text = "checkBox1152";
+            this.checkBox1152.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1153
             // 
@@ -25463,6 +26088,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1154.Size = new System.Drawing.Size(93, 17);
             this.checkBox1154.TabIndex = 74;
             this.checkBox1154.Text = "checkBox1154";
+            this.checkBox1154.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1155
             // 
@@ -25472,6 +26098,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1155.Size = new System.Drawing.Size(93, 17);
             this.checkBox1155.TabIndex = 75;
             this.checkBox1155.Text = "checkBox1155";
+            this.checkBox1155.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1156
             // 
@@ -25481,6 +26108,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1156.Size = new System.Drawing.Size(93, 17);
             this.checkBox1156.TabIndex = 76;
             this.checkBox1156.Text = "checkBox1156";
+            this.checkBox1156.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1157
             // 
@@ -25490,6 +26118,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1157.Size = new System.Drawing.Size(93, 17);
             this.checkBox1157.TabIndex = 77;
             this.checkBox1157.Text = "checkBox1157";
+            this.checkBox1157.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1158
             // 
@@ -25499,6 +26128,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1158.Size = new System.Drawing.Size(93, 17);
             this.checkBox1158.TabIndex = 78;
             this.checkBox1158.Text = "checkBox1158";
+            this.checkBox1158.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1159
             // 
@@ -25508,6 +26138,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1159.Size = new System.Drawing.Size(93, 17);
             this.checkBox1159.TabIndex = 79;
             this.checkBox1159.Text = "checkBox1159";
+            this.checkBox1159.CheckedChanged += new System.EventHandler(this.checkBox1153_CheckedChanged);
             // 
             // checkBox1160
             // 
@@ -25517,6 +26148,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1160.Size = new System.Drawing.Size(93, 17);
             this.checkBox1160.TabIndex = 80;
             this.checkBox1160.Text = "checkBox1160";
+            this.checkBox1160.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1161
             // 
@@ -25526,6 +26158,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1161.Size = new System.Drawing.Size(93, 17);
             this.checkBox1161.TabIndex = 81;
             this.checkBox1161.Text = "checkBox1161";
+            this.checkBox1161.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1162
             // 
@@ -25535,6 +26168,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1162.Size = new System.Drawing.Size(93, 17);
             this.checkBox1162.TabIndex = 82;
             this.checkBox1162.Text = "checkBox1162";
+            this.checkBox1162.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1163
             // 
@@ -25544,6 +26178,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1163.Size = new System.Drawing.Size(93, 17);
             this.checkBox1163.TabIndex = 83;
             this.checkBox1163.Text = "checkBox1163";
+            this.checkBox1163.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1164
             // 
@@ -25553,6 +26188,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1164.Size = new System.Drawing.Size(93, 17);
             this.checkBox1164.TabIndex = 84;
             this.checkBox1164.Text = "checkBox1164";
+            this.checkBox1164.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1165
             // 
@@ -25562,6 +26198,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1165.Size = new System.Drawing.Size(93, 17);
             this.checkBox1165.TabIndex = 85;
             this.checkBox1165.Text = "checkBox1165";
+            this.checkBox1165.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1166
             // 
@@ -25571,6 +26208,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1166.Size = new System.Drawing.Size(93, 17);
             this.checkBox1166.TabIndex = 86;
             this.checkBox1166.Text = "checkBox1166";
+            this.checkBox1166.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1167
             // 
@@ -25580,6 +26218,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1167.Size = new System.Drawing.Size(93, 17);
             this.checkBox1167.TabIndex = 87;
             this.checkBox1167.Text = "checkBox1167";
+            this.checkBox1167.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1168
             // 
@@ -25589,6 +26228,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1168.Size = new System.Drawing.Size(93, 17);
             this.checkBox1168.TabIndex = 88;
             this.checkBox1168.Text = "checkBox1168";
+            this.checkBox1168.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1169
             // 
@@ -25608,6 +26248,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1170.Size = new System.Drawing.Size(93, 17);
             this.checkBox1170.TabIndex = 90;
             this.checkBox1170.Text = "checkBox1170";
+            this.checkBox1170.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1171
             // 
@@ -25617,6 +26258,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1171.Size = new System.Drawing.Size(93, 17);
             this.checkBox1171.TabIndex = 91;
             this.checkBox1171.Text = "checkBox1171";
+            this.checkBox1171.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1172
             // 
@@ -25626,6 +26268,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1172.Size = new System.Drawing.Size(93, 17);
             this.checkBox1172.TabIndex = 92;
             this.checkBox1172.Text = "checkBox1172";
+            this.checkBox1172.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1173
             // 
@@ -25635,6 +26278,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1173.Size = new System.Drawing.Size(93, 17);
             this.checkBox1173.TabIndex = 93;
             this.checkBox1173.Text = "checkBox1173";
+            this.checkBox1173.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1174
             // 
@@ -25644,6 +26288,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1174.Size = new System.Drawing.Size(93, 17);
             this.checkBox1174.TabIndex = 94;
             this.checkBox1174.Text = "checkBox1174";
+            this.checkBox1174.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1175
             // 
@@ -25653,6 +26298,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1175.Size = new System.Drawing.Size(93, 17);
             this.checkBox1175.TabIndex = 95;
             this.checkBox1175.Text = "checkBox1175";
+            this.checkBox1175.CheckedChanged += new System.EventHandler(this.checkBox1169_CheckedChanged);
             // 
             // checkBox1176
             // 
@@ -25662,6 +26308,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1176.Size = new System.Drawing.Size(93, 17);
             this.checkBox1176.TabIndex = 96;
             this.checkBox1176.Text = "checkBox1176";
+            this.checkBox1176.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1177
             // 
@@ -25671,6 +26318,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1177.Size = new System.Drawing.Size(93, 17);
             this.checkBox1177.TabIndex = 97;
             this.checkBox1177.Text = "checkBox1177";
+            this.checkBox1177.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1178
             // 
@@ -25680,6 +26328,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1178.Size = new System.Drawing.Size(93, 17);
             this.checkBox1178.TabIndex = 98;
             this.checkBox1178.Text = "checkBox1178";
+            this.checkBox1178.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1179
             // 
@@ -25689,6 +26338,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1179.Size = new System.Drawing.Size(93, 17);
             this.checkBox1179.TabIndex = 99;
             this.checkBox1179.Text = "checkBox1179";
+            this.checkBox1179.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1180
             // 
@@ -25698,6 +26348,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1180.Size = new System.Drawing.Size(93, 17);
             this.checkBox1180.TabIndex = 100;
             this.checkBox1180.Text = "checkBox1180";
+            this.checkBox1180.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1181
             // 
@@ -25707,6 +26358,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1181.Size = new System.Drawing.Size(93, 17);
             this.checkBox1181.TabIndex = 101;
             this.checkBox1181.Text = "checkBox1181";
+            this.checkBox1181.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1182
             // 
@@ -25716,6 +26368,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1182.Size = new System.Drawing.Size(93, 17);
             this.checkBox1182.TabIndex = 102;
             this.checkBox1182.Text = "checkBox1182";
+            this.checkBox1182.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1183
             // 
@@ -25725,6 +26378,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1183.Size = new System.Drawing.Size(93, 17);
             this.checkBox1183.TabIndex = 103;
             this.checkBox1183.Text = "checkBox1183";
+            this.checkBox1183.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1184
             // 
@@ -25734,6 +26388,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1184.Size = new System.Drawing.Size(93, 17);
             this.checkBox1184.TabIndex = 104;
             this.checkBox1184.Text = "checkBox1184";
+            this.checkBox1184.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1185
             // 
@@ -25753,6 +26408,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1186.Size = new System.Drawing.Size(93, 17);
             this.checkBox1186.TabIndex = 106;
             this.checkBox1186.Text = "checkBox1186";
+            this.checkBox1186.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1187
             // 
@@ -25762,6 +26418,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1187.Size = new System.Drawing.Size(93, 17);
             this.checkBox1187.TabIndex = 107;
             this.checkBox1187.Text = "checkBox1187";
+            this.checkBox1187.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1188
             // 
@@ -25771,6 +26428,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1188.Size = new System.Drawing.Size(93, 17);
             this.checkBox1188.TabIndex = 108;
             this.checkBox1188.Text = "checkBox1188";
+            this.checkBox1188.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1189
             // 
@@ -25780,6 +26438,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1189.Size = new System.Drawing.Size(93, 17);
             this.checkBox1189.TabIndex = 109;
             this.checkBox1189.Text = "checkBox1189";
+            this.checkBox1189.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1190
             // 
@@ -25789,6 +26448,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1190.Size = new System.Drawing.Size(93, 17);
             this.checkBox1190.TabIndex = 110;
             this.checkBox1190.Text = "checkBox1190";
+            this.checkBox1190.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1191
             // 
@@ -25798,6 +26458,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1191.Size = new System.Drawing.Size(93, 17);
             this.checkBox1191.TabIndex = 111;
             this.checkBox1191.Text = "checkBox1191";
+            this.checkBox1191.CheckedChanged += new System.EventHandler(this.checkBox1185_CheckedChanged);
             // 
             // checkBox1192
             // 
@@ -25807,6 +26468,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1192.Size = new System.Drawing.Size(93, 17);
             this.checkBox1192.TabIndex = 112;
             this.checkBox1192.Text = "checkBox1192";
+            this.checkBox1192.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1193
             // 
@@ -25816,6 +26478,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1193.Size = new System.Drawing.Size(93, 17);
             this.checkBox1193.TabIndex = 113;
             this.checkBox1193.Text = "checkBox1193";
+            this.checkBox1193.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1194
             // 
@@ -25825,6 +26488,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1194.Size = new System.Drawing.Size(93, 17);
             this.checkBox1194.TabIndex = 114;
             this.checkBox1194.Text = "checkBox1194";
+            this.checkBox1194.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1195
             // 
@@ -25834,6 +26498,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1195.Size = new System.Drawing.Size(93, 17);
             this.checkBox1195.TabIndex = 115;
             this.checkBox1195.Text = "checkBox1195";
+            this.checkBox1195.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1196
             // 
@@ -25843,6 +26508,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1196.Size = new System.Drawing.Size(93, 17);
             this.checkBox1196.TabIndex = 116;
             this.checkBox1196.Text = "checkBox1196";
+            this.checkBox1196.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1197
             // 
@@ -25852,6 +26518,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1197.Size = new System.Drawing.Size(93, 17);
             this.checkBox1197.TabIndex = 117;
             this.checkBox1197.Text = "checkBox1197";
+            this.checkBox1197.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1198
             // 
@@ -25861,6 +26528,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1198.Size = new System.Drawing.Size(93, 17);
             this.checkBox1198.TabIndex = 118;
             this.checkBox1198.Text = "checkBox1198";
+            this.checkBox1198.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1199
             // 
@@ -25870,6 +26538,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1199.Size = new System.Drawing.Size(93, 17);
             this.checkBox1199.TabIndex = 119;
             this.checkBox1199.Text = "checkBox1199";
+            this.checkBox1199.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1200
             // 
@@ -25879,6 +26548,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1200.Size = new System.Drawing.Size(93, 17);
             this.checkBox1200.TabIndex = 120;
             this.checkBox1200.Text = "checkBox1200";
+            this.checkBox1200.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1201
             // 
@@ -25898,6 +26568,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1202.Size = new System.Drawing.Size(93, 17);
             this.checkBox1202.TabIndex = 122;
             this.checkBox1202.Text = "checkBox1202";
+            this.checkBox1202.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1203
             // 
@@ -25907,6 +26578,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1203.Size = new System.Drawing.Size(93, 17);
             this.checkBox1203.TabIndex = 123;
             this.checkBox1203.Text = "checkBox1203";
+            this.checkBox1203.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1204
             // 
@@ -25916,6 +26588,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1204.Size = new System.Drawing.Size(93, 17);
             this.checkBox1204.TabIndex = 124;
             this.checkBox1204.Text = "checkBox1204";
+            this.checkBox1204.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1205
             // 
@@ -25925,6 +26598,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1205.Size = new System.Drawing.Size(93, 17);
             this.checkBox1205.TabIndex = 125;
             this.checkBox1205.Text = "checkBox1205";
+            this.checkBox1205.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1206
             // 
@@ -25934,6 +26608,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1206.Size = new System.Drawing.Size(93, 17);
             this.checkBox1206.TabIndex = 126;
             this.checkBox1206.Text = "checkBox1206";
+            this.checkBox1206.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1207
             // 
@@ -25943,6 +26618,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1207.Size = new System.Drawing.Size(93, 17);
             this.checkBox1207.TabIndex = 127;
             this.checkBox1207.Text = "checkBox1207";
+            this.checkBox1207.CheckedChanged += new System.EventHandler(this.checkBox1201_CheckedChanged);
             // 
             // checkBox1224
             // 
@@ -25952,6 +26628,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1224.Size = new System.Drawing.Size(93, 17);
             this.checkBox1224.TabIndex = 128;
             this.checkBox1224.Text = "checkBox1224";
+            this.checkBox1224.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1225
             // 
@@ -25961,6 +26638,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1225.Size = new System.Drawing.Size(93, 17);
             this.checkBox1225.TabIndex = 129;
             this.checkBox1225.Text = "checkBox1225";
+            this.checkBox1225.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1226
             // 
@@ -25970,6 +26648,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1226.Size = new System.Drawing.Size(93, 17);
             this.checkBox1226.TabIndex = 130;
             this.checkBox1226.Text = "checkBox1226";
+            this.checkBox1226.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1227
             // 
@@ -25979,6 +26658,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1227.Size = new System.Drawing.Size(93, 17);
             this.checkBox1227.TabIndex = 131;
             this.checkBox1227.Text = "checkBox1227";
+            this.checkBox1227.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1228
             // 
@@ -25988,6 +26668,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1228.Size = new System.Drawing.Size(93, 17);
             this.checkBox1228.TabIndex = 132;
             this.checkBox1228.Text = "checkBox1228";
+            this.checkBox1228.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1229
             // 
@@ -25997,6 +26678,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1229.Size = new System.Drawing.Size(93, 17);
             this.checkBox1229.TabIndex = 133;
             this.checkBox1229.Text = "checkBox1229";
+            this.checkBox1229.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1230
             // 
@@ -26006,6 +26688,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1230.Size = new System.Drawing.Size(93, 17);
             this.checkBox1230.TabIndex = 134;
             this.checkBox1230.Text = "checkBox1230";
+            this.checkBox1230.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1231
             // 
@@ -26015,6 +26698,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1231.Size = new System.Drawing.Size(93, 17);
             this.checkBox1231.TabIndex = 135;
             this.checkBox1231.Text = "checkBox1231";
+            this.checkBox1231.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1232
             // 
@@ -26024,6 +26708,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1232.Size = new System.Drawing.Size(93, 17);
             this.checkBox1232.TabIndex = 136;
             this.checkBox1232.Text = "checkBox1232";
+            this.checkBox1232.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1233
             // 
@@ -26043,6 +26728,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1234.Size = new System.Drawing.Size(93, 17);
             this.checkBox1234.TabIndex = 138;
             this.checkBox1234.Text = "checkBox1234";
+            this.checkBox1234.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1235
             // 
@@ -26052,6 +26738,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1235.Size = new System.Drawing.Size(93, 17);
             this.checkBox1235.TabIndex = 139;
             this.checkBox1235.Text = "checkBox1235";
+            this.checkBox1235.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1236
             // 
@@ -26061,6 +26748,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1236.Size = new System.Drawing.Size(93, 17);
             this.checkBox1236.TabIndex = 140;
             this.checkBox1236.Text = "checkBox1236";
+            this.checkBox1236.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1237
             // 
@@ -26070,6 +26758,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1237.Size = new System.Drawing.Size(93, 17);
             this.checkBox1237.TabIndex = 141;
             this.checkBox1237.Text = "checkBox1237";
+            this.checkBox1237.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1238
             // 
@@ -26079,6 +26768,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1238.Size = new System.Drawing.Size(93, 17);
             this.checkBox1238.TabIndex = 142;
             this.checkBox1238.Text = "checkBox1238";
+            this.checkBox1238.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1239
             // 
@@ -26088,6 +26778,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1239.Size = new System.Drawing.Size(93, 17);
             this.checkBox1239.TabIndex = 143;
             this.checkBox1239.Text = "checkBox1239";
+            this.checkBox1239.CheckedChanged += new System.EventHandler(this.checkBox1233_CheckedChanged);
             // 
             // checkBox1240
             // 
@@ -26097,6 +26788,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1240.Size = new System.Drawing.Size(93, 17);
             this.checkBox1240.TabIndex = 144;
             this.checkBox1240.Text = "checkBox1240";
+            this.checkBox1240.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1241
             // 
@@ -26106,6 +26798,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1241.Size = new System.Drawing.Size(93, 17);
             this.checkBox1241.TabIndex = 145;
             this.checkBox1241.Text = "checkBox1241";
+            this.checkBox1241.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1242
             // 
@@ -26115,6 +26808,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1242.Size = new System.Drawing.Size(93, 17);
             this.checkBox1242.TabIndex = 146;
             this.checkBox1242.Text = "checkBox1242";
+            this.checkBox1242.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1243
             // 
@@ -26124,6 +26818,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1243.Size = new System.Drawing.Size(93, 17);
             this.checkBox1243.TabIndex = 147;
             this.checkBox1243.Text = "checkBox1243";
+            this.checkBox1243.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1244
             // 
@@ -26133,6 +26828,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1244.Size = new System.Drawing.Size(93, 17);
             this.checkBox1244.TabIndex = 148;
             this.checkBox1244.Text = "checkBox1244";
+            this.checkBox1244.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1245
             // 
@@ -26142,6 +26838,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1245.Size = new System.Drawing.Size(93, 17);
             this.checkBox1245.TabIndex = 149;
             this.checkBox1245.Text = "checkBox1245";
+            this.checkBox1245.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1246
             // 
@@ -26151,6 +26848,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1246.Size = new System.Drawing.Size(93, 17);
             this.checkBox1246.TabIndex = 150;
             this.checkBox1246.Text = "checkBox1246";
+            this.checkBox1246.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1247
             // 
@@ -26160,6 +26858,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1247.Size = new System.Drawing.Size(93, 17);
             this.checkBox1247.TabIndex = 151;
             this.checkBox1247.Text = "checkBox1247";
+            this.checkBox1247.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1248
             // 
@@ -26169,6 +26868,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1248.Size = new System.Drawing.Size(93, 17);
             this.checkBox1248.TabIndex = 152;
             this.checkBox1248.Text = "checkBox1248";
+            this.checkBox1248.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1249
             // 
@@ -26188,6 +26888,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1250.Size = new System.Drawing.Size(93, 17);
             this.checkBox1250.TabIndex = 154;
             this.checkBox1250.Text = "checkBox1250";
+            this.checkBox1250.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1251
             // 
@@ -26197,6 +26898,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1251.Size = new System.Drawing.Size(93, 17);
             this.checkBox1251.TabIndex = 155;
             this.checkBox1251.Text = "checkBox1251";
+            this.checkBox1251.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1252
             // 
@@ -26206,6 +26908,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1252.Size = new System.Drawing.Size(93, 17);
             this.checkBox1252.TabIndex = 156;
             this.checkBox1252.Text = "checkBox1252";
+            this.checkBox1252.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1253
             // 
@@ -26215,6 +26918,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1253.Size = new System.Drawing.Size(93, 17);
             this.checkBox1253.TabIndex = 157;
             this.checkBox1253.Text = "checkBox1253";
+            this.checkBox1253.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1254
             // 
@@ -26224,6 +26928,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1254.Size = new System.Drawing.Size(93, 17);
             this.checkBox1254.TabIndex = 158;
             this.checkBox1254.Text = "checkBox1254";
+            this.checkBox1254.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1255
             // 
@@ -26233,6 +26938,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1255.Size = new System.Drawing.Size(93, 17);
             this.checkBox1255.TabIndex = 159;
             this.checkBox1255.Text = "checkBox1255";
+            this.checkBox1255.CheckedChanged += new System.EventHandler(this.checkBox1249_CheckedChanged);
             // 
             // checkBox1256
             // 
@@ -26242,6 +26948,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1256.Size = new System.Drawing.Size(93, 17);
             this.checkBox1256.TabIndex = 160;
             this.checkBox1256.Text = "checkBox1256";
+            this.checkBox1256.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1257
             // 
@@ -26251,6 +26958,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1257.Size = new System.Drawing.Size(93, 17);
             this.checkBox1257.TabIndex = 161;
             this.checkBox1257.Text = "checkBox1257";
+            this.checkBox1257.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1258
             // 
@@ -26260,6 +26968,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1258.Size = new System.Drawing.Size(93, 17);
             this.checkBox1258.TabIndex = 162;
             this.checkBox1258.Text = "checkBox1258";
+            this.checkBox1258.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1259
             // 
@@ -26269,6 +26978,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1259.Size = new System.Drawing.Size(93, 17);
             this.checkBox1259.TabIndex = 163;
             this.checkBox1259.Text = "checkBox1259";
+            this.checkBox1259.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1260
             // 
@@ -26278,6 +26988,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1260.Size = new System.Drawing.Size(93, 17);
             this.checkBox1260.TabIndex = 164;
             this.checkBox1260.Text = "checkBox1260";
+            this.checkBox1260.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1261
             // 
@@ -26287,6 +26998,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1261.Size = new System.Drawing.Size(93, 17);
             this.checkBox1261.TabIndex = 165;
             this.checkBox1261.Text = "checkBox1261";
+            this.checkBox1261.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1262
             // 
@@ -26296,6 +27008,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1262.Size = new System.Drawing.Size(93, 17);
             this.checkBox1262.TabIndex = 166;
             this.checkBox1262.Text = "checkBox1262";
+            this.checkBox1262.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1263
             // 
@@ -26305,6 +27018,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1263.Size = new System.Drawing.Size(93, 17);
             this.checkBox1263.TabIndex = 167;
             this.checkBox1263.Text = "checkBox1263";
+            this.checkBox1263.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1264
             // 
@@ -26314,6 +27028,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1264.Size = new System.Drawing.Size(93, 17);
             this.checkBox1264.TabIndex = 168;
             this.checkBox1264.Text = "checkBox1264";
+            this.checkBox1264.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1265
             // 
@@ -26333,6 +27048,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1266.Size = new System.Drawing.Size(93, 17);
             this.checkBox1266.TabIndex = 170;
             this.checkBox1266.Text = "checkBox1266";
+            this.checkBox1266.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1267
             // 
@@ -26342,6 +27058,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1267.Size = new System.Drawing.Size(93, 17);
             this.checkBox1267.TabIndex = 171;
             this.checkBox1267.Text = "checkBox1267";
+            this.checkBox1267.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1268
             // 
@@ -26351,6 +27068,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1268.Size = new System.Drawing.Size(93, 17);
             this.checkBox1268.TabIndex = 172;
             this.checkBox1268.Text = "checkBox1268";
+            this.checkBox1268.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1269
             // 
@@ -26360,6 +27078,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1269.Size = new System.Drawing.Size(93, 17);
             this.checkBox1269.TabIndex = 173;
             this.checkBox1269.Text = "checkBox1269";
+            this.checkBox1269.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1270
             // 
@@ -26369,6 +27088,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1270.Size = new System.Drawing.Size(93, 17);
             this.checkBox1270.TabIndex = 174;
             this.checkBox1270.Text = "checkBox1270";
+            this.checkBox1270.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1271
             // 
@@ -26378,6 +27098,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1271.Size = new System.Drawing.Size(93, 17);
             this.checkBox1271.TabIndex = 175;
             this.checkBox1271.Text = "checkBox1271";
+            this.checkBox1271.CheckedChanged += new System.EventHandler(this.checkBox1265_CheckedChanged);
             // 
             // checkBox1272
             // 
@@ -26387,6 +27108,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1272.Size = new System.Drawing.Size(93, 17);
             this.checkBox1272.TabIndex = 176;
             this.checkBox1272.Text = "checkBox1272";
+            this.checkBox1272.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1273
             // 
@@ -26396,6 +27118,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1273.Size = new System.Drawing.Size(93, 17);
             this.checkBox1273.TabIndex = 177;
             this.checkBox1273.Text = "checkBox1273";
+            this.checkBox1273.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1274
             // 
@@ -26405,6 +27128,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1274.Size = new System.Drawing.Size(93, 17);
             this.checkBox1274.TabIndex = 178;
             this.checkBox1274.Text = "checkBox1274";
+            this.checkBox1274.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1275
             // 
@@ -26414,6 +27138,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1275.Size = new System.Drawing.Size(93, 17);
             this.checkBox1275.TabIndex = 179;
             this.checkBox1275.Text = "checkBox1275";
+            this.checkBox1275.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1276
             // 
@@ -26423,6 +27148,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1276.Size = new System.Drawing.Size(93, 17);
             this.checkBox1276.TabIndex = 180;
             this.checkBox1276.Text = "checkBox1276";
+            this.checkBox1276.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1277
             // 
@@ -26432,6 +27158,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1277.Size = new System.Drawing.Size(93, 17);
             this.checkBox1277.TabIndex = 181;
             this.checkBox1277.Text = "checkBox1277";
+            this.checkBox1277.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1278
             // 
@@ -26441,6 +27168,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1278.Size = new System.Drawing.Size(93, 17);
             this.checkBox1278.TabIndex = 182;
             this.checkBox1278.Text = "checkBox1278";
+            this.checkBox1278.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1279
             // 
@@ -26450,6 +27178,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1279.Size = new System.Drawing.Size(93, 17);
             this.checkBox1279.TabIndex = 183;
             this.checkBox1279.Text = "checkBox1279";
+            this.checkBox1279.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1280
             // 
@@ -26459,6 +27188,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1280.Size = new System.Drawing.Size(93, 17);
             this.checkBox1280.TabIndex = 184;
             this.checkBox1280.Text = "checkBox1280";
+            this.checkBox1280.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1281
             // 
@@ -26478,6 +27208,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1282.Size = new System.Drawing.Size(93, 17);
             this.checkBox1282.TabIndex = 186;
             this.checkBox1282.Text = "checkBox1282";
+            this.checkBox1282.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1283
             // 
@@ -26487,6 +27218,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1283.Size = new System.Drawing.Size(93, 17);
             this.checkBox1283.TabIndex = 187;
             this.checkBox1283.Text = "checkBox1283";
+            this.checkBox1283.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1284
             // 
@@ -26496,6 +27228,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1284.Size = new System.Drawing.Size(93, 17);
             this.checkBox1284.TabIndex = 188;
             this.checkBox1284.Text = "checkBox1284";
+            this.checkBox1284.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1285
             // 
@@ -26505,6 +27238,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1285.Size = new System.Drawing.Size(93, 17);
             this.checkBox1285.TabIndex = 189;
             this.checkBox1285.Text = "checkBox1285";
+            this.checkBox1285.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1286
             // 
@@ -26514,6 +27248,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1286.Size = new System.Drawing.Size(93, 17);
             this.checkBox1286.TabIndex = 190;
             this.checkBox1286.Text = "checkBox1286";
+            this.checkBox1286.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1287
             // 
@@ -26523,6 +27258,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1287.Size = new System.Drawing.Size(93, 17);
             this.checkBox1287.TabIndex = 191;
             this.checkBox1287.Text = "checkBox1287";
+            this.checkBox1287.CheckedChanged += new System.EventHandler(this.checkBox1281_CheckedChanged);
             // 
             // checkBox1288
             // 
@@ -26532,6 +27268,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1288.Size = new System.Drawing.Size(93, 17);
             this.checkBox1288.TabIndex = 192;
             this.checkBox1288.Text = "checkBox1288";
+            this.checkBox1288.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1289
             // 
@@ -26541,6 +27278,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1289.Size = new System.Drawing.Size(93, 17);
             this.checkBox1289.TabIndex = 193;
             this.checkBox1289.Text = "checkBox1289";
+            this.checkBox1289.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1290
             // 
@@ -26550,6 +27288,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1290.Size = new System.Drawing.Size(93, 17);
             this.checkBox1290.TabIndex = 194;
             this.checkBox1290.Text = "checkBox1290";
+            this.checkBox1290.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1291
             // 
@@ -26559,6 +27298,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1291.Size = new System.Drawing.Size(93, 17);
             this.checkBox1291.TabIndex = 195;
             this.checkBox1291.Text = "checkBox1291";
+            this.checkBox1291.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1292
             // 
@@ -26568,6 +27308,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1292.Size = new System.Drawing.Size(93, 17);
             this.checkBox1292.TabIndex = 196;
             this.checkBox1292.Text = "checkBox1292";
+            this.checkBox1292.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1293
             // 
@@ -26577,6 +27318,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1293.Size = new System.Drawing.Size(93, 17);
             this.checkBox1293.TabIndex = 197;
             this.checkBox1293.Text = "checkBox1293";
+            this.checkBox1293.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1294
             // 
@@ -26586,6 +27328,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1294.Size = new System.Drawing.Size(93, 17);
             this.checkBox1294.TabIndex = 198;
             this.checkBox1294.Text = "checkBox1294";
+            this.checkBox1294.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1295
             // 
@@ -26595,6 +27338,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1295.Size = new System.Drawing.Size(93, 17);
             this.checkBox1295.TabIndex = 199;
             this.checkBox1295.Text = "checkBox1295";
+            this.checkBox1295.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1296
             // 
@@ -26604,6 +27348,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1296.Size = new System.Drawing.Size(93, 17);
             this.checkBox1296.TabIndex = 200;
             this.checkBox1296.Text = "checkBox1296";
+            this.checkBox1296.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1297
             // 
@@ -26623,6 +27368,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1298.Size = new System.Drawing.Size(93, 17);
             this.checkBox1298.TabIndex = 202;
             this.checkBox1298.Text = "checkBox1298";
+            this.checkBox1298.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1299
             // 
@@ -26632,6 +27378,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1299.Size = new System.Drawing.Size(93, 17);
             this.checkBox1299.TabIndex = 203;
             this.checkBox1299.Text = "checkBox1299";
+            this.checkBox1299.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1300
             // 
@@ -26641,6 +27388,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1300.Size = new System.Drawing.Size(93, 17);
             this.checkBox1300.TabIndex = 204;
             this.checkBox1300.Text = "checkBox1300";
+            this.checkBox1300.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1301
             // 
@@ -26650,6 +27398,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1301.Size = new System.Drawing.Size(93, 17);
             this.checkBox1301.TabIndex = 205;
             this.checkBox1301.Text = "checkBox1301";
+            this.checkBox1301.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1302
             // 
@@ -26659,6 +27408,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1302.Size = new System.Drawing.Size(93, 17);
             this.checkBox1302.TabIndex = 206;
             this.checkBox1302.Text = "checkBox1302";
+            this.checkBox1302.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1303
             // 
@@ -26668,6 +27418,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1303.Size = new System.Drawing.Size(93, 17);
             this.checkBox1303.TabIndex = 207;
             this.checkBox1303.Text = "checkBox1303";
+            this.checkBox1303.CheckedChanged += new System.EventHandler(this.checkBox1297_CheckedChanged);
             // 
             // checkBox1304
             // 
@@ -26677,6 +27428,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1304.Size = new System.Drawing.Size(93, 17);
             this.checkBox1304.TabIndex = 208;
             this.checkBox1304.Text = "checkBox1304";
+            this.checkBox1304.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1305
             // 
@@ -26686,6 +27438,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1305.Size = new System.Drawing.Size(93, 17);
             this.checkBox1305.TabIndex = 209;
             this.checkBox1305.Text = "checkBox1305";
+            this.checkBox1305.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1306
             // 
@@ -26695,6 +27448,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1306.Size = new System.Drawing.Size(93, 17);
             this.checkBox1306.TabIndex = 210;
             this.checkBox1306.Text = "checkBox1306";
+            this.checkBox1306.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1307
             // 
@@ -26704,6 +27458,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1307.Size = new System.Drawing.Size(93, 17);
             this.checkBox1307.TabIndex = 211;
             this.checkBox1307.Text = "checkBox1307";
+            this.checkBox1307.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1308
             // 
@@ -26713,6 +27468,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1308.Size = new System.Drawing.Size(93, 17);
             this.checkBox1308.TabIndex = 212;
             this.checkBox1308.Text = "checkBox1308";
+            this.checkBox1308.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1309
             // 
@@ -26722,6 +27478,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1309.Size = new System.Drawing.Size(93, 17);
             this.checkBox1309.TabIndex = 213;
             this.checkBox1309.Text = "checkBox1309";
+            this.checkBox1309.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1310
             // 
@@ -26731,6 +27488,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1310.Size = new System.Drawing.Size(93, 17);
             this.checkBox1310.TabIndex = 214;
             this.checkBox1310.Text = "checkBox1310";
+            this.checkBox1310.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1311
             // 
@@ -26740,6 +27498,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1311.Size = new System.Drawing.Size(93, 17);
             this.checkBox1311.TabIndex = 215;
             this.checkBox1311.Text = "checkBox1311";
+            this.checkBox1311.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1312
             // 
@@ -26749,6 +27508,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1312.Size = new System.Drawing.Size(93, 17);
             this.checkBox1312.TabIndex = 216;
             this.checkBox1312.Text = "checkBox1312";
+            this.checkBox1312.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1313
             // 
@@ -26768,6 +27528,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1314.Size = new System.Drawing.Size(93, 17);
             this.checkBox1314.TabIndex = 218;
             this.checkBox1314.Text = "checkBox1314";
+            this.checkBox1314.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1315
             // 
@@ -26777,6 +27538,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1315.Size = new System.Drawing.Size(93, 17);
             this.checkBox1315.TabIndex = 219;
             this.checkBox1315.Text = "checkBox1315";
+            this.checkBox1315.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1316
             // 
@@ -26786,6 +27548,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1316.Size = new System.Drawing.Size(93, 17);
             this.checkBox1316.TabIndex = 220;
             this.checkBox1316.Text = "checkBox1316";
+            this.checkBox1316.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1317
             // 
@@ -26795,6 +27558,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1317.Size = new System.Drawing.Size(93, 17);
             this.checkBox1317.TabIndex = 221;
             this.checkBox1317.Text = "checkBox1317";
+            this.checkBox1317.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1318
             // 
@@ -26804,6 +27568,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1318.Size = new System.Drawing.Size(93, 17);
             this.checkBox1318.TabIndex = 222;
             this.checkBox1318.Text = "checkBox1318";
+            this.checkBox1318.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1319
             // 
@@ -26813,6 +27578,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1319.Size = new System.Drawing.Size(93, 17);
             this.checkBox1319.TabIndex = 223;
             this.checkBox1319.Text = "checkBox1319";
+            this.checkBox1319.CheckedChanged += new System.EventHandler(this.checkBox1313_CheckedChanged);
             // 
             // checkBox1320
             // 
@@ -26822,6 +27588,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1320.Size = new System.Drawing.Size(93, 17);
             this.checkBox1320.TabIndex = 224;
             this.checkBox1320.Text = "checkBox1320";
+            this.checkBox1320.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1321
             // 
@@ -26831,6 +27598,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1321.Size = new System.Drawing.Size(93, 17);
             this.checkBox1321.TabIndex = 225;
             this.checkBox1321.Text = "checkBox1321";
+            this.checkBox1321.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1322
             // 
@@ -26840,6 +27608,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1322.Size = new System.Drawing.Size(93, 17);
             this.checkBox1322.TabIndex = 226;
             this.checkBox1322.Text = "checkBox1322";
+            this.checkBox1322.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1323
             // 
@@ -26849,6 +27618,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1323.Size = new System.Drawing.Size(93, 17);
             this.checkBox1323.TabIndex = 227;
             this.checkBox1323.Text = "checkBox1323";
+            this.checkBox1323.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1324
             // 
@@ -26858,6 +27628,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1324.Size = new System.Drawing.Size(93, 17);
             this.checkBox1324.TabIndex = 228;
             this.checkBox1324.Text = "checkBox1324";
+            this.checkBox1324.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1325
             // 
@@ -26867,6 +27638,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1325.Size = new System.Drawing.Size(93, 17);
             this.checkBox1325.TabIndex = 229;
             this.checkBox1325.Text = "checkBox1325";
+            this.checkBox1325.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1326
             // 
@@ -26876,6 +27648,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1326.Size = new System.Drawing.Size(93, 17);
             this.checkBox1326.TabIndex = 230;
             this.checkBox1326.Text = "checkBox1326";
+            this.checkBox1326.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1327
             // 
@@ -26885,6 +27658,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1327.Size = new System.Drawing.Size(93, 17);
             this.checkBox1327.TabIndex = 231;
             this.checkBox1327.Text = "checkBox1327";
+            this.checkBox1327.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1328
             // 
@@ -26894,6 +27668,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1328.Size = new System.Drawing.Size(93, 17);
             this.checkBox1328.TabIndex = 232;
             this.checkBox1328.Text = "checkBox1328";
+            this.checkBox1328.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1329
             // 
@@ -26913,6 +27688,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1330.Size = new System.Drawing.Size(93, 17);
             this.checkBox1330.TabIndex = 234;
             this.checkBox1330.Text = "checkBox1330";
+            this.checkBox1330.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1331
             // 
@@ -26922,6 +27698,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1331.Size = new System.Drawing.Size(93, 17);
             this.checkBox1331.TabIndex = 235;
             this.checkBox1331.Text = "checkBox1331";
+            this.checkBox1331.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1332
             // 
@@ -26931,6 +27708,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1332.Size = new System.Drawing.Size(93, 17);
             this.checkBox1332.TabIndex = 236;
             this.checkBox1332.Text = "checkBox1332";
+            this.checkBox1332.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1333
             // 
@@ -26940,6 +27718,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1333.Size = new System.Drawing.Size(93, 17);
             this.checkBox1333.TabIndex = 237;
             this.checkBox1333.Text = "checkBox1333";
+            this.checkBox1333.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1334
             // 
@@ -26949,6 +27728,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1334.Size = new System.Drawing.Size(93, 17);
             this.checkBox1334.TabIndex = 238;
             this.checkBox1334.Text = "checkBox1334";
+            this.checkBox1334.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // checkBox1335
             // 
@@ -26958,6 +27738,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1335.Size = new System.Drawing.Size(93, 17);
             this.checkBox1335.TabIndex = 239;
             this.checkBox1335.Text = "checkBox1335";
+            this.checkBox1335.CheckedChanged += new System.EventHandler(this.checkBox1329_CheckedChanged);
             // 
             // label878
             // 
@@ -29291,9 +30072,6 @@ namespace Microsoft.Samples.SerialTest
             // tabPage_horario
             // 
             this.tabPage_horario.Controls.Add(this.button57);
-            this.tabPage_horario.Controls.Add(this.button_cancelar_prog);
-            this.tabPage_horario.Controls.Add(this.button_continuar_prog);
-            this.tabPage_horario.Controls.Add(this.button_continuar_sempre);
             this.tabPage_horario.Controls.Add(this.checkBox1006);
             this.tabPage_horario.Controls.Add(this.checkBox1007);
             this.tabPage_horario.Controls.Add(this.checkBox1072);
@@ -29344,7 +30122,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_horario.Controls.Add(this.maskedTextBox145);
             this.tabPage_horario.Controls.Add(this.maskedTextBox146);
             this.tabPage_horario.Controls.Add(this.maskedTextBox147);
-            this.tabPage_horario.Controls.Add(this.richTextBox4);
             this.tabPage_horario.Controls.Add(this.tabControl2);
             this.tabPage_horario.AutoScroll = true;
             this.tabPage_horario.Name = "tabPage_horario";
@@ -30359,6 +31136,10 @@ namespace Microsoft.Samples.SerialTest
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1280, 760);
+            this.Controls.Add(this.button_cancelar_prog);
+            this.Controls.Add(this.button_continuar_prog);
+            this.Controls.Add(this.button_continuar_sempre);
+            this.Controls.Add(this.richTextBox4);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.treeView1);
             this.Controls.Add(this.button_gravar_arquivo_config);

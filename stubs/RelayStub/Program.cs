@@ -311,7 +311,9 @@ namespace RelayStub
         }
 
         // Starting image: the ratios the program scales by and refuses to write as 0 (RTC FN,
-        // RTC GS and RTP in registers 60-62), and measurements 700-836 as 8.8 values a little
+        // RTC GS and RTP in registers 60-62), the serial ports' codes that the settings view
+        // turns into list positions (602 and 608 baud rate from 3, 603 stop bits from 1, in the
+        // low byte), and measurements 700-836 as 8.8 values a little
         // above 1 (x the ratio on screen), each a different one; the recloser/I2t block
         // 764-779, the flags 780 (password not wrong) and the commands 781-799 start at 0.
         static void imagem_inicial()
@@ -319,6 +321,9 @@ namespace RelayStub
             registros[60] = 120;
             registros[61] = 40;
             registros[62] = 120;
+            registros[602] = 3;
+            registros[603] = 1;
+            registros[608] = 3;
             for (int r = 700; r <= 836; r++)
                 if (r < 754 || (r >= 760 && r < 764) || r >= 800)
                     registros[r] = (ushort)(0x0100 + (r - 700));
