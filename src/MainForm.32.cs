@@ -425,6 +425,12 @@ namespace Microsoft.Samples.SerialTest
                                     case 35000:
                                         response_oscilo();
                                         break;
+                                    case REGISTRO_CLOCK_PERFIL:
+                                        response_clock_perfil();
+                                        break;
+                                    case 62000:
+                                        response_RMS();
+                                        break;
                                     case 48000:
                                         //SE FOR VERSÃO v9.9 fazer:
                                         if ((versao_float > 9.42f) && (versao_float < 9.99f) || versao_float > 9.99f) response_eventos();
@@ -677,6 +683,12 @@ namespace Microsoft.Samples.SerialTest
                                         break;
                                     case 35000:    //V8.0
                                         request_oscilo();
+                                        break;
+                                    case REGISTRO_CLOCK_PERFIL:
+                                        request_clock_perfil();
+                                        break;
+                                    case 62000:
+                                        request_RMS();
                                         break;
                                     case 48000:    //V8.0
                                         request_eventos();

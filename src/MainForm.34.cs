@@ -247,16 +247,11 @@ namespace Microsoft.Samples.SerialTest
                                     time_tic_dnp = 0;
                             }
 
-                            // Points are 1000 ms apart, counted back from ponto_recente. Cursor
-                            // positions after ponto_recente wrap round a 60-slot ring. For
-                            // example, with ponto_recente = 10, mouse_x = 4 gives 6 points back
-                            // (6000 ms), and mouse_x = 20 gives 10 + 40 = 50 points back (50000
-                            // ms). The first case subtracts (ponto_recente - mouse_x), while its
-                            // test uses mouse_x + 1.
-                            if ((ponto_recente - (mouse_x + 1)) >= 0)
-                                time_tic_dnp = time_tic_dnp - ((ponto_recente - mouse_x) * 1000);
-                            else
-                                time_tic_dnp = time_tic_dnp - (((ponto_recente + (60 - mouse_x))) * 1000);
+                            // Points are 1000 ms apart. ordenar_rms has already turned the
+                            // 60-slot ring so that the oldest point is first and the newest
+                            // (ponto_recente) is last, at mouse_x = 59, 1 s before the clock; so
+                            // mouse_x = 0 is 60 s back.
+                            time_tic_dnp = time_tic_dnp - ((60 - mouse_x) * 1000);
                         }
 
 

@@ -90,8 +90,10 @@ using Microsoft.Win32;
         private String path_log = "";
 
 
-        public string[] texto_programacao_com_79;
-        public string[] texto_programacao_sem_79;
+        // Descrições dos parâmetros do histórico de programação, pelo número do registro (0 a 789,
+        // add_log_txt_void); só a 699 vem do código, as outras ficam vazias.
+        public string[] texto_programacao_com_79 = criar_texto_programacao();
+        public string[] texto_programacao_sem_79 = criar_texto_programacao();
         public string[] texto_eventos = new string[192];
         public string[] texto_eventos_6402 = new string[192];
 
@@ -105,8 +107,8 @@ using Microsoft.Win32;
         public bool oscilo_pre_leitura_config = false;
         public bool fixou_cursor_1 = false;
         public bool fixou_cursor_2 = false;
-        public byte[] log_prog_buffer;
-        public byte[] eventos_buffer;
+        public byte[] log_prog_buffer = new byte[QTY_PONTOS_LOG * 18];
+        public byte[] eventos_buffer = new byte[QTY_PONTOS_EVENTOS * QTY_BYTES_PONTO_EVENTOS * 6];
         public byte[] oscilo_buffer = new byte[30720];
         public byte[] rms_buffer = new byte[30 * 1024];
         public int endereco_rms_buffer = 0;
@@ -778,6 +780,13 @@ using Microsoft.Win32;
                 work_txt = work_txt + "\n\r";
             }
          }
+
+        static string[] criar_texto_programacao()
+        {
+            string[] texto = new string[790];
+            texto[699] = "sem descrição.";
+            return texto;
+        }
 
         private void button_ler_arquivo__config_icone_Click(object sender, EventArgs e)
         {

@@ -314,6 +314,32 @@ namespace Microsoft.Samples.SerialTest {
             panelFunctionDiagram_Atualiza_Medidas();
         }
 
+        // Os botões de binárias escolhem o grupo de canais que o gráfico de eventos desenha.
+        private void button_BINARIAS_A_Click(object sender, EventArgs e) {
+            evento_em_tela_tipo = "A";
+            button_view_eventos_Click(sender, e);
+        }
+
+        private void button_BINARIAS_B_Click(object sender, EventArgs e) {
+            evento_em_tela_tipo = "B";
+            button_view_eventos_Click(sender, e);
+        }
+
+        private void button_BINARIAS_C_Click(object sender, EventArgs e) {
+            evento_em_tela_tipo = "C";
+            button_view_eventos_Click(sender, e);
+        }
+
+        private void button_BINARIAS_D_Click(object sender, EventArgs e) {
+            evento_em_tela_tipo = "D";
+            button_view_eventos_Click(sender, e);
+        }
+
+        private void button_BINARIAS_E_Click(object sender, EventArgs e) {
+            evento_em_tela_tipo = "E";
+            button_view_eventos_Click(sender, e);
+        }
+
         private void hScrollBar_window_perfil_void() {
             // This uses the same shared scrollbar as the events view, capped at 7 profile pages.
             hScrollBar_window_evento_perfil.Maximum = 7;

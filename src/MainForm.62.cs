@@ -9,7 +9,8 @@ namespace Microsoft.Samples.SerialTest
     {
         #region GRÁFICOS DA MEMÓRIA (oscilografia, eventos, perfil de carga, RMS)
         // Cada gráfico copia o registro para work_buffer (é de lá que o cursor lê os valores),
-        // desenha com FunctionDiagram no panelFunctionDiagram e marca qual registro está em tela.
+        // desenha com FunctionDiagram no panelFunctionDiagram e marca qual registro está em tela
+        // e em grafico_view a faixa que os botões de passo percorrem ('O', 'E', 'P').
         private void grafico_oscilo(byte[] dados, double qtde_pontos, float maior_corrente, float maior_tensao)
         {
             desenha_grafico(dados, qtde_pontos, maior_corrente, maior_tensao, 0, 'N');
@@ -18,6 +19,7 @@ namespace Microsoft.Samples.SerialTest
             rms_em_tela = false;
             oscilo_em_tela = true;
             oscilo_binarias_em_tela = false;
+            grafico_view = 'O';
         }
 
         private void grafico_eventos(byte[] dados, double qtde_pontos, char tipo)
@@ -28,6 +30,7 @@ namespace Microsoft.Samples.SerialTest
             rms_em_tela = false;
             oscilo_em_tela = false;
             oscilo_binarias_em_tela = false;
+            grafico_view = 'E';
         }
 
         private void grafico_pc(byte[] dados, double qtde_pontos, float maior_corrente, float maior_tensao, char tipo, float maior_imagem)
@@ -38,6 +41,7 @@ namespace Microsoft.Samples.SerialTest
             rms_em_tela = false;
             oscilo_em_tela = false;
             oscilo_binarias_em_tela = false;
+            grafico_view = 'P';
         }
 
         private void grafico_rms(byte[] dados, double qtde_pontos, float maior_corrente, float maior_tensao, char tipo)
@@ -48,6 +52,7 @@ namespace Microsoft.Samples.SerialTest
             rms_em_tela = true;
             oscilo_em_tela = false;
             oscilo_binarias_em_tela = false;
+            grafico_view = 'P';
         }
 
         private void desenha_grafico(byte[] dados, double qtde_pontos, float maior_corrente, float maior_tensao, float maior_imagem, char tipo)

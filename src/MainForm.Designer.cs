@@ -1101,7 +1101,6 @@ namespace Microsoft.Samples.SerialTest
             this.button5 = new System.Windows.Forms.Button();
             this.buttonExit = new System.Windows.Forms.Button();
             this.button_FixaCursor = new System.Windows.Forms.Button();
-            this.button_acertar_relogio = new System.Windows.Forms.Button();
             this.button_left = new System.Windows.Forms.Button();
             this.button_perfil_coseno_fi = new System.Windows.Forms.Button();
             this.button_right = new System.Windows.Forms.Button();
@@ -3779,11 +3778,7 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_termo.Controls.Add(this.button4);
             this.tabPage_termo.Controls.Add(this.button5);
             this.tabPage_termo.Controls.Add(this.buttonExit);
-            this.tabPage_termo.Controls.Add(this.button_FixaCursor);
-            this.tabPage_termo.Controls.Add(this.button_acertar_relogio);
-            this.tabPage_termo.Controls.Add(this.button_left);
             this.tabPage_termo.Controls.Add(this.button_perfil_coseno_fi);
-            this.tabPage_termo.Controls.Add(this.button_right);
             this.tabPage_termo.Controls.Add(this.groupBox_REG_BANDA_IF_RNS);
             this.tabPage_termo.Controls.Add(this.groupBox_Sincronismo);
             this.tabPage_termo.Controls.Add(this.label150);
@@ -3844,26 +3839,17 @@ namespace Microsoft.Samples.SerialTest
             // button_FixaCursor
             // 
             this.button_FixaCursor.Image = global::SerialURP.Properties.Resources._62931pushpin_109275;
-            this.button_FixaCursor.Location = new System.Drawing.Point(319, 6);
+            this.button_FixaCursor.Location = new System.Drawing.Point(1082, 6);
             this.button_FixaCursor.Name = "button_FixaCursor";
             this.button_FixaCursor.Size = new System.Drawing.Size(50, 50);
             this.button_FixaCursor.TabIndex = 3;
             this.button_FixaCursor.Text = "button_FixaCursor";
             this.button_FixaCursor.Click += new System.EventHandler(this.button_FixaCursor_Click);
             // 
-            // button_acertar_relogio
-            // 
-            this.button_acertar_relogio.Location = new System.Drawing.Point(168, 6);
-            this.button_acertar_relogio.Name = "button_acertar_relogio";
-            this.button_acertar_relogio.Size = new System.Drawing.Size(145, 23);
-            this.button_acertar_relogio.TabIndex = 4;
-            this.button_acertar_relogio.Text = "button_acertar_relogio";
-            this.button_acertar_relogio.Click += new System.EventHandler(this.button_acertar_relogio_Click);
-            // 
             // button_left
             // 
             this.button_left.Image = global::SerialURP.Properties.Resources.Seta_Esquerda;
-            this.button_left.Location = new System.Drawing.Point(375, 6);
+            this.button_left.Location = new System.Drawing.Point(1082, 62);
             this.button_left.Name = "button_left";
             this.button_left.Size = new System.Drawing.Size(50, 50);
             this.button_left.TabIndex = 5;
@@ -3882,7 +3868,7 @@ namespace Microsoft.Samples.SerialTest
             // button_right
             // 
             this.button_right.Image = global::SerialURP.Properties.Resources.Seta_direita__1_;
-            this.button_right.Location = new System.Drawing.Point(588, 6);
+            this.button_right.Location = new System.Drawing.Point(1082, 118);
             this.button_right.Name = "button_right";
             this.button_right.Size = new System.Drawing.Size(50, 50);
             this.button_right.TabIndex = 7;
@@ -4187,6 +4173,7 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_config.Controls.Add(this.groupBox_hab_79I);
             this.tabPage_config.Controls.Add(this.groupBox_hab_79V);
             this.tabPage_config.Controls.Add(this.groupBox_sequencia_de_fase);
+            this.tabPage_config.Controls.Add(this.button_ler_reg_prog);
             this.tabPage_config.Controls.Add(this.label550);
             this.tabPage_config.Controls.Add(this.label557);
             this.tabPage_config.Controls.Add(this.label566);
@@ -5279,7 +5266,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_config_e.Controls.Add(this.checkBox1352);
             this.tabPage_config_e.Controls.Add(this.checkBox1353);
             this.tabPage_config_e.Controls.Add(this.checkBox_XB23_NGS);
-            this.tabPage_config_e.Controls.Add(this.checkBox_ciclico);
             this.tabPage_config_e.Controls.Add(this.comboBox_N_RA);
             this.tabPage_config_e.Controls.Add(this.comboBox_SETA_XB);
             this.tabPage_config_e.Controls.Add(this.comboBox_SETB_XB);
@@ -5656,6 +5642,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_BINARIAS_A.Size = new System.Drawing.Size(115, 23);
             this.button_BINARIAS_A.TabIndex = 2;
             this.button_BINARIAS_A.Text = "button_BINARIAS_A";
+            this.button_BINARIAS_A.Click += new System.EventHandler(this.button_BINARIAS_A_Click);
             // 
             // button_BINARIAS_C
             // 
@@ -5664,6 +5651,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_BINARIAS_C.Size = new System.Drawing.Size(115, 23);
             this.button_BINARIAS_C.TabIndex = 3;
             this.button_BINARIAS_C.Text = "button_BINARIAS_C";
+            this.button_BINARIAS_C.Click += new System.EventHandler(this.button_BINARIAS_C_Click);
             // 
             // button_BINARIAS_D
             // 
@@ -5672,6 +5660,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_BINARIAS_D.Size = new System.Drawing.Size(115, 23);
             this.button_BINARIAS_D.TabIndex = 4;
             this.button_BINARIAS_D.Text = "button_BINARIAS_D";
+            this.button_BINARIAS_D.Click += new System.EventHandler(this.button_BINARIAS_D_Click);
             // 
             // button_BINARIAS_E
             // 
@@ -5680,6 +5669,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_BINARIAS_E.Size = new System.Drawing.Size(115, 23);
             this.button_BINARIAS_E.TabIndex = 5;
             this.button_BINARIAS_E.Text = "button_BINARIAS_E";
+            this.button_BINARIAS_E.Click += new System.EventHandler(this.button_BINARIAS_E_Click);
             // 
             // checkBox8
             // 
@@ -9724,7 +9714,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_ciclico
             // 
             this.checkBox_ciclico.AutoSize = true;
-            this.checkBox_ciclico.Location = new System.Drawing.Point(798, 1698);
+            this.checkBox_ciclico.Location = new System.Drawing.Point(538, 504);
             this.checkBox_ciclico.Name = "checkBox_ciclico";
             this.checkBox_ciclico.Size = new System.Drawing.Size(117, 17);
             this.checkBox_ciclico.TabIndex = 410;
@@ -9911,11 +9901,15 @@ namespace Microsoft.Samples.SerialTest
             // 
             // groupBox172
             // 
+            this.groupBox172.Controls.Add(this.button57);
+            this.groupBox172.Controls.Add(this.checkBox1006);
+            this.groupBox172.Controls.Add(this.checkBox1007);
             this.groupBox172.Location = new System.Drawing.Point(6, 1813);
             this.groupBox172.Name = "groupBox172";
-            this.groupBox172.Size = new System.Drawing.Size(100, 40);
+            this.groupBox172.Size = new System.Drawing.Size(300, 48);
             this.groupBox172.TabIndex = 429;
             this.groupBox172.Text = "groupBox172";
+            this.groupBox172.Visible = false;
             // 
             // label16
             // 
@@ -13312,6 +13306,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_BINARIAS_B.Size = new System.Drawing.Size(115, 23);
             this.button_BINARIAS_B.TabIndex = 0;
             this.button_BINARIAS_B.Text = "button_BINARIAS_B";
+            this.button_BINARIAS_B.Click += new System.EventHandler(this.button_BINARIAS_B_Click);
             // 
             // button_senha_key
             // 
@@ -17274,7 +17269,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_geral.Controls.Add(this.button_ler_arquivo_perfil);
             this.tabPage_geral.Controls.Add(this.button_ler_clock_oscilos);
             this.tabPage_geral.Controls.Add(this.button_ler_clock_perfil);
-            this.tabPage_geral.Controls.Add(this.button_reset_remoto);
             this.tabPage_geral.Controls.Add(this.checkBox9);
             this.tabPage_geral.Controls.Add(this.checkBox952);
             this.tabPage_geral.Controls.Add(this.checkBox1005);
@@ -17331,12 +17325,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_geral.Controls.Add(this.checkBox_TripOscL_S67N_2);
             this.tabPage_geral.Controls.Add(this.checkBox_TripOscL_S67_2);
             this.tabPage_geral.Controls.Add(this.checkBox_TripOscL_S67x);
-            this.tabPage_geral.Controls.Add(this.checkBox_XB1);
-            this.tabPage_geral.Controls.Add(this.checkBox_XB2);
-            this.tabPage_geral.Controls.Add(this.checkBox_XB3);
-            this.tabPage_geral.Controls.Add(this.checkBox_XB4);
-            this.tabPage_geral.Controls.Add(this.checkBox_XB5);
-            this.tabPage_geral.Controls.Add(this.checkBox_XB6);
             this.tabPage_geral.Controls.Add(this.checkBox_fixa_ajustes);
             this.tabPage_geral.Controls.Add(this.checkBox_reg34);
             this.tabPage_geral.Controls.Add(this.comboBox_48_select);
@@ -17682,6 +17670,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_acertar_relogio_digitado.Size = new System.Drawing.Size(199, 23);
             this.button_acertar_relogio_digitado.TabIndex = 20;
             this.button_acertar_relogio_digitado.Text = "button_acertar_relogio_digitado";
+            this.button_acertar_relogio_digitado.Click += new System.EventHandler(this.button_acertar_relogio_Click);
             // 
             // button_acertar_relogio_sistema
             // 
@@ -17699,6 +17688,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_cancelar_SET1.Size = new System.Drawing.Size(133, 23);
             this.button_cancelar_SET1.TabIndex = 22;
             this.button_cancelar_SET1.Text = "button_cancelar_SET1";
+            this.button_cancelar_SET1.Visible = false;
             this.button_cancelar_SET1.Click += new System.EventHandler(this.button_cancelar_SET_Click);
             // 
             // button_continuar_SET1
@@ -17708,6 +17698,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_continuar_SET1.Size = new System.Drawing.Size(139, 23);
             this.button_continuar_SET1.TabIndex = 23;
             this.button_continuar_SET1.Text = "button_continuar_SET1";
+            this.button_continuar_SET1.Visible = false;
             this.button_continuar_SET1.Click += new System.EventHandler(this.button_continuar_SET_Click);
             // 
             // button_disparo_oscilo
@@ -17765,6 +17756,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_gravar_numero_serie.Size = new System.Drawing.Size(169, 23);
             this.button_gravar_numero_serie.TabIndex = 29;
             this.button_gravar_numero_serie.Text = "button_gravar_numero_serie";
+            this.button_gravar_numero_serie.Visible = false;
             this.button_gravar_numero_serie.Click += new System.EventHandler(this.button_gravar_numero_serie_Click);
             // 
             // button_gravar_tag
@@ -17826,7 +17818,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             // button_reset_remoto
             // 
-            this.button_reset_remoto.Location = new System.Drawing.Point(790, 762);
+            this.button_reset_remoto.Location = new System.Drawing.Point(6, 18);
             this.button_reset_remoto.Name = "button_reset_remoto";
             this.button_reset_remoto.Size = new System.Drawing.Size(127, 23);
             this.button_reset_remoto.TabIndex = 36;
@@ -18394,7 +18386,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_XB1
             // 
             this.checkBox_XB1.AutoSize = true;
-            this.checkBox_XB1.Location = new System.Drawing.Point(147, 818);
+            this.checkBox_XB1.Location = new System.Drawing.Point(6, 18);
             this.checkBox_XB1.Name = "checkBox_XB1";
             this.checkBox_XB1.Size = new System.Drawing.Size(93, 17);
             this.checkBox_XB1.TabIndex = 93;
@@ -18404,7 +18396,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_XB2
             // 
             this.checkBox_XB2.AutoSize = true;
-            this.checkBox_XB2.Location = new System.Drawing.Point(246, 818);
+            this.checkBox_XB2.Location = new System.Drawing.Point(105, 18);
             this.checkBox_XB2.Name = "checkBox_XB2";
             this.checkBox_XB2.Size = new System.Drawing.Size(93, 17);
             this.checkBox_XB2.TabIndex = 94;
@@ -18414,7 +18406,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_XB3
             // 
             this.checkBox_XB3.AutoSize = true;
-            this.checkBox_XB3.Location = new System.Drawing.Point(345, 818);
+            this.checkBox_XB3.Location = new System.Drawing.Point(204, 18);
             this.checkBox_XB3.Name = "checkBox_XB3";
             this.checkBox_XB3.Size = new System.Drawing.Size(93, 17);
             this.checkBox_XB3.TabIndex = 95;
@@ -18424,7 +18416,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_XB4
             // 
             this.checkBox_XB4.AutoSize = true;
-            this.checkBox_XB4.Location = new System.Drawing.Point(444, 818);
+            this.checkBox_XB4.Location = new System.Drawing.Point(303, 18);
             this.checkBox_XB4.Name = "checkBox_XB4";
             this.checkBox_XB4.Size = new System.Drawing.Size(93, 17);
             this.checkBox_XB4.TabIndex = 96;
@@ -18434,7 +18426,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_XB5
             // 
             this.checkBox_XB5.AutoSize = true;
-            this.checkBox_XB5.Location = new System.Drawing.Point(543, 818);
+            this.checkBox_XB5.Location = new System.Drawing.Point(402, 18);
             this.checkBox_XB5.Name = "checkBox_XB5";
             this.checkBox_XB5.Size = new System.Drawing.Size(93, 17);
             this.checkBox_XB5.TabIndex = 97;
@@ -18444,7 +18436,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_XB6
             // 
             this.checkBox_XB6.AutoSize = true;
-            this.checkBox_XB6.Location = new System.Drawing.Point(642, 818);
+            this.checkBox_XB6.Location = new System.Drawing.Point(501, 18);
             this.checkBox_XB6.Name = "checkBox_XB6";
             this.checkBox_XB6.Size = new System.Drawing.Size(93, 17);
             this.checkBox_XB6.TabIndex = 98;
@@ -19830,6 +19822,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             // maskedTextBox_serie
             // 
+            this.maskedTextBox_serie.Enabled = false;
             this.maskedTextBox_serie.Location = new System.Drawing.Point(534, 619);
             this.maskedTextBox_serie.Name = "maskedTextBox_serie";
             this.maskedTextBox_serie.Size = new System.Drawing.Size(60, 20);
@@ -20094,6 +20087,7 @@ namespace Microsoft.Samples.SerialTest
             this.richTextBox5.Name = "richTextBox5";
             this.richTextBox5.Size = new System.Drawing.Size(400, 100);
             this.richTextBox5.TabIndex = 267;
+            this.richTextBox5.Visible = false;
             // 
             // textBox_Identificador_MEDICOES
             // 
@@ -22232,6 +22226,13 @@ namespace Microsoft.Samples.SerialTest
             // 
             // tabPage_medicoes
             // 
+            this.tabPage_medicoes.Controls.Add(this.richTextBox3);
+            this.tabPage_medicoes.Controls.Add(this.button_cancelar_atuacao_remota);
+            this.tabPage_medicoes.Controls.Add(this.button_habilitar_atuacao_remota);
+            this.tabPage_medicoes.Controls.Add(this.groupBox23);
+            this.tabPage_medicoes.Controls.Add(this.groupBox25);
+            this.tabPage_medicoes.Controls.Add(this.groupBox92);
+            this.tabPage_medicoes.Controls.Add(this.button_chave);
             this.tabPage_medicoes.Controls.Add(this.button32);
             this.tabPage_medicoes.Controls.Add(this.button35);
             this.tabPage_medicoes.Controls.Add(this.button38);
@@ -22291,12 +22292,8 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_medicoes.Controls.Add(this.button_saida_RL4);
             this.tabPage_medicoes.Controls.Add(this.button_saida_RL5);
             this.tabPage_medicoes.Controls.Add(this.button_sincronizado);
-            this.tabPage_medicoes.Controls.Add(this.checkBox_RL1);
-            this.tabPage_medicoes.Controls.Add(this.checkBox_RL2);
-            this.tabPage_medicoes.Controls.Add(this.checkBox_RL3);
-            this.tabPage_medicoes.Controls.Add(this.checkBox_RL4);
-            this.tabPage_medicoes.Controls.Add(this.checkBox_RL5);
             this.tabPage_medicoes.Controls.Add(this.comboBox_casas);
+            this.tabPage_medicoes.Controls.Add(this.checkBox_ciclico);
             this.tabPage_medicoes.Controls.Add(this.maskedTextBox_Identifica_XB1);
             this.tabPage_medicoes.Controls.Add(this.maskedTextBox_Identifica_XB4);
             this.tabPage_medicoes.Controls.Add(this.maskedTextBox_Identifica_XB5);
@@ -22965,7 +22962,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_RL1
             // 
             this.checkBox_RL1.AutoSize = true;
-            this.checkBox_RL1.Location = new System.Drawing.Point(633, 217);
+            this.checkBox_RL1.Location = new System.Drawing.Point(6, 18);
             this.checkBox_RL1.Name = "checkBox_RL1";
             this.checkBox_RL1.Size = new System.Drawing.Size(93, 17);
             this.checkBox_RL1.TabIndex = 59;
@@ -22975,7 +22972,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_RL2
             // 
             this.checkBox_RL2.AutoSize = true;
-            this.checkBox_RL2.Location = new System.Drawing.Point(6, 246);
+            this.checkBox_RL2.Location = new System.Drawing.Point(105, 18);
             this.checkBox_RL2.Name = "checkBox_RL2";
             this.checkBox_RL2.Size = new System.Drawing.Size(93, 17);
             this.checkBox_RL2.TabIndex = 60;
@@ -22985,7 +22982,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_RL3
             // 
             this.checkBox_RL3.AutoSize = true;
-            this.checkBox_RL3.Location = new System.Drawing.Point(240, 246);
+            this.checkBox_RL3.Location = new System.Drawing.Point(204, 18);
             this.checkBox_RL3.Name = "checkBox_RL3";
             this.checkBox_RL3.Size = new System.Drawing.Size(93, 17);
             this.checkBox_RL3.TabIndex = 61;
@@ -22995,7 +22992,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_RL4
             // 
             this.checkBox_RL4.AutoSize = true;
-            this.checkBox_RL4.Location = new System.Drawing.Point(474, 246);
+            this.checkBox_RL4.Location = new System.Drawing.Point(303, 18);
             this.checkBox_RL4.Name = "checkBox_RL4";
             this.checkBox_RL4.Size = new System.Drawing.Size(93, 17);
             this.checkBox_RL4.TabIndex = 62;
@@ -23005,7 +23002,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox_RL5
             // 
             this.checkBox_RL5.AutoSize = true;
-            this.checkBox_RL5.Location = new System.Drawing.Point(708, 246);
+            this.checkBox_RL5.Location = new System.Drawing.Point(402, 18);
             this.checkBox_RL5.Name = "checkBox_RL5";
             this.checkBox_RL5.Size = new System.Drawing.Size(93, 17);
             this.checkBox_RL5.TabIndex = 63;
@@ -23619,15 +23616,9 @@ namespace Microsoft.Samples.SerialTest
             // tabPage_memoria
             // 
             this.tabPage_memoria.Controls.Add(this.button_LerMediasRMS);
-            this.tabPage_memoria.Controls.Add(this.button_cancelar_atuacao_remota);
-            this.tabPage_memoria.Controls.Add(this.button_chave);
-            this.tabPage_memoria.Controls.Add(this.button_habilitar_atuacao_remota);
             this.tabPage_memoria.Controls.Add(this.button_ler_eventos);
             this.tabPage_memoria.Controls.Add(this.button_ler_oscilografia);
             this.tabPage_memoria.Controls.Add(this.button_ler_perfil);
-            this.tabPage_memoria.Controls.Add(this.button_ler_reg_prog);
-            this.tabPage_memoria.Controls.Add(this.button_reset_49);
-            this.tabPage_memoria.Controls.Add(this.button_reset_66);
             this.tabPage_memoria.Controls.Add(this.button_visualizar_eventos);
             this.tabPage_memoria.Controls.Add(this.button_visualizar_oscilo);
             this.tabPage_memoria.Controls.Add(this.button_visualizar_perfil);
@@ -23649,10 +23640,7 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_memoria.Controls.Add(this.checkBox_View_vetor_VC);
             this.tabPage_memoria.Controls.Add(this.comboBox_seleciona_oscilo);
             this.tabPage_memoria.Controls.Add(this.comboBox_seleciona_perfil);
-            this.tabPage_memoria.Controls.Add(this.groupBox23);
             this.tabPage_memoria.Controls.Add(this.groupBox24);
-            this.tabPage_memoria.Controls.Add(this.groupBox25);
-            this.tabPage_memoria.Controls.Add(this.groupBox92);
             this.tabPage_memoria.Controls.Add(this.groupBox96);
             this.tabPage_memoria.Controls.Add(this.hScrollBar_window_evento_perfil);
             this.tabPage_memoria.Controls.Add(this.label_I2);
@@ -23704,7 +23692,9 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_memoria.Controls.Add(this.maskedTextBox_deltaF);
             this.tabPage_memoria.Controls.Add(this.maskedTextBox_deltaV);
             this.tabPage_memoria.Controls.Add(this.panelFunctionDiagram);
-            this.tabPage_memoria.Controls.Add(this.richTextBox3);
+            this.tabPage_memoria.Controls.Add(this.button_right);
+            this.tabPage_memoria.Controls.Add(this.button_left);
+            this.tabPage_memoria.Controls.Add(this.button_FixaCursor);
             this.tabPage_memoria.Controls.Add(this.richTextBox_oscilo);
             this.tabPage_memoria.AutoScroll = true;
             this.tabPage_memoria.Name = "tabPage_memoria";
@@ -23729,12 +23719,13 @@ namespace Microsoft.Samples.SerialTest
             this.button_cancelar_atuacao_remota.Size = new System.Drawing.Size(193, 23);
             this.button_cancelar_atuacao_remota.TabIndex = 1;
             this.button_cancelar_atuacao_remota.Text = "button_cancelar_atuacao_remota";
+            this.button_cancelar_atuacao_remota.Visible = false;
             this.button_cancelar_atuacao_remota.Click += new System.EventHandler(this.button_cancelar_atuacao_remota_Click);
             // 
             // button_chave
             // 
             this.button_chave.Image = global::SerialURP.Properties.Resources.chave;
-            this.button_chave.Location = new System.Drawing.Point(847, 517);
+            this.button_chave.Location = new System.Drawing.Point(700, 570);
             this.button_chave.Name = "button_chave";
             this.button_chave.Size = new System.Drawing.Size(50, 50);
             this.button_chave.TabIndex = 2;
@@ -23748,6 +23739,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_habilitar_atuacao_remota.Size = new System.Drawing.Size(199, 23);
             this.button_habilitar_atuacao_remota.TabIndex = 3;
             this.button_habilitar_atuacao_remota.Text = "button_habilitar_atuacao_remota";
+            this.button_habilitar_atuacao_remota.Visible = false;
             this.button_habilitar_atuacao_remota.Click += new System.EventHandler(this.button_habilitar_atuacao_remota_Click);
             // 
             // button_ler_eventos
@@ -23788,7 +23780,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             // button_reset_49
             // 
-            this.button_reset_49.Location = new System.Drawing.Point(6, 602);
+            this.button_reset_49.Location = new System.Drawing.Point(139, 18);
             this.button_reset_49.Name = "button_reset_49";
             this.button_reset_49.Size = new System.Drawing.Size(103, 23);
             this.button_reset_49.TabIndex = 8;
@@ -23797,7 +23789,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             // button_reset_66
             // 
-            this.button_reset_66.Location = new System.Drawing.Point(115, 602);
+            this.button_reset_66.Location = new System.Drawing.Point(248, 18);
             this.button_reset_66.Name = "button_reset_66";
             this.button_reset_66.Size = new System.Drawing.Size(103, 23);
             this.button_reset_66.TabIndex = 9;
@@ -24031,9 +24023,15 @@ namespace Microsoft.Samples.SerialTest
             // 
             // groupBox23
             // 
-            this.groupBox23.Location = new System.Drawing.Point(604, 602);
+            this.groupBox23.Controls.Add(this.checkBox_RL1);
+            this.groupBox23.Controls.Add(this.checkBox_RL2);
+            this.groupBox23.Controls.Add(this.checkBox_RL3);
+            this.groupBox23.Controls.Add(this.checkBox_RL4);
+            this.groupBox23.Controls.Add(this.checkBox_RL5);
+            this.groupBox23.Enabled = false;
+            this.groupBox23.Location = new System.Drawing.Point(6, 570);
             this.groupBox23.Name = "groupBox23";
-            this.groupBox23.Size = new System.Drawing.Size(100, 40);
+            this.groupBox23.Size = new System.Drawing.Size(501, 45);
             this.groupBox23.TabIndex = 31;
             this.groupBox23.Text = "groupBox23";
             // 
@@ -24047,17 +24045,28 @@ namespace Microsoft.Samples.SerialTest
             // 
             // groupBox25
             // 
-            this.groupBox25.Location = new System.Drawing.Point(816, 602);
+            this.groupBox25.Controls.Add(this.checkBox_XB1);
+            this.groupBox25.Controls.Add(this.checkBox_XB2);
+            this.groupBox25.Controls.Add(this.checkBox_XB3);
+            this.groupBox25.Controls.Add(this.checkBox_XB4);
+            this.groupBox25.Controls.Add(this.checkBox_XB5);
+            this.groupBox25.Controls.Add(this.checkBox_XB6);
+            this.groupBox25.Enabled = false;
+            this.groupBox25.Location = new System.Drawing.Point(6, 620);
             this.groupBox25.Name = "groupBox25";
-            this.groupBox25.Size = new System.Drawing.Size(100, 40);
+            this.groupBox25.Size = new System.Drawing.Size(600, 45);
             this.groupBox25.TabIndex = 33;
             this.groupBox25.Text = "groupBox25";
             // 
             // groupBox92
             // 
-            this.groupBox92.Location = new System.Drawing.Point(6, 658);
+            this.groupBox92.Controls.Add(this.button_reset_remoto);
+            this.groupBox92.Controls.Add(this.button_reset_49);
+            this.groupBox92.Controls.Add(this.button_reset_66);
+            this.groupBox92.Enabled = false;
+            this.groupBox92.Location = new System.Drawing.Point(6, 670);
             this.groupBox92.Name = "groupBox92";
-            this.groupBox92.Size = new System.Drawing.Size(100, 40);
+            this.groupBox92.Size = new System.Drawing.Size(357, 45);
             this.groupBox92.TabIndex = 34;
             this.groupBox92.Text = "groupBox92";
             // 
@@ -24791,6 +24800,7 @@ namespace Microsoft.Samples.SerialTest
             this.pictureBox_UltimoRegistro.Name = "pictureBox_UltimoRegistro";
             this.pictureBox_UltimoRegistro.Size = new System.Drawing.Size(2, 360);
             this.pictureBox_UltimoRegistro.TabIndex = 4;
+            this.pictureBox_UltimoRegistro.Visible = false;
             // 
             // richTextBox3
             // 
@@ -24798,6 +24808,7 @@ namespace Microsoft.Samples.SerialTest
             this.richTextBox3.Name = "richTextBox3";
             this.richTextBox3.Size = new System.Drawing.Size(400, 100);
             this.richTextBox3.TabIndex = 86;
+            this.richTextBox3.Visible = false;
             // 
             // richTextBox_oscilo
             // 
@@ -30071,9 +30082,6 @@ namespace Microsoft.Samples.SerialTest
             // 
             // tabPage_horario
             // 
-            this.tabPage_horario.Controls.Add(this.button57);
-            this.tabPage_horario.Controls.Add(this.checkBox1006);
-            this.tabPage_horario.Controls.Add(this.checkBox1007);
             this.tabPage_horario.Controls.Add(this.checkBox1072);
             this.tabPage_horario.Controls.Add(this.comboBox5);
             this.tabPage_horario.Controls.Add(this.comboBox6);
@@ -30132,7 +30140,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             // button57
             // 
-            this.button57.Location = new System.Drawing.Point(546, 328);
+            this.button57.Location = new System.Drawing.Point(105, 15);
             this.button57.Name = "button57";
             this.button57.Size = new System.Drawing.Size(75, 23);
             this.button57.TabIndex = 0;
@@ -30146,6 +30154,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_cancelar_prog.Size = new System.Drawing.Size(133, 23);
             this.button_cancelar_prog.TabIndex = 1;
             this.button_cancelar_prog.Text = "button_cancelar_prog";
+            this.button_cancelar_prog.Visible = false;
             this.button_cancelar_prog.Click += new System.EventHandler(this.button_cancelar_prog_Click);
             // 
             // button_continuar_prog
@@ -30155,6 +30164,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_continuar_prog.Size = new System.Drawing.Size(139, 23);
             this.button_continuar_prog.TabIndex = 2;
             this.button_continuar_prog.Text = "button_continuar_prog";
+            this.button_continuar_prog.Visible = false;
             this.button_continuar_prog.Click += new System.EventHandler(this.button_continuar_prog_Click);
             // 
             // button_continuar_sempre
@@ -30164,12 +30174,13 @@ namespace Microsoft.Samples.SerialTest
             this.button_continuar_sempre.Size = new System.Drawing.Size(151, 23);
             this.button_continuar_sempre.TabIndex = 3;
             this.button_continuar_sempre.Text = "button_continuar_sempre";
+            this.button_continuar_sempre.Visible = false;
             this.button_continuar_sempre.Click += new System.EventHandler(this.button_continuar_e_nao_perg_novamente_Click);
             // 
             // checkBox1006
             // 
             this.checkBox1006.AutoSize = true;
-            this.checkBox1006.Location = new System.Drawing.Point(627, 328);
+            this.checkBox1006.Location = new System.Drawing.Point(6, 19);
             this.checkBox1006.Name = "checkBox1006";
             this.checkBox1006.Size = new System.Drawing.Size(93, 17);
             this.checkBox1006.TabIndex = 4;
@@ -30179,7 +30190,7 @@ namespace Microsoft.Samples.SerialTest
             // checkBox1007
             // 
             this.checkBox1007.AutoSize = true;
-            this.checkBox1007.Location = new System.Drawing.Point(726, 328);
+            this.checkBox1007.Location = new System.Drawing.Point(186, 19);
             this.checkBox1007.Name = "checkBox1007";
             this.checkBox1007.Size = new System.Drawing.Size(93, 17);
             this.checkBox1007.TabIndex = 6;
@@ -30716,6 +30727,7 @@ namespace Microsoft.Samples.SerialTest
             this.richTextBox4.Name = "richTextBox4";
             this.richTextBox4.Size = new System.Drawing.Size(400, 100);
             this.richTextBox4.TabIndex = 30;
+            this.richTextBox4.Visible = false;
             // 
             // tabControl2
             // 
@@ -31066,6 +31078,7 @@ namespace Microsoft.Samples.SerialTest
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.Size = new System.Drawing.Size(16, 16);
             this.pictureBox5.TabIndex = 19;
+            this.pictureBox5.Visible = false;
             // 
             // pictureBox_Comunicacao
             // 
@@ -31251,7 +31264,6 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.Button button5;
         private System.Windows.Forms.Button buttonExit;
         private System.Windows.Forms.Button button_FixaCursor;
-        private System.Windows.Forms.Button button_acertar_relogio;
         private System.Windows.Forms.Button button_left;
         private System.Windows.Forms.Button button_perfil_coseno_fi;
         private System.Windows.Forms.Button button_right;

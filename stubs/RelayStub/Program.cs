@@ -24,7 +24,8 @@
 //   below 2, without it only if the version is 2 or more)
 //
 // Registers: FC03 reads return exactly the registers asked for; FC06 and FC16 writes are
-// applied (136-137 are read-only); FC05 coil writes are kept in memory. No exception replies.
+// applied (136-137 are read-only); FC05 coil writes are kept in memory, and those of the
+// output relays and inputs show in register 779. No exception replies.
 // 754-756 return the clock (48-bit ms since 1970, little-endian, naive local time); a write
 // of 790-795 (BCD YY MM DD hh mm ss in each register's first byte) sets it, and it runs on
 // with real time. 796 selects the page that the windows at 19000 (load profile), 35032
@@ -181,6 +182,7 @@ namespace RelayStub
                 case 5:
                     Console.WriteLine("FC05 " + endereco + " " + valor.ToString("X4"));
                     coils[endereco] = valor == 0xFF00;
+                    estado_saidas(endereco, valor == 0xFF00);
                     resposta = new byte[8];
                     Array.Copy(q, resposta, 6);
                     break;
@@ -247,6 +249,17 @@ namespace RelayStub
                 else registros[REGISTRO_BANDEIROLAS] |= 0x8000;
             }
             if (r >= REGISTRO_RELOGIO_BCD && r < REGISTRO_RELOGIO_BCD + 6) acerta_relogio();
+        }
+
+        // The output relays RL1-RL5 (coils 40-44) and inputs XB1-XB6 (coils 56-61) show their
+        // state in register 779, as medidas_view (MainForm.36.cs) reads it: RL1-RL5 in bits 0-4
+        // of the first byte, XB1-XB6 in bits 0-5 of the second.
+        static void estado_saidas(int coil, bool ligado)
+        {
+            int bit = coil >= 40 && coil <= 44 ? 8 + coil - 40 : coil >= 56 && coil <= 61 ? coil - 56 : -1;
+            if (bit < 0) return;
+            if (ligado) registros[779] |= (ushort)(1 << bit);
+            else registros[779] &= (ushort)~(1 << bit);
         }
 
         static int janela(int r)
