@@ -306,7 +306,7 @@ namespace Microsoft.Samples.SerialTest
 
             #region Inicializador se seleção do produto 6kio8
             // Inicialização somente para a 6kio8 alimentador
-            if (SelecaoProduto == "6100-5" || SelecaoProduto == "6000-1" || SelecaoProduto == "6000-5")
+            if (SelecaoProduto == "6100-1" || SelecaoProduto == "6100-5" || SelecaoProduto == "6000-1" || SelecaoProduto == "6000-5")
             {
                 // CRIAÇÃO DA SELEÇÃO POR REE E POR VERSÃO V10.0.0 -> TAMANHO DAS DNP 6000/6KIO8 REDUZIDA (SELEC 64 REGISTROS = 128 BYTES)
                 treeView1.Nodes[1].Nodes[8].Remove(); //Equacionamento 50/VR
