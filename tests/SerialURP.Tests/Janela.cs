@@ -70,6 +70,26 @@ namespace SerialURP.Tests
             Bombear(50);
         }
 
+        /// <summary>
+        /// A janela aberta para falar com o relé: termo aceito, a porta do relé e 115200 bps
+        /// escolhidos como o usuário escolhe.
+        /// </summary>
+        public static Janela ComRele(Rele rele, string modelo, params string[] opcoes)
+        {
+            var j = new Janela(modelo, opcoes);
+            j.Clicar("button4");
+            j.Get<ComboBox>("comboBox_seleciona_com").SelectedItem = rele.Porta;
+            j.Get<ComboBox>("comboBox_seleciona_BPS").SelectedIndex = 7; // 115200
+            return j;
+        }
+
+        /// <summary>Clica no botão e espera a troca com o relé terminar (timerMain parado).</summary>
+        public void Executar(string botao)
+        {
+            Clicar(botao);
+            Assert.True(Esperar(() => !Get<Timer>("timerMain").Enabled, 60000), botao + " não terminou");
+        }
+
         public void Bombear(int ms)
         {
             var relogio = Stopwatch.StartNew();

@@ -19,21 +19,6 @@ namespace SerialURP.Tests
     {
         static readonly DateTime T = new DateTime(2024, 1, 2, 3, 4, 5);
 
-        static Janela Abrir(Rele rele, string modelo)
-        {
-            var j = new Janela(modelo);
-            j.Clicar("button4");
-            j.Get<ComboBox>("comboBox_seleciona_com").SelectedItem = rele.Porta;
-            j.Get<ComboBox>("comboBox_seleciona_BPS").SelectedIndex = 7; // 115200
-            return j;
-        }
-
-        static void Executar(Janela j, string botao)
-        {
-            j.Clicar(botao);
-            Assert.True(j.Esperar(() => !j.Get<Timer>("timerMain").Enabled, 60000), botao + " não terminou");
-        }
-
         /// <summary>Clica no botão de leitura, espera chegarem os blocos e clica de novo (cancelar).</summary>
         static void LerECancelar(Janela j, string botao, int blocos)
         {
@@ -86,11 +71,11 @@ namespace SerialURP.Tests
             regs.AddRange(Registros(35032, "@3", Captura(new DateTime(2024, 1, 2, 5, 6, 7), 1)));
             using (var rele = new Rele(280, "9.00", regs.ToArray()))
             {
-                var j = Abrir(rele, "6000-5");
+                var j = Janela.ComRele(rele, "6000-5");
                 try
                 {
                     // Firmware anterior à 9.42: 16 capturas, cada uma com o tempo do seu primeiro ponto.
-                    Executar(j, "button_ler_clock_oscilos");
+                    j.Executar("button_ler_clock_oscilos");
                     ComboBox lista = j.Get<ComboBox>("comboBox_seleciona_oscilo");
                     Assert.Equal(16, lista.Items.Count);
                     Assert.Equal("00:    ", lista.Items[0]);
@@ -106,7 +91,7 @@ namespace SerialURP.Tests
                     Assert.Equal(new byte[] { 200, 0 }, tela.Skip(40 + 6).Take(2));
                     Assert.Equal(new byte[] { 0x90, 0x01 }, tela.Skip(3 * 40 + 6).Take(2));
 
-                    Executar(j, "button_disparo_oscilo");
+                    j.Executar("button_disparo_oscilo");
                     Assert.Contains("FC05 53 FF00", rele.Pedidos);
 
                     Image antes = Grafico(j);
@@ -130,7 +115,7 @@ namespace SerialURP.Tests
             }
             using (var rele = new Rele(280, "9.50", Registros(48000, "@256", memoria).ToArray()))
             {
-                var j = Abrir(rele, "6000-5");
+                var j = Janela.ComRele(rele, "6000-5");
                 try
                 {
                     LerECancelar(j, "button_ler_eventos", 8);
@@ -181,10 +166,10 @@ namespace SerialURP.Tests
                 .Concat(Registros(19000, "@256", memoria)).ToArray();
             using (var rele = new Rele(280, "9.50", regs))
             {
-                var j = Abrir(rele, "6000-5");
+                var j = Janela.ComRele(rele, "6000-5");
                 try
                 {
-                    Executar(j, "button_ler_clock_perfil");
+                    j.Executar("button_ler_clock_perfil");
                     ComboBox lista = j.Get<ComboBox>("comboBox_seleciona_perfil");
                     Assert.Equal(5, lista.Items.Count);
                     Assert.Equal("01: 02/01/2024   03:04:05.000", lista.Items[0]);
@@ -227,10 +212,10 @@ namespace SerialURP.Tests
             regs.Add("62543=" + (9 << 8));
             using (var rele = new Rele(280, "11.05", regs.ToArray()))
             {
-                var j = Abrir(rele, "6000-5");
+                var j = Janela.ComRele(rele, "6000-5");
                 try
                 {
-                    Executar(j, "button_LerMediasRMS");
+                    j.Executar("button_LerMediasRMS");
                     Assert.Contains("FC03 62432 112", rele.Pedidos);
                     Assert.True(j.Get<bool>("rms_em_tela"));
                     byte[] tela = j.Get<byte[]>("work_buffer");
@@ -256,10 +241,10 @@ namespace SerialURP.Tests
             // Um 6100-5 na janela do 6000-5: só a identificação vai ao relé e o botão volta a ler.
             using (var rele = new Rele(335, "11.05"))
             {
-                var j = Abrir(rele, "6000-5");
+                var j = Janela.ComRele(rele, "6000-5");
                 try
                 {
-                    Executar(j, "button_ler_eventos");
+                    j.Executar("button_ler_eventos");
                     Assert.StartsWith("Identificador não corresponde ao ", j.Get<TextBox>("textBox_mensagens").Text);
                     Assert.Equal(new[] { "FC03 136 2" }, rele.Pedidos.Where(l => l.StartsWith("FC")));
                     Assert.False(j.Get<bool>("eventos_em_tela"));
@@ -277,11 +262,11 @@ namespace SerialURP.Tests
             regs.AddRange(Registros(35032, "@0", Captura(T, 8)));
             using (var rele = new Rele(280, "9.00", regs.ToArray()))
             {
-                var j = Abrir(rele, "6000-5");
+                var j = Janela.ComRele(rele, "6000-5");
                 try
                 {
                     // A versão do relé já lida (antes dela a lista volta à captura 15).
-                    Executar(j, "button_ler_config_icone");
+                    j.Executar("button_ler_config_icone");
                     j.Get<ComboBox>("comboBox_seleciona_oscilo").SelectedIndex = 0;
                     LerECancelar(j, "button_ler_oscilografia", 3);
                     j.Clicar("button_visualizar_oscilo");

@@ -17,25 +17,9 @@ namespace SerialURP.Tests
     /// </summary>
     public class RelePaginasTests
     {
-        static Janela Abrir(Rele rele, string modelo, params string[] opcoes)
-        {
-            var j = new Janela(modelo, opcoes);
-            j.Clicar("button4");
-            j.Get<ComboBox>("comboBox_seleciona_com").SelectedItem = rele.Porta;
-            j.Get<ComboBox>("comboBox_seleciona_BPS").SelectedIndex = 7; // 115200
-            return j;
-        }
-
         static void Esperar_fim(Janela j, string trabalho)
         {
             Assert.True(j.Esperar(() => !j.Get<Timer>("timerMain").Enabled), trabalho + " não terminou");
-        }
-
-        /// <summary>Clica no botão e espera a troca com o relé terminar (timerMain parado).</summary>
-        static void Executar(Janela j, string botao)
-        {
-            j.Clicar(botao);
-            Esperar_fim(j, botao);
         }
 
         /// <summary>O usuário mostra a página da caixa e a marca ou desmarca.</summary>
@@ -68,11 +52,11 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(tipo, versao, "700=0x0123", "773=1", "779=0x0201", "822=5760"))
             {
-                var j = Abrir(rele, modelo);
+                var j = Janela.ComRele(rele, modelo);
                 try
                 {
                     j.Get<ComboBox>("comboBox_casas").Text = "1";
-                    Executar(j, "button_ler_medidas_sinalizacoes");
+                    j.Executar("button_ler_medidas_sinalizacoes");
                     Assert.Single(Pedidos(rele, "FC03 700 122"));
                     Assert.Equal(fasores ? 1 : 0, Pedidos(rele, "FC03 822 15").Length);
 
@@ -114,7 +98,7 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(335, "11.05"))
             {
-                var j = Abrir(rele, "6100-5");
+                var j = Janela.ComRele(rele, "6100-5");
                 try
                 {
                     Marcar(j, "checkBox_ciclico", true);
@@ -140,10 +124,10 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(tipo, versao, "764=0x000F", "765=0x4240", "770=3", "773=1", "774=7", "781=0x0080"))
             {
-                var j = Abrir(rele, modelo);
+                var j = Janela.ComRele(rele, modelo);
                 try
                 {
-                    Executar(j, "button_Ler_Estados_Religador");
+                    j.Executar("button_Ler_Estados_Religador");
                     Assert.Single(Pedidos(rele, "FC03 764 19"));
                     Assert.Equal("14,4 G", j.Get<TextBox>("textBox4").Text);
                     Assert.Equal("7", j.Get<TextBox>("textBox_n_open").Text);
@@ -169,11 +153,11 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(tipo, versao))
             {
-                var j = Abrir(rele, modelo);
+                var j = Janela.ComRele(rele, modelo);
                 try
                 {
                     // Os comandos só se habilitam depois de uma troca com o relé (DisableButton_inicial).
-                    Executar(j, "button_ler_config_icone");
+                    j.Executar("button_ler_config_icone");
                     j.Clicar("button_chave");
                     Assert.True(j.Get<RichTextBox>("richTextBox3").Visible);
                     j.Clicar("button_habilitar_atuacao_remota");
@@ -217,10 +201,10 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(335, "11.05"))
             {
-                var j = Abrir(rele, "6100-5");
+                var j = Janela.ComRele(rele, "6100-5");
                 try
                 {
-                    Executar(j, "button_ler_config_icone");
+                    j.Executar("button_ler_config_icone");
                     int pedidos = Pedidos(rele, "FC").Length;
                     j.Clicar("button_chave");
                     j.Clicar("button_cancelar_atuacao_remota");
@@ -250,12 +234,12 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(tipo, versao))
             {
-                var j = Abrir(rele, modelo);
+                var j = Janela.ComRele(rele, modelo);
                 try
                 {
                     // Pelo PC: o relógio do stand-in passa à hora do PC e volta lido na tela.
                     DateTime antes = DateTime.Now;
-                    Executar(j, "button_acertar_relogio_sistema");
+                    j.Executar("button_acertar_relogio_sistema");
                     int[] r = Relogio_escrito(rele);
                     var escrito = new DateTime(2000 + r[0], r[1], r[2], r[3], r[4], r[5]);
                     Assert.InRange(escrito, antes.AddSeconds(-1), DateTime.Now);
@@ -266,7 +250,7 @@ namespace SerialURP.Tests
                     string[] caixas = { "maskedTextBox_Ano", "maskedTextBox_Mes", "maskedTextBox_Dia", "maskedTextBox_Hora", "maskedTextBox_Minuto", "maskedTextBox_Segundo" };
                     string[] valores = { "21", "6", "15", "10", "20", "30" };
                     for (int i = 0; i < 6; i++) j.Get<MaskedTextBox>(caixas[i]).Text = valores[i];
-                    Executar(j, "button_acertar_relogio_digitado");
+                    j.Executar("button_acertar_relogio_digitado");
                     Assert.Equal(new[] { 21, 6, 15, 10, 20, 30 }, Relogio_escrito(rele));
                     Assert.StartsWith("15 de Junho de 2021   10:20:3", j.Get<Label>("label_data_hora").Text);
                 }
@@ -279,13 +263,13 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(335, "11.05"))
             {
-                var j = Abrir(rele, "6100-5");
+                var j = Janela.ComRele(rele, "6100-5");
                 try
                 {
                     j.Get<MaskedTextBox>("maskedTextBox_Ano").Text = "21";
                     j.Get<MaskedTextBox>("maskedTextBox_Mes").Text = "";
                     DateTime antes = DateTime.Now;
-                    Executar(j, "button_acertar_relogio_digitado");
+                    j.Executar("button_acertar_relogio_digitado");
                     int[] r = Relogio_escrito(rele);
                     Assert.InRange(new DateTime(2000 + r[0], r[1], r[2], r[3], r[4], r[5]), antes.AddSeconds(-1), DateTime.Now);
                 }
@@ -300,14 +284,14 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(tipo, versao))
             {
-                var j = Abrir(rele, modelo, "ENGENHARIA");
+                var j = Janela.ComRele(rele, modelo, "ENGENHARIA");
                 try
                 {
-                    Executar(j, "button_ler_config_icone");
+                    j.Executar("button_ler_config_icone");
                     MaskedTextBox tag = j.Get<MaskedTextBox>("maskedTextBox_Tag");
                     tag.Text = "SE NORTE";
                     j.Chamar("maskedTextBox_Tag_TypeValidationCompleted", tag, new TypeValidationEventArgs(typeof(string), true, tag.Text, ""));
-                    Executar(j, "button_gravar_tag");
+                    j.Executar("button_gravar_tag");
                     string[] escrita = Pedidos(rele, "FC16 651 16").Last().Split(' ');
                     string texto = new string(escrita.Skip(3).SelectMany(v => new[] { (char)(int.Parse(v) >> 8), (char)(int.Parse(v) & 0xFF) }).ToArray());
                     Assert.Equal("SE NORTE".PadRight(32), texto);
@@ -315,7 +299,7 @@ namespace SerialURP.Tests
                     MaskedTextBox serie = j.Get<MaskedTextBox>("maskedTextBox_serie");
                     serie.Text = "1234-56789012";
                     j.Chamar("maskedTextBox_serie_TypeValidationCompleted", serie, new TypeValidationEventArgs(typeof(string), true, serie.Text, ""));
-                    Executar(j, "button_gravar_numero_serie");
+                    j.Executar("button_gravar_numero_serie");
                     // Pares BCD na ordem do registro: 12 34 | 78 90 | 56 12.
                     Assert.Equal(new int?[] { 0x1234, 0x7890, 0x5612 }, new[] { rele.Escrito(667), rele.Escrito(668), rele.Escrito(669) });
                 }
@@ -330,13 +314,13 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(tipo, versao))
             {
-                var j = Abrir(rele, modelo, "ENGENHARIA");
+                var j = Janela.ComRele(rele, modelo, "ENGENHARIA");
                 try
                 {
                     Marcar(j, "checkBox1006", true);
                     Esperar_fim(j, "checkBox1006");
                     Assert.Equal(0x8421, rele.Escrito(611));
-                    Executar(j, "button57");
+                    j.Executar("button57");
                     Assert.Equal(0x1248, rele.Escrito(611));
                     Marcar(j, "checkBox1006", false);
                     Esperar_fim(j, "checkBox1006");
@@ -403,7 +387,7 @@ namespace SerialURP.Tests
             string[] entrada = Entrada_do_historico(0, new DateTime(2021, 6, 15, 10, 20, 30), 60, 120, 400, 400, 40, 120);
             using (var rele = new Rele(tipo, versao, entrada))
             {
-                var j = Abrir(rele, modelo);
+                var j = Janela.ComRele(rele, modelo);
                 try
                 {
                     Executar_depressa(j, "button_ler_reg_prog");

@@ -12,22 +12,6 @@ namespace SerialURP.Tests
     /// </summary>
     public class ReleTests
     {
-        static Janela Abrir(Rele rele, string modelo)
-        {
-            var j = new Janela(modelo);
-            j.Clicar("button4");
-            j.Get<ComboBox>("comboBox_seleciona_com").SelectedItem = rele.Porta;
-            j.Get<ComboBox>("comboBox_seleciona_BPS").SelectedIndex = 7; // 115200
-            return j;
-        }
-
-        /// <summary>Clica no botão e espera a troca com o relé terminar (timerMain parado).</summary>
-        static void Executar(Janela j, string botao)
-        {
-            j.Clicar(botao);
-            Assert.True(j.Esperar(() => !j.Get<Timer>("timerMain").Enabled), botao + " não terminou");
-        }
-
         [Theory]
         [InlineData("6000-5", 280, "9.99", "S280", "V9,99")]
         [InlineData("6100-5", 335, "11.05", "S335", "V11,05")]
@@ -35,10 +19,10 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(tipo, versao))
             {
-                var j = Abrir(rele, modelo);
+                var j = Janela.ComRele(rele, modelo);
                 try
                 {
-                    Executar(j, "button_ler_config_icone");
+                    j.Executar("button_ler_config_icone");
                     Assert.Equal(identificador, j.Get<TextBox>("textBox_Identificador_CONFIG").Text);
                     Assert.Equal(versao_tela, j.Get<TextBox>("textBox_Versao_CONFIG").Text);
                     Assert.StartsWith("Programação em tela = Relé", j.Get<TextBox>("textBox_mensagens").Text);
@@ -56,10 +40,10 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(tipo, versao))
             {
-                var j = Abrir(rele, modelo);
+                var j = Janela.ComRele(rele, modelo);
                 try
                 {
-                    Executar(j, "button_ler_config_icone");
+                    j.Executar("button_ler_config_icone");
                     string mensagem = j.Get<TextBox>("textBox_mensagens").Text;
                     Assert.StartsWith("Identificador não corresponde ao ", mensagem);
                     Assert.EndsWith(final, mensagem);
@@ -77,10 +61,10 @@ namespace SerialURP.Tests
             // RTC FN (registro 60) = 400; I>F ip do SET1 (registro 200, 8.8 vezes a RTC) = 0,5.
             using (var rele = new Rele(tipo, versao, "60=400", "200=0x0080"))
             {
-                var j = Abrir(rele, modelo);
+                var j = Janela.ComRele(rele, modelo);
                 try
                 {
-                    Executar(j, "button_ler_config_icone");
+                    j.Executar("button_ler_config_icone");
                     Assert.Equal("400", j.Get<MaskedTextBox>("maskedTextBox_RTC_FN").Text);
                     Assert.Equal("200", j.Get<MaskedTextBox>("maskedTextBox_IF51").Text);
                 }
@@ -95,10 +79,10 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(tipo, versao, "60=400"))
             {
-                var j = Abrir(rele, modelo);
+                var j = Janela.ComRele(rele, modelo);
                 try
                 {
-                    Executar(j, "button_ler_config_icone");
+                    j.Executar("button_ler_config_icone");
                     // 100 A primários com RTC 400 são 0,25 A: 0x0040 no registro 200.
                     MaskedTextBox campo = j.Get<MaskedTextBox>("maskedTextBox_IF51");
                     campo.Text = "100";
@@ -106,7 +90,7 @@ namespace SerialURP.Tests
 
                     j.Clicar("button_gravar_config_icone");
                     Assert.True(j.Get<Button>("button_continuar_prog").Visible);
-                    Executar(j, "button_continuar_prog");
+                    j.Executar("button_continuar_prog");
                     Assert.Equal(0x0040, rele.Escrito(200));
                     Assert.Equal(400, rele.Escrito(60));
                     Assert.Contains(rele.Pedidos, l => l.StartsWith("FC16 651 16"));
@@ -120,21 +104,21 @@ namespace SerialURP.Tests
         {
             using (var rele = new Rele(335, "11.05"))
             {
-                var j = Abrir(rele, "6100-5");
+                var j = Janela.ComRele(rele, "6100-5");
                 try
                 {
                     // A primeira troca depois do início não manda a senha; as seguintes mandam.
-                    Executar(j, "button_ler_config_icone");
+                    j.Executar("button_ler_config_icone");
                     MaskedTextBox senha = j.Get<MaskedTextBox>("maskedTextBox_PrgSenha");
 
                     senha.Text = "1234";
-                    Executar(j, "button_enviar_senha");
+                    j.Executar("button_enviar_senha");
                     Assert.Equal(1234, rele.Escrito(799));
                     Assert.Equal(" LIBERADO", j.Get<Label>("label847").Text);
                     Assert.Equal(Color.Green, j.Get<Button>("button_senha_key").BackColor);
 
                     senha.Text = "4321";
-                    Executar(j, "button_enviar_senha");
+                    j.Executar("button_enviar_senha");
                     Assert.Equal(4321, rele.Escrito(799));
                     Assert.Equal("BLOQUEADO", j.Get<Label>("label847").Text);
                     Assert.Equal(Color.Red, j.Get<Button>("button_senha_key").BackColor);
