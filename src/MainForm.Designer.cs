@@ -20154,7 +20154,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_set1.Controls.Add(this.groupBox159);
             this.tabPage_set1.Controls.Add(this.groupBox160);
             this.tabPage_set1.Controls.Add(this.groupBox167);
-            this.tabPage_set1.Controls.Add(this.label322);
             this.tabPage_set1.Controls.Add(this.maskedTextBox5);
             this.tabPage_set1.Controls.Add(this.maskedTextBox26);
             this.tabPage_set1.Controls.Add(this.maskedTextBox27);
@@ -20233,7 +20232,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_set1.Controls.Add(this.maskedTextBox_reg222);
             this.tabPage_set1.Controls.Add(this.maskedTextBox_reg223);
             this.tabPage_set1.Controls.Add(this.maskedTextBox_reg293);
-            this.tabPage_set1.Controls.Add(this.panel_fasores3);
             this.tabPage_set1.AutoScroll = true;
             this.tabPage_set1.Name = "tabPage_set1";
             this.tabPage_set1.Padding = new System.Windows.Forms.Padding(3);
@@ -20873,11 +20871,12 @@ namespace Microsoft.Samples.SerialTest
             // label322
             // 
             this.label322.AutoSize = true;
-            this.label322.Location = new System.Drawing.Point(165, 746);
+            this.label322.Location = new System.Drawing.Point(518, 44);
             this.label322.Name = "label322";
             this.label322.Size = new System.Drawing.Size(49, 13);
             this.label322.TabIndex = 49;
             this.label322.Text = "label322";
+            this.label322.Visible = false;
             // 
             // maskedTextBox5
             // 
@@ -21660,10 +21659,11 @@ namespace Microsoft.Samples.SerialTest
             this.panel_fasores3.Controls.Add(this.label_VAs_Vetor_3);
             this.panel_fasores3.Controls.Add(this.label_VB_Vetor_3);
             this.panel_fasores3.Controls.Add(this.label_VC_Vetor_3);
-            this.panel_fasores3.Location = new System.Drawing.Point(177, 76);
+            this.panel_fasores3.Location = new System.Drawing.Point(460, 68);
             this.panel_fasores3.Name = "panel_fasores3";
             this.panel_fasores3.Size = new System.Drawing.Size(170, 190);
             this.panel_fasores3.TabIndex = 128;
+            this.panel_fasores3.Visible = false;
             this.panel_fasores3.Paint += new System.Windows.Forms.PaintEventHandler(this.panel_fasores3_Paint);
             // 
             // label_I0_Vetor_3
@@ -21884,7 +21884,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_religador.Controls.Add(this.button_disjuntor_aberto_79);
             this.tabPage_religador.Controls.Add(this.button_disjuntor_fechado_79);
             this.tabPage_religador.Controls.Add(this.button_i2t_superado);
-            this.tabPage_religador.Controls.Add(this.button_ler_medidas_sinalizacoes);
             this.tabPage_religador.Controls.Add(this.button_religador_pronto);
             this.tabPage_religador.Controls.Add(this.checkBox_ciclico_religador);
             this.tabPage_religador.Controls.Add(this.textBox4);
@@ -22169,7 +22168,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             // button_ler_medidas_sinalizacoes
             // 
-            this.button_ler_medidas_sinalizacoes.Location = new System.Drawing.Point(159, 6);
+            this.button_ler_medidas_sinalizacoes.Location = new System.Drawing.Point(760, 570);
             this.button_ler_medidas_sinalizacoes.Name = "button_ler_medidas_sinalizacoes";
             this.button_ler_medidas_sinalizacoes.Size = new System.Drawing.Size(187, 23);
             this.button_ler_medidas_sinalizacoes.TabIndex = 27;
@@ -22226,6 +22225,8 @@ namespace Microsoft.Samples.SerialTest
             // 
             // tabPage_medicoes
             // 
+            this.tabPage_medicoes.Controls.Add(this.label322);
+            this.tabPage_medicoes.Controls.Add(this.panel_fasores3);
             this.tabPage_medicoes.Controls.Add(this.richTextBox3);
             this.tabPage_medicoes.Controls.Add(this.button_cancelar_atuacao_remota);
             this.tabPage_medicoes.Controls.Add(this.button_habilitar_atuacao_remota);
@@ -22233,6 +22234,7 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_medicoes.Controls.Add(this.groupBox25);
             this.tabPage_medicoes.Controls.Add(this.groupBox92);
             this.tabPage_medicoes.Controls.Add(this.button_chave);
+            this.tabPage_medicoes.Controls.Add(this.button_ler_medidas_sinalizacoes);
             this.tabPage_medicoes.Controls.Add(this.button32);
             this.tabPage_medicoes.Controls.Add(this.button35);
             this.tabPage_medicoes.Controls.Add(this.button38);

@@ -69,6 +69,7 @@ namespace SerialURP.Tests
                     Assert.False(Vermelho(j.Get<Button>("button_saida_RL1")));
                     Panel painel = j.Get<Panel>("panel_fasores3");
                     Assert.Equal(fasores, painel.BackgroundImage != null);
+                    Assert.Equal(fasores, painel.Visible);
                     if (fasores)
                     {
                         // IA a 90 graus: o rótulo fica no alto do diagrama, acima do centro (95).
