@@ -3839,7 +3839,7 @@ namespace Microsoft.Samples.SerialTest
             // button_FixaCursor
             // 
             this.button_FixaCursor.Image = global::SerialURP.Properties.Resources._62931pushpin_109275;
-            this.button_FixaCursor.Location = new System.Drawing.Point(1082, 6);
+            this.button_FixaCursor.Location = new System.Drawing.Point(972, 6);
             this.button_FixaCursor.Name = "button_FixaCursor";
             this.button_FixaCursor.Size = new System.Drawing.Size(50, 50);
             this.button_FixaCursor.TabIndex = 3;
@@ -3849,7 +3849,7 @@ namespace Microsoft.Samples.SerialTest
             // button_left
             // 
             this.button_left.Image = global::SerialURP.Properties.Resources.Seta_Esquerda;
-            this.button_left.Location = new System.Drawing.Point(1082, 62);
+            this.button_left.Location = new System.Drawing.Point(972, 62);
             this.button_left.Name = "button_left";
             this.button_left.Size = new System.Drawing.Size(50, 50);
             this.button_left.TabIndex = 5;
@@ -3868,7 +3868,7 @@ namespace Microsoft.Samples.SerialTest
             // button_right
             // 
             this.button_right.Image = global::SerialURP.Properties.Resources.Seta_direita__1_;
-            this.button_right.Location = new System.Drawing.Point(1082, 118);
+            this.button_right.Location = new System.Drawing.Point(972, 118);
             this.button_right.Name = "button_right";
             this.button_right.Size = new System.Drawing.Size(50, 50);
             this.button_right.TabIndex = 7;
@@ -4858,10 +4858,6 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.tabPage_config_e.Controls.Add(this.button11);
             this.tabPage_config_e.Controls.Add(this.button56);
-            this.tabPage_config_e.Controls.Add(this.button_BINARIAS_A);
-            this.tabPage_config_e.Controls.Add(this.button_BINARIAS_C);
-            this.tabPage_config_e.Controls.Add(this.button_BINARIAS_D);
-            this.tabPage_config_e.Controls.Add(this.button_BINARIAS_E);
             this.tabPage_config_e.Controls.Add(this.checkBox8);
             this.tabPage_config_e.Controls.Add(this.checkBox36);
             this.tabPage_config_e.Controls.Add(this.checkBox37);
@@ -5637,36 +5633,36 @@ namespace Microsoft.Samples.SerialTest
             // 
             // button_BINARIAS_A
             // 
-            this.button_BINARIAS_A.Location = new System.Drawing.Point(168, 1669);
+            this.button_BINARIAS_A.Location = new System.Drawing.Point(871, 16);
             this.button_BINARIAS_A.Name = "button_BINARIAS_A";
-            this.button_BINARIAS_A.Size = new System.Drawing.Size(115, 23);
+            this.button_BINARIAS_A.Size = new System.Drawing.Size(80, 60);
             this.button_BINARIAS_A.TabIndex = 2;
             this.button_BINARIAS_A.Text = "button_BINARIAS_A";
             this.button_BINARIAS_A.Click += new System.EventHandler(this.button_BINARIAS_A_Click);
             // 
             // button_BINARIAS_C
             // 
-            this.button_BINARIAS_C.Location = new System.Drawing.Point(289, 1669);
+            this.button_BINARIAS_C.Location = new System.Drawing.Point(871, 148);
             this.button_BINARIAS_C.Name = "button_BINARIAS_C";
-            this.button_BINARIAS_C.Size = new System.Drawing.Size(115, 23);
+            this.button_BINARIAS_C.Size = new System.Drawing.Size(80, 60);
             this.button_BINARIAS_C.TabIndex = 3;
             this.button_BINARIAS_C.Text = "button_BINARIAS_C";
             this.button_BINARIAS_C.Click += new System.EventHandler(this.button_BINARIAS_C_Click);
             // 
             // button_BINARIAS_D
             // 
-            this.button_BINARIAS_D.Location = new System.Drawing.Point(410, 1669);
+            this.button_BINARIAS_D.Location = new System.Drawing.Point(871, 214);
             this.button_BINARIAS_D.Name = "button_BINARIAS_D";
-            this.button_BINARIAS_D.Size = new System.Drawing.Size(115, 23);
+            this.button_BINARIAS_D.Size = new System.Drawing.Size(80, 60);
             this.button_BINARIAS_D.TabIndex = 4;
             this.button_BINARIAS_D.Text = "button_BINARIAS_D";
             this.button_BINARIAS_D.Click += new System.EventHandler(this.button_BINARIAS_D_Click);
             // 
             // button_BINARIAS_E
             // 
-            this.button_BINARIAS_E.Location = new System.Drawing.Point(531, 1669);
+            this.button_BINARIAS_E.Location = new System.Drawing.Point(871, 280);
             this.button_BINARIAS_E.Name = "button_BINARIAS_E";
-            this.button_BINARIAS_E.Size = new System.Drawing.Size(115, 23);
+            this.button_BINARIAS_E.Size = new System.Drawing.Size(80, 60);
             this.button_BINARIAS_E.TabIndex = 5;
             this.button_BINARIAS_E.Text = "button_BINARIAS_E";
             this.button_BINARIAS_E.Click += new System.EventHandler(this.button_BINARIAS_E_Click);
@@ -12881,7 +12877,6 @@ namespace Microsoft.Samples.SerialTest
             // 
             // tabPage_config_s
             // 
-            this.tabPage_config_s.Controls.Add(this.button_BINARIAS_B);
             this.tabPage_config_s.Controls.Add(this.button_senha_key);
             this.tabPage_config_s.Controls.Add(this.checkBox1);
             this.tabPage_config_s.Controls.Add(this.checkBox2);
@@ -13301,9 +13296,9 @@ namespace Microsoft.Samples.SerialTest
             // 
             // button_BINARIAS_B
             // 
-            this.button_BINARIAS_B.Location = new System.Drawing.Point(270, 1173);
+            this.button_BINARIAS_B.Location = new System.Drawing.Point(871, 82);
             this.button_BINARIAS_B.Name = "button_BINARIAS_B";
-            this.button_BINARIAS_B.Size = new System.Drawing.Size(115, 23);
+            this.button_BINARIAS_B.Size = new System.Drawing.Size(80, 60);
             this.button_BINARIAS_B.TabIndex = 0;
             this.button_BINARIAS_B.Text = "button_BINARIAS_B";
             this.button_BINARIAS_B.Click += new System.EventHandler(this.button_BINARIAS_B_Click);
@@ -23693,6 +23688,11 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_memoria.Controls.Add(this.maskedTextBox_deltaANG);
             this.tabPage_memoria.Controls.Add(this.maskedTextBox_deltaF);
             this.tabPage_memoria.Controls.Add(this.maskedTextBox_deltaV);
+            this.tabPage_memoria.Controls.Add(this.button_BINARIAS_A);
+            this.tabPage_memoria.Controls.Add(this.button_BINARIAS_B);
+            this.tabPage_memoria.Controls.Add(this.button_BINARIAS_C);
+            this.tabPage_memoria.Controls.Add(this.button_BINARIAS_D);
+            this.tabPage_memoria.Controls.Add(this.button_BINARIAS_E);
             this.tabPage_memoria.Controls.Add(this.panelFunctionDiagram);
             this.tabPage_memoria.Controls.Add(this.button_right);
             this.tabPage_memoria.Controls.Add(this.button_left);
@@ -24086,7 +24086,7 @@ namespace Microsoft.Samples.SerialTest
             this.hScrollBar_window_evento_perfil.Location = new System.Drawing.Point(6, 370);
             this.hScrollBar_window_evento_perfil.Maximum = 10;
             this.hScrollBar_window_evento_perfil.Name = "hScrollBar_window_evento_perfil";
-            this.hScrollBar_window_evento_perfil.Size = new System.Drawing.Size(1070, 17);
+            this.hScrollBar_window_evento_perfil.Size = new System.Drawing.Size(960, 17);
             this.hScrollBar_window_evento_perfil.TabIndex = 36;
             this.hScrollBar_window_evento_perfil.ValueChanged += new System.EventHandler(this.hScrollBar_window_evento_ValueChanged);
             // 
@@ -24464,7 +24464,7 @@ namespace Microsoft.Samples.SerialTest
             this.panelFunctionDiagram.Controls.Add(this.pictureBox_UltimoRegistro);
             this.panelFunctionDiagram.Location = new System.Drawing.Point(6, 6);
             this.panelFunctionDiagram.Name = "panelFunctionDiagram";
-            this.panelFunctionDiagram.Size = new System.Drawing.Size(1070, 360);
+            this.panelFunctionDiagram.Size = new System.Drawing.Size(960, 360);
             this.panelFunctionDiagram.TabIndex = 85;
             this.panelFunctionDiagram.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panelFunctionDiagram_MouseClick);
             // 
