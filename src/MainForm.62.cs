@@ -13,50 +13,37 @@ namespace Microsoft.Samples.SerialTest
         // e em grafico_view a faixa que os botões de passo percorrem ('O', 'E', 'P').
         private void grafico_oscilo(byte[] dados, double qtde_pontos, float maior_corrente, float maior_tensao)
         {
-            desenha_grafico(dados, qtde_pontos, maior_corrente, maior_tensao, 0, 'N');
-            eventos_em_tela = false;
-            perfil_em_tela = false;
-            rms_em_tela = false;
+            desenha_grafico(dados, qtde_pontos, maior_corrente, maior_tensao, 0, 'N', 'O');
             oscilo_em_tela = true;
-            oscilo_binarias_em_tela = false;
-            grafico_view = 'O';
         }
 
         private void grafico_eventos(byte[] dados, double qtde_pontos, char tipo)
         {
-            desenha_grafico(dados, qtde_pontos, maior_corrente_float, maior_tensao_float, maior_imagem_float, tipo);
+            desenha_grafico(dados, qtde_pontos, maior_corrente_float, maior_tensao_float, maior_imagem_float, tipo, 'E');
             eventos_em_tela = true;
-            perfil_em_tela = false;
-            rms_em_tela = false;
-            oscilo_em_tela = false;
-            oscilo_binarias_em_tela = false;
-            grafico_view = 'E';
         }
 
         private void grafico_pc(byte[] dados, double qtde_pontos, float maior_corrente, float maior_tensao, char tipo, float maior_imagem)
         {
-            desenha_grafico(dados, qtde_pontos, maior_corrente, maior_tensao, maior_imagem, tipo);
-            eventos_em_tela = false;
+            desenha_grafico(dados, qtde_pontos, maior_corrente, maior_tensao, maior_imagem, tipo, 'P');
             perfil_em_tela = true;
-            rms_em_tela = false;
-            oscilo_em_tela = false;
-            oscilo_binarias_em_tela = false;
-            grafico_view = 'P';
         }
 
         private void grafico_rms(byte[] dados, double qtde_pontos, float maior_corrente, float maior_tensao, char tipo)
         {
-            desenha_grafico(dados, qtde_pontos, maior_corrente, maior_tensao, 0, tipo);
-            eventos_em_tela = false;
-            perfil_em_tela = false;
+            desenha_grafico(dados, qtde_pontos, maior_corrente, maior_tensao, 0, tipo, 'P');
             rms_em_tela = true;
-            oscilo_em_tela = false;
-            oscilo_binarias_em_tela = false;
-            grafico_view = 'P';
         }
 
-        private void desenha_grafico(byte[] dados, double qtde_pontos, float maior_corrente, float maior_tensao, float maior_imagem, char tipo)
+        private void desenha_grafico(byte[] dados, double qtde_pontos, float maior_corrente, float maior_tensao, float maior_imagem, char tipo, char vista)
         {
+            eventos_em_tela = false;
+            perfil_em_tela = false;
+            rms_em_tela = false;
+            oscilo_em_tela = false;
+            oscilo_binarias_em_tela = false;
+            grafico_view = vista;
+
             if (dados != work_buffer)
                 Array.Copy(dados, work_buffer, Math.Min(dados.Length, work_buffer.Length));
 
