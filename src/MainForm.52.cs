@@ -371,7 +371,7 @@ public partial class MainForm : System.Windows.Forms.Form
             // The Tag box text is copied into the 32-byte slot, and the rest of the slot is padded
             // with spaces (32). Empty text gives last_char_position = -1, so the whole slot
             // becomes spaces.
-            if (maskedTextBox_Tag.TextLength > 32) last_char_position = 32;
+            if (maskedTextBox_Tag.TextLength > 32) last_char_position = 31;
             else last_char_position = (maskedTextBox_Tag.TextLength - 1);
             for (k = 0; k <= last_char_position; k++) { config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k] = (byte)maskedTextBox_Tag.Text[k]; }
             for (; k < 32; k++) { config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k] = 32; }
@@ -425,7 +425,7 @@ public partial class MainForm : System.Windows.Forms.Form
             int k, last_char_position;
 
             // The same copy and pad is done into the 32-byte slot as in the Local handler.
-            if (maskedTextBox_Tag.TextLength > 32) last_char_position = 32;
+            if (maskedTextBox_Tag.TextLength > 32) last_char_position = 31;
             else last_char_position = (maskedTextBox_Tag.TextLength - 1);
             for (k = 0; k <= last_char_position; k++) { config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k] = (byte)maskedTextBox_Tag.Text[k]; }
             for (; k < 32; k++) { config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k] = 32; }

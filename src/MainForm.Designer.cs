@@ -3778,7 +3778,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_termo.Controls.Add(this.button4);
             this.tabPage_termo.Controls.Add(this.button5);
             this.tabPage_termo.Controls.Add(this.buttonExit);
-            this.tabPage_termo.Controls.Add(this.button_perfil_coseno_fi);
             this.tabPage_termo.Controls.Add(this.groupBox_REG_BANDA_IF_RNS);
             this.tabPage_termo.Controls.Add(this.groupBox_Sincronismo);
             this.tabPage_termo.Controls.Add(this.label150);
@@ -3855,15 +3854,6 @@ namespace Microsoft.Samples.SerialTest
             this.button_left.TabIndex = 5;
             this.button_left.Text = "button_left";
             this.button_left.Click += new System.EventHandler(this.button_left_Click_1);
-            // 
-            // button_perfil_coseno_fi
-            // 
-            this.button_perfil_coseno_fi.Location = new System.Drawing.Point(431, 6);
-            this.button_perfil_coseno_fi.Name = "button_perfil_coseno_fi";
-            this.button_perfil_coseno_fi.Size = new System.Drawing.Size(151, 23);
-            this.button_perfil_coseno_fi.TabIndex = 6;
-            this.button_perfil_coseno_fi.Text = "button_perfil_coseno_fi";
-            this.button_perfil_coseno_fi.Click += new System.EventHandler(this.button_perfil_coseno_fi_Click);
             // 
             // button_right
             // 
@@ -13330,6 +13320,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox2.Size = new System.Drawing.Size(75, 17);
             this.checkBox2.TabIndex = 3;
             this.checkBox2.Text = "checkBox2";
+            this.checkBox2.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
             // checkBox3
             // 
@@ -13339,6 +13330,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox3.Size = new System.Drawing.Size(75, 17);
             this.checkBox3.TabIndex = 4;
             this.checkBox3.Text = "checkBox3";
+            this.checkBox3.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
             // checkBox4
             // 
@@ -13348,6 +13340,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox4.Size = new System.Drawing.Size(75, 17);
             this.checkBox4.TabIndex = 5;
             this.checkBox4.Text = "checkBox4";
+            this.checkBox4.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
             // checkBox5
             // 
@@ -13857,6 +13850,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox61.Size = new System.Drawing.Size(81, 17);
             this.checkBox61.TabIndex = 56;
             this.checkBox61.Text = "checkBox61";
+            this.checkBox61.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
             // 
             // checkBox62
             // 
@@ -13866,6 +13860,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox62.Size = new System.Drawing.Size(81, 17);
             this.checkBox62.TabIndex = 57;
             this.checkBox62.Text = "checkBox62";
+            this.checkBox62.CheckedChanged += new System.EventHandler(this.checkBox13_CheckedChanged);
             // 
             // checkBox63
             // 
@@ -13875,6 +13870,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox63.Size = new System.Drawing.Size(81, 17);
             this.checkBox63.TabIndex = 58;
             this.checkBox63.Text = "checkBox63";
+            this.checkBox63.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
             // 
             // checkBox64
             // 
@@ -13884,6 +13880,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox64.Size = new System.Drawing.Size(81, 17);
             this.checkBox64.TabIndex = 59;
             this.checkBox64.Text = "checkBox64";
+            this.checkBox64.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
             // 
             // checkBox65
             // 
@@ -13893,6 +13890,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox65.Size = new System.Drawing.Size(81, 17);
             this.checkBox65.TabIndex = 60;
             this.checkBox65.Text = "checkBox65";
+            this.checkBox65.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
             // 
             // checkBox66
             // 
@@ -13902,6 +13900,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox66.Size = new System.Drawing.Size(81, 17);
             this.checkBox66.TabIndex = 61;
             this.checkBox66.Text = "checkBox66";
+            this.checkBox66.CheckedChanged += new System.EventHandler(this.checkBox2001_CheckedChanged);
             // 
             // checkBox67
             // 
@@ -13911,7 +13910,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox67.Size = new System.Drawing.Size(81, 17);
             this.checkBox67.TabIndex = 62;
             this.checkBox67.Text = "checkBox67";
-            this.checkBox67.CheckedChanged += new System.EventHandler(this.checkBox67_CheckedChanged);
+            this.checkBox67.CheckedChanged += new System.EventHandler(this.checkBox2000_CheckedChanged);
             // 
             // checkBox68
             // 
@@ -13921,6 +13920,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox68.Size = new System.Drawing.Size(81, 17);
             this.checkBox68.TabIndex = 63;
             this.checkBox68.Text = "checkBox68";
+            this.checkBox68.CheckedChanged += new System.EventHandler(this.checkBox7_CheckedChanged);
             // 
             // checkBox69
             // 
@@ -13930,6 +13930,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox69.Size = new System.Drawing.Size(81, 17);
             this.checkBox69.TabIndex = 64;
             this.checkBox69.Text = "checkBox69";
+            this.checkBox69.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
             // 
             // checkBox70
             // 
@@ -14159,6 +14160,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox94.Size = new System.Drawing.Size(81, 17);
             this.checkBox94.TabIndex = 87;
             this.checkBox94.Text = "checkBox94";
+            this.checkBox94.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
             // 
             // checkBox95
             // 
@@ -14168,6 +14170,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox95.Size = new System.Drawing.Size(81, 17);
             this.checkBox95.TabIndex = 88;
             this.checkBox95.Text = "checkBox95";
+            this.checkBox95.CheckedChanged += new System.EventHandler(this.checkBox13_CheckedChanged);
             // 
             // checkBox96
             // 
@@ -14177,6 +14180,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox96.Size = new System.Drawing.Size(81, 17);
             this.checkBox96.TabIndex = 89;
             this.checkBox96.Text = "checkBox96";
+            this.checkBox96.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
             // 
             // checkBox97
             // 
@@ -14186,6 +14190,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox97.Size = new System.Drawing.Size(81, 17);
             this.checkBox97.TabIndex = 90;
             this.checkBox97.Text = "checkBox97";
+            this.checkBox97.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
             // 
             // checkBox98
             // 
@@ -14195,6 +14200,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox98.Size = new System.Drawing.Size(81, 17);
             this.checkBox98.TabIndex = 91;
             this.checkBox98.Text = "checkBox98";
+            this.checkBox98.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
             // 
             // checkBox99
             // 
@@ -14204,7 +14210,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox99.Size = new System.Drawing.Size(81, 17);
             this.checkBox99.TabIndex = 92;
             this.checkBox99.Text = "checkBox99";
-            this.checkBox99.CheckedChanged += new System.EventHandler(this.checkBox99_CheckedChanged);
+            this.checkBox99.CheckedChanged += new System.EventHandler(this.checkBox2001_CheckedChanged);
             // 
             // checkBox100
             // 
@@ -14214,7 +14220,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox100.Size = new System.Drawing.Size(87, 17);
             this.checkBox100.TabIndex = 93;
             this.checkBox100.Text = "checkBox100";
-            this.checkBox100.CheckedChanged += new System.EventHandler(this.checkBox100_CheckedChanged);
+            this.checkBox100.CheckedChanged += new System.EventHandler(this.checkBox2000_CheckedChanged);
             // 
             // checkBox101
             // 
@@ -14224,6 +14230,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox101.Size = new System.Drawing.Size(87, 17);
             this.checkBox101.TabIndex = 94;
             this.checkBox101.Text = "checkBox101";
+            this.checkBox101.CheckedChanged += new System.EventHandler(this.checkBox7_CheckedChanged);
             // 
             // checkBox102
             // 
@@ -14233,6 +14240,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox102.Size = new System.Drawing.Size(87, 17);
             this.checkBox102.TabIndex = 95;
             this.checkBox102.Text = "checkBox102";
+            this.checkBox102.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
             // 
             // checkBox103
             // 
@@ -14452,6 +14460,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox127.Size = new System.Drawing.Size(87, 17);
             this.checkBox127.TabIndex = 117;
             this.checkBox127.Text = "checkBox127";
+            this.checkBox127.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
             // 
             // checkBox128
             // 
@@ -14461,6 +14470,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox128.Size = new System.Drawing.Size(87, 17);
             this.checkBox128.TabIndex = 118;
             this.checkBox128.Text = "checkBox128";
+            this.checkBox128.CheckedChanged += new System.EventHandler(this.checkBox13_CheckedChanged);
             // 
             // checkBox129
             // 
@@ -14470,6 +14480,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox129.Size = new System.Drawing.Size(87, 17);
             this.checkBox129.TabIndex = 119;
             this.checkBox129.Text = "checkBox129";
+            this.checkBox129.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
             // 
             // checkBox130
             // 
@@ -14479,6 +14490,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox130.Size = new System.Drawing.Size(87, 17);
             this.checkBox130.TabIndex = 120;
             this.checkBox130.Text = "checkBox130";
+            this.checkBox130.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
             // 
             // checkBox131
             // 
@@ -14488,6 +14500,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox131.Size = new System.Drawing.Size(87, 17);
             this.checkBox131.TabIndex = 121;
             this.checkBox131.Text = "checkBox131";
+            this.checkBox131.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
             // 
             // checkBox132
             // 
@@ -14497,7 +14510,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox132.Size = new System.Drawing.Size(87, 17);
             this.checkBox132.TabIndex = 122;
             this.checkBox132.Text = "checkBox132";
-            this.checkBox132.CheckedChanged += new System.EventHandler(this.checkBox132_CheckedChanged);
+            this.checkBox132.CheckedChanged += new System.EventHandler(this.checkBox2001_CheckedChanged);
             // 
             // checkBox148
             // 
@@ -14507,6 +14520,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox148.Size = new System.Drawing.Size(87, 17);
             this.checkBox148.TabIndex = 123;
             this.checkBox148.Text = "checkBox148";
+            this.checkBox148.CheckedChanged += new System.EventHandler(this.checkBox2000_CheckedChanged);
             // 
             // checkBox149
             // 
@@ -14516,6 +14530,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox149.Size = new System.Drawing.Size(87, 17);
             this.checkBox149.TabIndex = 124;
             this.checkBox149.Text = "checkBox149";
+            this.checkBox149.CheckedChanged += new System.EventHandler(this.checkBox7_CheckedChanged);
             // 
             // checkBox150
             // 
@@ -14525,6 +14540,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox150.Size = new System.Drawing.Size(87, 17);
             this.checkBox150.TabIndex = 125;
             this.checkBox150.Text = "checkBox150";
+            this.checkBox150.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
             // 
             // checkBox151
             // 
@@ -14544,6 +14560,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox154.Size = new System.Drawing.Size(87, 17);
             this.checkBox154.TabIndex = 127;
             this.checkBox154.Text = "checkBox154";
+            this.checkBox154.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
             // checkBox156
             // 
@@ -14743,6 +14760,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox175.Size = new System.Drawing.Size(87, 17);
             this.checkBox175.TabIndex = 147;
             this.checkBox175.Text = "checkBox175";
+            this.checkBox175.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
             // 
             // checkBox176
             // 
@@ -14752,6 +14770,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox176.Size = new System.Drawing.Size(87, 17);
             this.checkBox176.TabIndex = 148;
             this.checkBox176.Text = "checkBox176";
+            this.checkBox176.CheckedChanged += new System.EventHandler(this.checkBox13_CheckedChanged);
             // 
             // checkBox177
             // 
@@ -14761,6 +14780,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox177.Size = new System.Drawing.Size(87, 17);
             this.checkBox177.TabIndex = 149;
             this.checkBox177.Text = "checkBox177";
+            this.checkBox177.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
             // 
             // checkBox178
             // 
@@ -14770,6 +14790,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox178.Size = new System.Drawing.Size(87, 17);
             this.checkBox178.TabIndex = 150;
             this.checkBox178.Text = "checkBox178";
+            this.checkBox178.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
             // 
             // checkBox179
             // 
@@ -14779,6 +14800,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox179.Size = new System.Drawing.Size(87, 17);
             this.checkBox179.TabIndex = 151;
             this.checkBox179.Text = "checkBox179";
+            this.checkBox179.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
             // 
             // checkBox180
             // 
@@ -14788,6 +14810,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox180.Size = new System.Drawing.Size(87, 17);
             this.checkBox180.TabIndex = 152;
             this.checkBox180.Text = "checkBox180";
+            this.checkBox180.CheckedChanged += new System.EventHandler(this.checkBox2001_CheckedChanged);
             // 
             // checkBox181
             // 
@@ -14797,6 +14820,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox181.Size = new System.Drawing.Size(87, 17);
             this.checkBox181.TabIndex = 153;
             this.checkBox181.Text = "checkBox181";
+            this.checkBox181.CheckedChanged += new System.EventHandler(this.checkBox2000_CheckedChanged);
             // 
             // checkBox182
             // 
@@ -14806,6 +14830,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox182.Size = new System.Drawing.Size(87, 17);
             this.checkBox182.TabIndex = 154;
             this.checkBox182.Text = "checkBox182";
+            this.checkBox182.CheckedChanged += new System.EventHandler(this.checkBox7_CheckedChanged);
             // 
             // checkBox183
             // 
@@ -14815,6 +14840,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox183.Size = new System.Drawing.Size(87, 17);
             this.checkBox183.TabIndex = 155;
             this.checkBox183.Text = "checkBox183";
+            this.checkBox183.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
             // 
             // checkBox184
             // 
@@ -15034,6 +15060,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox208.Size = new System.Drawing.Size(87, 17);
             this.checkBox208.TabIndex = 177;
             this.checkBox208.Text = "checkBox208";
+            this.checkBox208.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
             // 
             // checkBox209
             // 
@@ -15043,6 +15070,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox209.Size = new System.Drawing.Size(87, 17);
             this.checkBox209.TabIndex = 178;
             this.checkBox209.Text = "checkBox209";
+            this.checkBox209.CheckedChanged += new System.EventHandler(this.checkBox13_CheckedChanged);
             // 
             // checkBox210
             // 
@@ -15052,6 +15080,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox210.Size = new System.Drawing.Size(87, 17);
             this.checkBox210.TabIndex = 179;
             this.checkBox210.Text = "checkBox210";
+            this.checkBox210.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
             // 
             // checkBox211
             // 
@@ -15061,6 +15090,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox211.Size = new System.Drawing.Size(87, 17);
             this.checkBox211.TabIndex = 180;
             this.checkBox211.Text = "checkBox211";
+            this.checkBox211.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
             // 
             // checkBox212
             // 
@@ -15070,6 +15100,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox212.Size = new System.Drawing.Size(87, 17);
             this.checkBox212.TabIndex = 181;
             this.checkBox212.Text = "checkBox212";
+            this.checkBox212.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
             // 
             // checkBox213
             // 
@@ -15079,6 +15110,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox213.Size = new System.Drawing.Size(87, 17);
             this.checkBox213.TabIndex = 182;
             this.checkBox213.Text = "checkBox213";
+            this.checkBox213.CheckedChanged += new System.EventHandler(this.checkBox2001_CheckedChanged);
             // 
             // checkBox214
             // 
@@ -15088,6 +15120,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox214.Size = new System.Drawing.Size(87, 17);
             this.checkBox214.TabIndex = 183;
             this.checkBox214.Text = "checkBox214";
+            this.checkBox214.CheckedChanged += new System.EventHandler(this.checkBox2000_CheckedChanged);
             // 
             // checkBox216
             // 
@@ -15097,6 +15130,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox216.Size = new System.Drawing.Size(87, 17);
             this.checkBox216.TabIndex = 184;
             this.checkBox216.Text = "checkBox216";
+            this.checkBox216.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
             // 
             // checkBox217
             // 
@@ -15336,6 +15370,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox241.Size = new System.Drawing.Size(87, 17);
             this.checkBox241.TabIndex = 208;
             this.checkBox241.Text = "checkBox241";
+            this.checkBox241.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
             // 
             // checkBox242
             // 
@@ -15345,6 +15380,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox242.Size = new System.Drawing.Size(87, 17);
             this.checkBox242.TabIndex = 209;
             this.checkBox242.Text = "checkBox242";
+            this.checkBox242.CheckedChanged += new System.EventHandler(this.checkBox13_CheckedChanged);
             // 
             // checkBox243
             // 
@@ -15354,6 +15390,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox243.Size = new System.Drawing.Size(87, 17);
             this.checkBox243.TabIndex = 210;
             this.checkBox243.Text = "checkBox243";
+            this.checkBox243.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
             // 
             // checkBox244
             // 
@@ -15363,6 +15400,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox244.Size = new System.Drawing.Size(87, 17);
             this.checkBox244.TabIndex = 211;
             this.checkBox244.Text = "checkBox244";
+            this.checkBox244.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
             // 
             // checkBox245
             // 
@@ -15372,6 +15410,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox245.Size = new System.Drawing.Size(87, 17);
             this.checkBox245.TabIndex = 212;
             this.checkBox245.Text = "checkBox245";
+            this.checkBox245.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
             // 
             // checkBox246
             // 
@@ -15381,6 +15420,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox246.Size = new System.Drawing.Size(87, 17);
             this.checkBox246.TabIndex = 213;
             this.checkBox246.Text = "checkBox246";
+            this.checkBox246.CheckedChanged += new System.EventHandler(this.checkBox2001_CheckedChanged);
             // 
             // checkBox247
             // 
@@ -15390,6 +15430,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox247.Size = new System.Drawing.Size(87, 17);
             this.checkBox247.TabIndex = 214;
             this.checkBox247.Text = "checkBox247";
+            this.checkBox247.CheckedChanged += new System.EventHandler(this.checkBox2000_CheckedChanged);
             // 
             // checkBox248
             // 
@@ -15409,6 +15450,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox249.Size = new System.Drawing.Size(87, 17);
             this.checkBox249.TabIndex = 216;
             this.checkBox249.Text = "checkBox249";
+            this.checkBox249.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
             // 
             // checkBox250
             // 
@@ -15798,6 +15840,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1008.Size = new System.Drawing.Size(93, 17);
             this.checkBox1008.TabIndex = 255;
             this.checkBox1008.Text = "checkBox1008";
+            this.checkBox1008.CheckedChanged += new System.EventHandler(this.checkBox1014_CheckedChanged);
             // 
             // checkBox1009
             // 
@@ -15807,6 +15850,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1009.Size = new System.Drawing.Size(93, 17);
             this.checkBox1009.TabIndex = 256;
             this.checkBox1009.Text = "checkBox1009";
+            this.checkBox1009.CheckedChanged += new System.EventHandler(this.checkBox1014_CheckedChanged);
             // 
             // checkBox1010
             // 
@@ -15816,6 +15860,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1010.Size = new System.Drawing.Size(93, 17);
             this.checkBox1010.TabIndex = 257;
             this.checkBox1010.Text = "checkBox1010";
+            this.checkBox1010.CheckedChanged += new System.EventHandler(this.checkBox1014_CheckedChanged);
             // 
             // checkBox1011
             // 
@@ -15825,6 +15870,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1011.Size = new System.Drawing.Size(93, 17);
             this.checkBox1011.TabIndex = 258;
             this.checkBox1011.Text = "checkBox1011";
+            this.checkBox1011.CheckedChanged += new System.EventHandler(this.checkBox1014_CheckedChanged);
             // 
             // checkBox1012
             // 
@@ -15834,6 +15880,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1012.Size = new System.Drawing.Size(93, 17);
             this.checkBox1012.TabIndex = 259;
             this.checkBox1012.Text = "checkBox1012";
+            this.checkBox1012.CheckedChanged += new System.EventHandler(this.checkBox1014_CheckedChanged);
             // 
             // checkBox1013
             // 
@@ -15843,6 +15890,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1013.Size = new System.Drawing.Size(93, 17);
             this.checkBox1013.TabIndex = 260;
             this.checkBox1013.Text = "checkBox1013";
+            this.checkBox1013.CheckedChanged += new System.EventHandler(this.checkBox1014_CheckedChanged);
             // 
             // checkBox1014
             // 
@@ -15862,6 +15910,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1015.Size = new System.Drawing.Size(93, 17);
             this.checkBox1015.TabIndex = 262;
             this.checkBox1015.Text = "checkBox1015";
+            this.checkBox1015.CheckedChanged += new System.EventHandler(this.checkBox1021_CheckedChanged);
             // 
             // checkBox1016
             // 
@@ -15871,6 +15920,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1016.Size = new System.Drawing.Size(93, 17);
             this.checkBox1016.TabIndex = 263;
             this.checkBox1016.Text = "checkBox1016";
+            this.checkBox1016.CheckedChanged += new System.EventHandler(this.checkBox1021_CheckedChanged);
             // 
             // checkBox1017
             // 
@@ -15880,6 +15930,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1017.Size = new System.Drawing.Size(93, 17);
             this.checkBox1017.TabIndex = 264;
             this.checkBox1017.Text = "checkBox1017";
+            this.checkBox1017.CheckedChanged += new System.EventHandler(this.checkBox1021_CheckedChanged);
             // 
             // checkBox1018
             // 
@@ -15889,6 +15940,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1018.Size = new System.Drawing.Size(93, 17);
             this.checkBox1018.TabIndex = 265;
             this.checkBox1018.Text = "checkBox1018";
+            this.checkBox1018.CheckedChanged += new System.EventHandler(this.checkBox1021_CheckedChanged);
             // 
             // checkBox1019
             // 
@@ -15898,6 +15950,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1019.Size = new System.Drawing.Size(93, 17);
             this.checkBox1019.TabIndex = 266;
             this.checkBox1019.Text = "checkBox1019";
+            this.checkBox1019.CheckedChanged += new System.EventHandler(this.checkBox1021_CheckedChanged);
             // 
             // checkBox1020
             // 
@@ -15907,6 +15960,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1020.Size = new System.Drawing.Size(93, 17);
             this.checkBox1020.TabIndex = 267;
             this.checkBox1020.Text = "checkBox1020";
+            this.checkBox1020.CheckedChanged += new System.EventHandler(this.checkBox1021_CheckedChanged);
             // 
             // checkBox1021
             // 
@@ -15926,6 +15980,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1052.Size = new System.Drawing.Size(93, 17);
             this.checkBox1052.TabIndex = 269;
             this.checkBox1052.Text = "checkBox1052";
+            this.checkBox1052.CheckedChanged += new System.EventHandler(this.checkBox1062_CheckedChanged);
             // 
             // checkBox1057
             // 
@@ -15935,6 +15990,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1057.Size = new System.Drawing.Size(93, 17);
             this.checkBox1057.TabIndex = 270;
             this.checkBox1057.Text = "checkBox1057";
+            this.checkBox1057.CheckedChanged += new System.EventHandler(this.checkBox1062_CheckedChanged);
             // 
             // checkBox1058
             // 
@@ -15944,6 +16000,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1058.Size = new System.Drawing.Size(93, 17);
             this.checkBox1058.TabIndex = 271;
             this.checkBox1058.Text = "checkBox1058";
+            this.checkBox1058.CheckedChanged += new System.EventHandler(this.checkBox1062_CheckedChanged);
             // 
             // checkBox1059
             // 
@@ -15953,6 +16010,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1059.Size = new System.Drawing.Size(93, 17);
             this.checkBox1059.TabIndex = 272;
             this.checkBox1059.Text = "checkBox1059";
+            this.checkBox1059.CheckedChanged += new System.EventHandler(this.checkBox1062_CheckedChanged);
             // 
             // checkBox1060
             // 
@@ -15962,6 +16020,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1060.Size = new System.Drawing.Size(93, 17);
             this.checkBox1060.TabIndex = 273;
             this.checkBox1060.Text = "checkBox1060";
+            this.checkBox1060.CheckedChanged += new System.EventHandler(this.checkBox1062_CheckedChanged);
             // 
             // checkBox1061
             // 
@@ -15971,6 +16030,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1061.Size = new System.Drawing.Size(93, 17);
             this.checkBox1061.TabIndex = 274;
             this.checkBox1061.Text = "checkBox1061";
+            this.checkBox1061.CheckedChanged += new System.EventHandler(this.checkBox1062_CheckedChanged);
             // 
             // checkBox1062
             // 
@@ -15990,6 +16050,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1063.Size = new System.Drawing.Size(93, 17);
             this.checkBox1063.TabIndex = 276;
             this.checkBox1063.Text = "checkBox1063";
+            this.checkBox1063.CheckedChanged += new System.EventHandler(this.checkBox1068_CheckedChanged);
             // 
             // checkBox1064
             // 
@@ -15999,6 +16060,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1064.Size = new System.Drawing.Size(93, 17);
             this.checkBox1064.TabIndex = 277;
             this.checkBox1064.Text = "checkBox1064";
+            this.checkBox1064.CheckedChanged += new System.EventHandler(this.checkBox1068_CheckedChanged);
             // 
             // checkBox1065
             // 
@@ -16008,6 +16070,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1065.Size = new System.Drawing.Size(93, 17);
             this.checkBox1065.TabIndex = 278;
             this.checkBox1065.Text = "checkBox1065";
+            this.checkBox1065.CheckedChanged += new System.EventHandler(this.checkBox1068_CheckedChanged);
             // 
             // checkBox1066
             // 
@@ -16017,6 +16080,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1066.Size = new System.Drawing.Size(93, 17);
             this.checkBox1066.TabIndex = 279;
             this.checkBox1066.Text = "checkBox1066";
+            this.checkBox1066.CheckedChanged += new System.EventHandler(this.checkBox1068_CheckedChanged);
             // 
             // checkBox1067
             // 
@@ -16026,6 +16090,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1067.Size = new System.Drawing.Size(93, 17);
             this.checkBox1067.TabIndex = 280;
             this.checkBox1067.Text = "checkBox1067";
+            this.checkBox1067.CheckedChanged += new System.EventHandler(this.checkBox1068_CheckedChanged);
             // 
             // checkBox1068
             // 
@@ -16045,6 +16110,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1069.Size = new System.Drawing.Size(93, 17);
             this.checkBox1069.TabIndex = 282;
             this.checkBox1069.Text = "checkBox1069";
+            this.checkBox1069.CheckedChanged += new System.EventHandler(this.checkBox1068_CheckedChanged);
             // 
             // checkBox1212
             // 
@@ -16054,6 +16120,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1212.Size = new System.Drawing.Size(93, 17);
             this.checkBox1212.TabIndex = 283;
             this.checkBox1212.Text = "checkBox1212";
+            this.checkBox1212.CheckedChanged += new System.EventHandler(this.checkBox1216_CheckedChanged);
             // 
             // checkBox1213
             // 
@@ -16063,6 +16130,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1213.Size = new System.Drawing.Size(93, 17);
             this.checkBox1213.TabIndex = 284;
             this.checkBox1213.Text = "checkBox1213";
+            this.checkBox1213.CheckedChanged += new System.EventHandler(this.checkBox1216_CheckedChanged);
             // 
             // checkBox1214
             // 
@@ -16072,6 +16140,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1214.Size = new System.Drawing.Size(93, 17);
             this.checkBox1214.TabIndex = 285;
             this.checkBox1214.Text = "checkBox1214";
+            this.checkBox1214.CheckedChanged += new System.EventHandler(this.checkBox1216_CheckedChanged);
             // 
             // checkBox1215
             // 
@@ -16081,6 +16150,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox1215.Size = new System.Drawing.Size(93, 17);
             this.checkBox1215.TabIndex = 286;
             this.checkBox1215.Text = "checkBox1215";
+            this.checkBox1215.CheckedChanged += new System.EventHandler(this.checkBox1216_CheckedChanged);
             // 
             // checkBox1216
             // 
@@ -17250,9 +17320,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_geral.Controls.Add(this.button55);
             this.tabPage_geral.Controls.Add(this.button_acertar_relogio_digitado);
             this.tabPage_geral.Controls.Add(this.button_acertar_relogio_sistema);
-            this.tabPage_geral.Controls.Add(this.button_cancelar_SET1);
-            this.tabPage_geral.Controls.Add(this.button_continuar_SET1);
-            this.tabPage_geral.Controls.Add(this.button_disparo_oscilo);
             this.tabPage_geral.Controls.Add(this.button_enviar_senha);
             this.tabPage_geral.Controls.Add(this.button_gravar_arquivo_eventos);
             this.tabPage_geral.Controls.Add(this.button_gravar_arquivo_oscilografia);
@@ -17262,8 +17329,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_geral.Controls.Add(this.button_ler_arquivo_eventos);
             this.tabPage_geral.Controls.Add(this.button_ler_arquivo_oscilografia);
             this.tabPage_geral.Controls.Add(this.button_ler_arquivo_perfil);
-            this.tabPage_geral.Controls.Add(this.button_ler_clock_oscilos);
-            this.tabPage_geral.Controls.Add(this.button_ler_clock_perfil);
             this.tabPage_geral.Controls.Add(this.checkBox9);
             this.tabPage_geral.Controls.Add(this.checkBox952);
             this.tabPage_geral.Controls.Add(this.checkBox1005);
@@ -17488,7 +17553,6 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_geral.Controls.Add(this.radioButton22);
             this.tabPage_geral.Controls.Add(this.radioButton23);
             this.tabPage_geral.Controls.Add(this.radioButton24);
-            this.tabPage_geral.Controls.Add(this.richTextBox5);
             this.tabPage_geral.Controls.Add(this.textBox_Identificador_MEDICOES);
             this.tabPage_geral.Controls.Add(this.textBox_Programa_Versao_CONFIG);
             this.tabPage_geral.AutoScroll = true;
@@ -17676,35 +17740,6 @@ namespace Microsoft.Samples.SerialTest
             this.button_acertar_relogio_sistema.Text = "button_acertar_relogio_sistema";
             this.button_acertar_relogio_sistema.Click += new System.EventHandler(this.button_acertar_relogio_sistema_Click);
             // 
-            // button_cancelar_SET1
-            // 
-            this.button_cancelar_SET1.Location = new System.Drawing.Point(205, 706);
-            this.button_cancelar_SET1.Name = "button_cancelar_SET1";
-            this.button_cancelar_SET1.Size = new System.Drawing.Size(133, 23);
-            this.button_cancelar_SET1.TabIndex = 22;
-            this.button_cancelar_SET1.Text = "button_cancelar_SET1";
-            this.button_cancelar_SET1.Visible = false;
-            this.button_cancelar_SET1.Click += new System.EventHandler(this.button_cancelar_SET_Click);
-            // 
-            // button_continuar_SET1
-            // 
-            this.button_continuar_SET1.Location = new System.Drawing.Point(344, 706);
-            this.button_continuar_SET1.Name = "button_continuar_SET1";
-            this.button_continuar_SET1.Size = new System.Drawing.Size(139, 23);
-            this.button_continuar_SET1.TabIndex = 23;
-            this.button_continuar_SET1.Text = "button_continuar_SET1";
-            this.button_continuar_SET1.Visible = false;
-            this.button_continuar_SET1.Click += new System.EventHandler(this.button_continuar_SET_Click);
-            // 
-            // button_disparo_oscilo
-            // 
-            this.button_disparo_oscilo.Location = new System.Drawing.Point(489, 706);
-            this.button_disparo_oscilo.Name = "button_disparo_oscilo";
-            this.button_disparo_oscilo.Size = new System.Drawing.Size(75, 23);
-            this.button_disparo_oscilo.TabIndex = 24;
-            this.button_disparo_oscilo.Text = "Desativado";
-            this.button_disparo_oscilo.Click += new System.EventHandler(this.button_disparo_oscilo_Click);
-            // 
             // button_enviar_senha
             // 
             this.button_enviar_senha.Location = new System.Drawing.Point(570, 706);
@@ -17792,24 +17827,6 @@ namespace Microsoft.Samples.SerialTest
             this.button_ler_arquivo_perfil.TabIndex = 33;
             this.button_ler_arquivo_perfil.Text = "button_ler_arquivo_perfil";
             this.button_ler_arquivo_perfil.Click += new System.EventHandler(this.button_ler_arquivo_pc_Click);
-            // 
-            // button_ler_clock_oscilos
-            // 
-            this.button_ler_clock_oscilos.Location = new System.Drawing.Point(470, 762);
-            this.button_ler_clock_oscilos.Name = "button_ler_clock_oscilos";
-            this.button_ler_clock_oscilos.Size = new System.Drawing.Size(157, 23);
-            this.button_ler_clock_oscilos.TabIndex = 34;
-            this.button_ler_clock_oscilos.Text = "button_ler_clock_oscilos";
-            this.button_ler_clock_oscilos.Click += new System.EventHandler(this.button_ler_clock_oscilos_Click);
-            // 
-            // button_ler_clock_perfil
-            // 
-            this.button_ler_clock_perfil.Location = new System.Drawing.Point(633, 762);
-            this.button_ler_clock_perfil.Name = "button_ler_clock_perfil";
-            this.button_ler_clock_perfil.Size = new System.Drawing.Size(151, 23);
-            this.button_ler_clock_perfil.TabIndex = 35;
-            this.button_ler_clock_perfil.Text = "button_ler_clock_perfil";
-            this.button_ler_clock_perfil.Click += new System.EventHandler(this.button_ler_clock_perfil_Click);
             // 
             // button_reset_remoto
             // 
@@ -20076,14 +20093,6 @@ namespace Microsoft.Samples.SerialTest
             this.radioButton24.TabIndex = 266;
             this.radioButton24.Text = "radioButton24";
             // 
-            // richTextBox5
-            // 
-            this.richTextBox5.Location = new System.Drawing.Point(112, 1094);
-            this.richTextBox5.Name = "richTextBox5";
-            this.richTextBox5.Size = new System.Drawing.Size(400, 100);
-            this.richTextBox5.TabIndex = 267;
-            this.richTextBox5.Visible = false;
-            // 
             // textBox_Identificador_MEDICOES
             // 
             this.textBox_Identificador_MEDICOES.Location = new System.Drawing.Point(518, 1094);
@@ -20100,6 +20109,9 @@ namespace Microsoft.Samples.SerialTest
             // 
             // tabPage_set1
             // 
+            this.tabPage_set1.Controls.Add(this.button_cancelar_SET1);
+            this.tabPage_set1.Controls.Add(this.button_continuar_SET1);
+            this.tabPage_set1.Controls.Add(this.richTextBox5);
             this.tabPage_set1.Controls.Add(this.checkBox808);
             this.tabPage_set1.Controls.Add(this.checkBox_set1_DF1_nd);
             this.tabPage_set1.Controls.Add(this.checkBox_set1_DF2_inv);
@@ -20234,6 +20246,34 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_set1.TabIndex = 6;
             this.tabPage_set1.Text = "SET 1";
             // 
+            // button_cancelar_SET1
+            // 
+            this.button_cancelar_SET1.Location = new System.Drawing.Point(205, 706);
+            this.button_cancelar_SET1.Name = "button_cancelar_SET1";
+            this.button_cancelar_SET1.Size = new System.Drawing.Size(133, 23);
+            this.button_cancelar_SET1.TabIndex = 22;
+            this.button_cancelar_SET1.Text = "button_cancelar_SET1";
+            this.button_cancelar_SET1.Visible = false;
+            this.button_cancelar_SET1.Click += new System.EventHandler(this.button_cancelar_SET_Click);
+            // 
+            // button_continuar_SET1
+            // 
+            this.button_continuar_SET1.Location = new System.Drawing.Point(344, 706);
+            this.button_continuar_SET1.Name = "button_continuar_SET1";
+            this.button_continuar_SET1.Size = new System.Drawing.Size(139, 23);
+            this.button_continuar_SET1.TabIndex = 23;
+            this.button_continuar_SET1.Text = "button_continuar_SET1";
+            this.button_continuar_SET1.Visible = false;
+            this.button_continuar_SET1.Click += new System.EventHandler(this.button_continuar_SET_Click);
+            // 
+            // richTextBox5
+            // 
+            this.richTextBox5.Location = new System.Drawing.Point(112, 1094);
+            this.richTextBox5.Name = "richTextBox5";
+            this.richTextBox5.Size = new System.Drawing.Size(400, 100);
+            this.richTextBox5.TabIndex = 267;
+            this.richTextBox5.Visible = false;
+            // 
             // checkBox808
             // 
             this.checkBox808.AutoSize = true;
@@ -20252,6 +20292,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_set1_DF1_nd.Size = new System.Drawing.Size(141, 17);
             this.checkBox_set1_DF1_nd.TabIndex = 1;
             this.checkBox_set1_DF1_nd.Text = "checkBox_set1_DF1_nd";
+            this.checkBox_set1_DF1_nd.CheckedChanged += new System.EventHandler(this.checkBox67_CheckedChanged);
             // 
             // checkBox_set1_DF2_inv
             // 
@@ -20271,6 +20312,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_set1_DF2_nd.Size = new System.Drawing.Size(141, 17);
             this.checkBox_set1_DF2_nd.TabIndex = 3;
             this.checkBox_set1_DF2_nd.Text = "checkBox_set1_DF2_nd";
+            this.checkBox_set1_DF2_nd.CheckedChanged += new System.EventHandler(this.checkBox99_CheckedChanged);
             // 
             // checkBox_set1_DN1_nd
             // 
@@ -20280,6 +20322,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_set1_DN1_nd.Size = new System.Drawing.Size(141, 17);
             this.checkBox_set1_DN1_nd.TabIndex = 4;
             this.checkBox_set1_DN1_nd.Text = "checkBox_set1_DN1_nd";
+            this.checkBox_set1_DN1_nd.CheckedChanged += new System.EventHandler(this.checkBox100_CheckedChanged);
             // 
             // checkBox_set1_DN2_inv
             // 
@@ -20299,6 +20342,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_set1_DN2_nd.Size = new System.Drawing.Size(141, 17);
             this.checkBox_set1_DN2_nd.TabIndex = 6;
             this.checkBox_set1_DN2_nd.Text = "checkBox_set1_DN2_nd";
+            this.checkBox_set1_DN2_nd.CheckedChanged += new System.EventHandler(this.checkBox132_CheckedChanged);
             // 
             // comboBox4
             // 
@@ -22810,7 +22854,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.button_coil_56.Image = global::SerialURP.Properties.Resources.quadrado_branco;
             this.button_coil_56.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button_coil_56.Location = new System.Drawing.Point(580, 188);
+            this.button_coil_56.Location = new System.Drawing.Point(657, 784);
             this.button_coil_56.Name = "button_coil_56";
             this.button_coil_56.Size = new System.Drawing.Size(117, 23);
             this.button_coil_56.TabIndex = 44;
@@ -22860,7 +22904,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.button_coil_61.Image = global::SerialURP.Properties.Resources.quadrado_branco;
             this.button_coil_61.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button_coil_61.Location = new System.Drawing.Point(375, 217);
+            this.button_coil_61.Location = new System.Drawing.Point(780, 784);
             this.button_coil_61.Name = "button_coil_61";
             this.button_coil_61.Size = new System.Drawing.Size(117, 23);
             this.button_coil_61.TabIndex = 49;
@@ -22880,7 +22924,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.button_disjuntor_fechado_medições.Image = global::SerialURP.Properties.Resources.quadrado_branco;
             this.button_disjuntor_fechado_medições.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button_disjuntor_fechado_medições.Location = new System.Drawing.Point(237, 188);
+            this.button_disjuntor_fechado_medições.Location = new System.Drawing.Point(420, 784);
             this.button_disjuntor_fechado_medições.Name = "button_disjuntor_fechado_medições";
             this.button_disjuntor_fechado_medições.Size = new System.Drawing.Size(231, 23);
             this.button_disjuntor_fechado_medições.TabIndex = 51;
@@ -22900,7 +22944,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.button_saida_RL1.Image = global::SerialURP.Properties.Resources.quadrado_branco;
             this.button_saida_RL1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button_saida_RL1.Location = new System.Drawing.Point(498, 217);
+            this.button_saida_RL1.Location = new System.Drawing.Point(420, 813);
             this.button_saida_RL1.Name = "button_saida_RL1";
             this.button_saida_RL1.Size = new System.Drawing.Size(129, 23);
             this.button_saida_RL1.TabIndex = 53;
@@ -22930,7 +22974,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.button_saida_RL4.Image = global::SerialURP.Properties.Resources.quadrado_branco;
             this.button_saida_RL4.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button_saida_RL4.Location = new System.Drawing.Point(339, 246);
+            this.button_saida_RL4.Location = new System.Drawing.Point(555, 813);
             this.button_saida_RL4.Name = "button_saida_RL4";
             this.button_saida_RL4.Size = new System.Drawing.Size(129, 23);
             this.button_saida_RL4.TabIndex = 56;
@@ -22940,7 +22984,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.button_saida_RL5.Image = global::SerialURP.Properties.Resources.quadrado_branco;
             this.button_saida_RL5.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button_saida_RL5.Location = new System.Drawing.Point(573, 246);
+            this.button_saida_RL5.Location = new System.Drawing.Point(690, 813);
             this.button_saida_RL5.Name = "button_saida_RL5";
             this.button_saida_RL5.Size = new System.Drawing.Size(129, 23);
             this.button_saida_RL5.TabIndex = 57;
@@ -23062,7 +23106,7 @@ namespace Microsoft.Samples.SerialTest
             // radioButton1
             // 
             this.radioButton1.AutoSize = true;
-            this.radioButton1.Location = new System.Drawing.Point(529, 58);
+            this.radioButton1.Location = new System.Drawing.Point(632, 758);
             this.radioButton1.Name = "radioButton1";
             this.radioButton1.Size = new System.Drawing.Size(93, 17);
             this.radioButton1.TabIndex = 69;
@@ -23072,7 +23116,7 @@ namespace Microsoft.Samples.SerialTest
             // radioButton2
             // 
             this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(628, 58);
+            this.radioButton2.Location = new System.Drawing.Point(731, 758);
             this.radioButton2.Name = "radioButton2";
             this.radioButton2.Size = new System.Drawing.Size(93, 17);
             this.radioButton2.TabIndex = 70;
@@ -23171,21 +23215,21 @@ namespace Microsoft.Samples.SerialTest
             // 
             // textBox18
             // 
-            this.textBox18.Location = new System.Drawing.Point(536, 136);
+            this.textBox18.Location = new System.Drawing.Point(632, 732);
             this.textBox18.Name = "textBox18";
             this.textBox18.Size = new System.Drawing.Size(100, 20);
             this.textBox18.TabIndex = 82;
             // 
             // textBox19
             // 
-            this.textBox19.Location = new System.Drawing.Point(324, 136);
+            this.textBox19.Location = new System.Drawing.Point(420, 732);
             this.textBox19.Name = "textBox19";
             this.textBox19.Size = new System.Drawing.Size(100, 20);
             this.textBox19.TabIndex = 83;
             // 
             // textBox20
             // 
-            this.textBox20.Location = new System.Drawing.Point(430, 136);
+            this.textBox20.Location = new System.Drawing.Point(526, 732);
             this.textBox20.Name = "textBox20";
             this.textBox20.Size = new System.Drawing.Size(100, 20);
             this.textBox20.TabIndex = 84;
@@ -23311,21 +23355,21 @@ namespace Microsoft.Samples.SerialTest
             // 
             // textBox_delta_F
             // 
-            this.textBox_delta_F.Location = new System.Drawing.Point(324, 162);
+            this.textBox_delta_F.Location = new System.Drawing.Point(738, 732);
             this.textBox_delta_F.Name = "textBox_delta_F";
             this.textBox_delta_F.Size = new System.Drawing.Size(100, 20);
             this.textBox_delta_F.TabIndex = 102;
             // 
             // textBox_delta_ang
             // 
-            this.textBox_delta_ang.Location = new System.Drawing.Point(430, 162);
+            this.textBox_delta_ang.Location = new System.Drawing.Point(844, 732);
             this.textBox_delta_ang.Name = "textBox_delta_ang";
             this.textBox_delta_ang.Size = new System.Drawing.Size(100, 20);
             this.textBox_delta_ang.TabIndex = 103;
             // 
             // textBox_delta_v
             // 
-            this.textBox_delta_v.Location = new System.Drawing.Point(536, 162);
+            this.textBox_delta_v.Location = new System.Drawing.Point(420, 758);
             this.textBox_delta_v.Name = "textBox_delta_v";
             this.textBox_delta_v.Size = new System.Drawing.Size(100, 20);
             this.textBox_delta_v.TabIndex = 104;
@@ -23416,14 +23460,14 @@ namespace Microsoft.Samples.SerialTest
             // 
             // textBox_reg612
             // 
-            this.textBox_reg612.Location = new System.Drawing.Point(430, 32);
+            this.textBox_reg612.Location = new System.Drawing.Point(420, 680);
             this.textBox_reg612.Name = "textBox_reg612";
             this.textBox_reg612.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg612.TabIndex = 117;
             // 
             // textBox_reg613
             // 
-            this.textBox_reg613.Location = new System.Drawing.Point(536, 32);
+            this.textBox_reg613.Location = new System.Drawing.Point(526, 680);
             this.textBox_reg613.Name = "textBox_reg613";
             this.textBox_reg613.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg613.TabIndex = 118;
@@ -23458,14 +23502,14 @@ namespace Microsoft.Samples.SerialTest
             // 
             // textBox_reg622
             // 
-            this.textBox_reg622.Location = new System.Drawing.Point(317, 58);
+            this.textBox_reg622.Location = new System.Drawing.Point(632, 680);
             this.textBox_reg622.Name = "textBox_reg622";
             this.textBox_reg622.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg622.TabIndex = 123;
             // 
             // textBox_reg624
             // 
-            this.textBox_reg624.Location = new System.Drawing.Point(423, 58);
+            this.textBox_reg624.Location = new System.Drawing.Point(738, 680);
             this.textBox_reg624.Name = "textBox_reg624";
             this.textBox_reg624.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg624.TabIndex = 124;
@@ -23500,21 +23544,21 @@ namespace Microsoft.Samples.SerialTest
             // 
             // textBox_reg634
             // 
-            this.textBox_reg634.Location = new System.Drawing.Point(324, 84);
+            this.textBox_reg634.Location = new System.Drawing.Point(844, 680);
             this.textBox_reg634.Name = "textBox_reg634";
             this.textBox_reg634.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg634.TabIndex = 129;
             // 
             // textBox_reg635
             // 
-            this.textBox_reg635.Location = new System.Drawing.Point(430, 84);
+            this.textBox_reg635.Location = new System.Drawing.Point(420, 706);
             this.textBox_reg635.Name = "textBox_reg635";
             this.textBox_reg635.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg635.TabIndex = 130;
             // 
             // textBox_reg636
             // 
-            this.textBox_reg636.Location = new System.Drawing.Point(536, 84);
+            this.textBox_reg636.Location = new System.Drawing.Point(526, 706);
             this.textBox_reg636.Name = "textBox_reg636";
             this.textBox_reg636.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg636.TabIndex = 131;
@@ -23556,21 +23600,21 @@ namespace Microsoft.Samples.SerialTest
             // 
             // textBox_reg642
             // 
-            this.textBox_reg642.Location = new System.Drawing.Point(324, 110);
+            this.textBox_reg642.Location = new System.Drawing.Point(632, 706);
             this.textBox_reg642.Name = "textBox_reg642";
             this.textBox_reg642.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg642.TabIndex = 137;
             // 
             // textBox_reg643
             // 
-            this.textBox_reg643.Location = new System.Drawing.Point(430, 110);
+            this.textBox_reg643.Location = new System.Drawing.Point(738, 706);
             this.textBox_reg643.Name = "textBox_reg643";
             this.textBox_reg643.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg643.TabIndex = 138;
             // 
             // textBox_reg650
             // 
-            this.textBox_reg650.Location = new System.Drawing.Point(536, 110);
+            this.textBox_reg650.Location = new System.Drawing.Point(844, 706);
             this.textBox_reg650.Name = "textBox_reg650";
             this.textBox_reg650.Size = new System.Drawing.Size(100, 20);
             this.textBox_reg650.TabIndex = 139;
@@ -23598,7 +23642,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             // textBox_set_ativo_medicoes
             // 
-            this.textBox_set_ativo_medicoes.Location = new System.Drawing.Point(474, 188);
+            this.textBox_set_ativo_medicoes.Location = new System.Drawing.Point(526, 758);
             this.textBox_set_ativo_medicoes.Name = "textBox_set_ativo_medicoes";
             this.textBox_set_ativo_medicoes.Size = new System.Drawing.Size(100, 20);
             this.textBox_set_ativo_medicoes.TabIndex = 143;
@@ -23612,6 +23656,10 @@ namespace Microsoft.Samples.SerialTest
             // 
             // tabPage_memoria
             // 
+            this.tabPage_memoria.Controls.Add(this.button_ler_clock_oscilos);
+            this.tabPage_memoria.Controls.Add(this.button_disparo_oscilo);
+            this.tabPage_memoria.Controls.Add(this.button_ler_clock_perfil);
+            this.tabPage_memoria.Controls.Add(this.button_perfil_coseno_fi);
             this.tabPage_memoria.Controls.Add(this.button_LerMediasRMS);
             this.tabPage_memoria.Controls.Add(this.button_ler_eventos);
             this.tabPage_memoria.Controls.Add(this.button_ler_oscilografia);
@@ -23704,6 +23752,42 @@ namespace Microsoft.Samples.SerialTest
             this.tabPage_memoria.Size = new System.Drawing.Size(960, 638);
             this.tabPage_memoria.TabIndex = 10;
             this.tabPage_memoria.Text = "Memória";
+            // 
+            // button_ler_clock_oscilos
+            // 
+            this.button_ler_clock_oscilos.Location = new System.Drawing.Point(211, 544);
+            this.button_ler_clock_oscilos.Name = "button_ler_clock_oscilos";
+            this.button_ler_clock_oscilos.Size = new System.Drawing.Size(157, 23);
+            this.button_ler_clock_oscilos.TabIndex = 34;
+            this.button_ler_clock_oscilos.Text = "button_ler_clock_oscilos";
+            this.button_ler_clock_oscilos.Click += new System.EventHandler(this.button_ler_clock_oscilos_Click);
+            // 
+            // button_disparo_oscilo
+            // 
+            this.button_disparo_oscilo.Location = new System.Drawing.Point(374, 544);
+            this.button_disparo_oscilo.Name = "button_disparo_oscilo";
+            this.button_disparo_oscilo.Size = new System.Drawing.Size(75, 23);
+            this.button_disparo_oscilo.TabIndex = 24;
+            this.button_disparo_oscilo.Text = "Desativado";
+            this.button_disparo_oscilo.Click += new System.EventHandler(this.button_disparo_oscilo_Click);
+            // 
+            // button_ler_clock_perfil
+            // 
+            this.button_ler_clock_perfil.Location = new System.Drawing.Point(455, 544);
+            this.button_ler_clock_perfil.Name = "button_ler_clock_perfil";
+            this.button_ler_clock_perfil.Size = new System.Drawing.Size(151, 23);
+            this.button_ler_clock_perfil.TabIndex = 35;
+            this.button_ler_clock_perfil.Text = "button_ler_clock_perfil";
+            this.button_ler_clock_perfil.Click += new System.EventHandler(this.button_ler_clock_perfil_Click);
+            // 
+            // button_perfil_coseno_fi
+            // 
+            this.button_perfil_coseno_fi.Location = new System.Drawing.Point(612, 544);
+            this.button_perfil_coseno_fi.Name = "button_perfil_coseno_fi";
+            this.button_perfil_coseno_fi.Size = new System.Drawing.Size(151, 23);
+            this.button_perfil_coseno_fi.TabIndex = 6;
+            this.button_perfil_coseno_fi.Text = "button_perfil_coseno_fi";
+            this.button_perfil_coseno_fi.Click += new System.EventHandler(this.button_perfil_coseno_fi_Click);
             // 
             // button_LerMediasRMS
             // 
@@ -24489,6 +24573,7 @@ namespace Microsoft.Samples.SerialTest
             this.panel_fasores1.Name = "panel_fasores1";
             this.panel_fasores1.Size = new System.Drawing.Size(170, 170);
             this.panel_fasores1.TabIndex = 0;
+            this.panel_fasores1.Visible = false;
             // 
             // label_I0_Vetor_1
             // 
@@ -24646,6 +24731,7 @@ namespace Microsoft.Samples.SerialTest
             this.panel_fasores2.Name = "panel_fasores2";
             this.panel_fasores2.Size = new System.Drawing.Size(170, 170);
             this.panel_fasores2.TabIndex = 1;
+            this.panel_fasores2.Visible = false;
             // 
             // label_I0_Vetor_2
             // 
@@ -30142,6 +30228,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             // button57
             // 
+            this.button57.Enabled = false;
             this.button57.Location = new System.Drawing.Point(105, 15);
             this.button57.Name = "button57";
             this.button57.Size = new System.Drawing.Size(75, 23);

@@ -21,7 +21,7 @@ namespace Microsoft.Samples.SerialTest
 			// On 1 A products the ground sensitive channel uses the same scale as the phase
 			// currents. On other products it uses the separate 5 A sensitive scale only when
 			// NaoSensivel is empty.
-			if (SelecaoProduto == "5500-1" || SelecaoProduto == "6000-1")
+			if (SelecaoProduto == "5500-1" || SelecaoProduto == "6000-1" || SelecaoProduto == "6100-1")
 			{ string_CONFIG_aI = string_CONFIG_a_I_1A; string_CONFIG_aIGS = string_CONFIG_aI; }
 			else
 			{
@@ -38,7 +38,7 @@ namespace Microsoft.Samples.SerialTest
 			// "0,1,hh,mm,ss,ms" - base de tempo
 			work_txt = "";
 			if (SelecaoProduto == "5500-1" || SelecaoProduto == "5500-5") work_txt += "local,URP5500,1999\r\n";
-			if (SelecaoProduto == "6000-1" || SelecaoProduto == "6100-5" || SelecaoProduto == "6000-5") work_txt += "local,URP6000,1999\r\n";
+			if (SelecaoProduto == "6000-1" || SelecaoProduto == "6100-1" || SelecaoProduto == "6100-5" || SelecaoProduto == "6000-5") work_txt += "local,URP6000,1999\r\n";
 			// The header declares 8 channels, all analog. The eight channel lines below must match
 			// this count, and each sample is signed 16-bit (-32768..32767) scaled by the ratio
 			// string for its group.

@@ -271,9 +271,10 @@ namespace SerialURP.Tests
                     LerECancelar(j, "button_ler_oscilografia", 3);
                     j.Clicar("button_visualizar_oscilo");
 
+                    Panel fasores1 = j.Get<Panel>("panel_fasores1"), fasores2 = j.Get<Panel>("panel_fasores2");
+                    Assert.False(fasores1.Visible || fasores2.Visible);
                     j.Get<CheckBox>("checkBox_Enable_Vetores").Checked = true;
                     j.Get<RadioButton>("radioButton_Instantaneo").Checked = true;
-                    Panel fasores1 = j.Get<Panel>("panel_fasores1"), fasores2 = j.Get<Panel>("panel_fasores2");
                     Assert.True(fasores1.Visible);
 
                     // Passo à direita: ponto 1 (IA 200, T + 1 ms).

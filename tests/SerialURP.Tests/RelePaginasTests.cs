@@ -74,6 +74,8 @@ namespace SerialURP.Tests
                     {
                         // IA a 90 graus: o rótulo fica no alto do diagrama, acima do centro (95).
                         Assert.True(j.Get<Label>("label_IA_Vetor_3").Location.Y < 20);
+                        // Nenhum controle da página fica embaixo do painel.
+                        Assert.Empty(painel.Parent.Controls.Cast<Control>().Where(c => c != painel && c.Visible && c.Bounds.IntersectsWith(painel.Bounds)).Select(c => c.Name));
                     }
 
                     // Cíclica: lê de novo enquanto a caixa está marcada e a página à frente.
@@ -283,19 +285,23 @@ namespace SerialURP.Tests
         [InlineData("6100-5", 335, "11.05")]
         public void TAG_e_numero_de_serie_gravados_no_rele(string modelo, int tipo, string versao)
         {
-            using (var rele = new Rele(tipo, versao))
+            using (var rele = new Rele(tipo, versao, "667=0x2025"))
             {
                 var j = Janela.ComRele(rele, modelo, "ENGENHARIA");
                 try
                 {
                     j.Executar("button_ler_config_icone");
                     MaskedTextBox tag = j.Get<MaskedTextBox>("maskedTextBox_Tag");
-                    tag.Text = "SE NORTE";
+                    // 36 caracteres: só os 32 do lugar do TAG vão ao relé.
+                    tag.Text = "SE NORTE".PadRight(32) + "XYZW";
                     j.Chamar("maskedTextBox_Tag_TypeValidationCompleted", tag, new TypeValidationEventArgs(typeof(string), true, tag.Text, ""));
                     j.Executar("button_gravar_tag");
                     string[] escrita = Pedidos(rele, "FC16 651 16").Last().Split(' ');
                     string texto = new string(escrita.Skip(3).SelectMany(v => new[] { (char)(int.Parse(v) >> 8), (char)(int.Parse(v) & 0xFF) }).ToArray());
                     Assert.Equal("SE NORTE".PadRight(32), texto);
+                    // O número de série lido do relé segue intacto.
+                    j.Executar("button_gravar_numero_serie");
+                    Assert.Equal(0x2025, rele.Escrito(667));
 
                     MaskedTextBox serie = j.Get<MaskedTextBox>("maskedTextBox_serie");
                     serie.Text = "1234-56789012";
@@ -318,6 +324,7 @@ namespace SerialURP.Tests
                 var j = Janela.ComRele(rele, modelo, "ENGENHARIA");
                 try
                 {
+                    Assert.False(j.Get<Button>("button57").Enabled);
                     Marcar(j, "checkBox1006", true);
                     Esperar_fim(j, "checkBox1006");
                     Assert.Equal(0x8421, rele.Escrito(611));

@@ -83,7 +83,11 @@ namespace SerialURP.Tests
                 Assert.Equal(visualizado.Text, j.Get<TabPage>("tabPage_set1").Text);
 
                 visualizado.SelectedIndex = 0;
+                j.Get<TabControl>("tabControl1").SelectedTab = j.Get<TabPage>("tabPage_set1");
                 copiar.SelectedIndex = 1;
+                // A confirmação aparece na página da combo, onde o usuário está.
+                foreach (Control c in new Control[] { j.Get<RichTextBox>("richTextBox5"), j.Get<Button>("button_continuar_SET1"), j.Get<Button>("button_cancelar_SET1") })
+                    Assert.True(c.Parent == copiar.Parent && c.Visible, c.Name);
                 j.Clicar("button_continuar_SET1");
                 Assert.Equal(3, set1[7]);
                 Assert.Equal(0, set1[100]);
@@ -94,6 +98,62 @@ namespace SerialURP.Tests
                 j.Clicar("button_cancelar_SET1");
                 Assert.Equal(3, set1[7]);
                 Assert.False(j.Get<RichTextBox>("richTextBox5").Visible);
+            }
+            finally { j.Largar(); }
+        }
+
+        [Fact]
+        public void Cada_caixa_da_linha_da_matriz_de_saidas_grava_o_bit_dela()
+        {
+            var j = new Janela("6100-5");
+            j.Clicar("button4");
+            try
+            {
+                byte[] es = j.Get<byte[]>("config_es");
+                byte[] set1 = j.Get<byte[]>("config_set1");
+                int[] atributos = j.Get<int[]>("registro_atributo_5A");
+                int Baixo(int indice) => atributos[indice + 2] + 1;
+
+                // Registro 115 (checkBox10_CheckedChanged): checkBox65 é o bit 1 da linha.
+                j.Get<CheckBox>("checkBox65").Checked = true;
+                Assert.Equal(2, es[Baixo(575)] & 0x7F);
+                // checkBox67 é o bit 1 do registro 113 e não mexe no SET 1.
+                byte[] antes = (byte[])set1.Clone();
+                j.Get<CheckBox>("checkBox67").Checked = true;
+                Assert.Equal(2, es[Baixo(565)] & 0x7F);
+                Assert.Equal(antes, set1);
+
+                // Grupos em par (710 e 715): cada caixa grava o bit do seu grupo e o do registro
+                // comum 720, que cai quando nenhuma das duas do par pede.
+                j.Get<CheckBox>("checkBox1063").Checked = true;
+                Assert.Equal(64, es[Baixo(715)] & 64);
+                Assert.Equal(64, es[Baixo(720)] & 64);
+                j.Get<CheckBox>("checkBox1063").Checked = false;
+                Assert.Equal(0, es[Baixo(720)] & 64);
+                j.Get<CheckBox>("checkBox1052").Checked = true;
+                Assert.Equal(64, es[Baixo(710)] & 64);
+                Assert.Equal(64, es[Baixo(720)] & 64);
+            }
+            finally { j.Largar(); }
+        }
+
+        [Fact]
+        public void Opcoes_nao_direcionais_gravam_o_seu_bit_no_set()
+        {
+            var j = new Janela("6100-5");
+            j.Clicar("button4");
+            try
+            {
+                byte[] set1 = j.Get<byte[]>("config_set1");
+                int lugar = j.Get<int[]>("registro_atributo_5A")[148 * 10 + 2];
+                CheckBox df1 = j.Get<CheckBox>("checkBox_set1_DF1_nd"), dn2 = j.Get<CheckBox>("checkBox_set1_DN2_nd");
+
+                df1.Checked = true;
+                Assert.Equal(1, set1[lugar] & 0x0F);
+                dn2.Checked = true;
+                Assert.Equal(9, set1[lugar] & 0x0F);
+                df1.Checked = false;
+                Assert.Equal(8, set1[lugar] & 0x0F);
             }
             finally { j.Largar(); }
         }
