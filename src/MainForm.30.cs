@@ -529,6 +529,10 @@ namespace Microsoft.Samples.SerialTest
         {
             if (!config_es_view_run)
             {
+                // Unchecking a partner below runs the partner's handler, which sets
+                // indice_do_atributo to its own register; the caller's index is given back at the
+                // end, so the handler that unchecked it keeps writing its own register.
+                int indice_do_chamador = indice_do_atributo;
                 // The shared register slot is at index 720. Only its low byte is changed, and only
                 // bits 0 to 6.
                 indice_do_atributo_aux1 = 720;
@@ -539,7 +543,7 @@ namespace Microsoft.Samples.SerialTest
                 if (checkBox1062.CheckState == CheckState.Checked)
                 {
                     // Setting Checked raises the partner's CheckedChanged while the guard is still
-                    // false.
+                    // false, so the partner clears its own bit.
                     checkBox1068.Checked = false;
                     config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
                     config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 1;
@@ -645,6 +649,7 @@ namespace Microsoft.Samples.SerialTest
                 config_es_view_run = true;
                 config_es_view();
                 config_es_view_run = false;
+                indice_do_atributo = indice_do_chamador;
             }
         }
 
@@ -657,6 +662,8 @@ namespace Microsoft.Samples.SerialTest
         {
             if (!config_es_view_run)
             {
+                // The caller's index is given back at the end, as in checkBox1062_CheckedChanged.
+                int indice_do_chamador = indice_do_atributo;
                 indice_do_atributo_aux1 = 720;
                 indice_do_atributo = INICIO_REGISTROS_MEDIDA_1 + 15;
 
@@ -764,6 +771,7 @@ namespace Microsoft.Samples.SerialTest
                 config_es_view_run = true;
                 config_es_view();
                 config_es_view_run = false;
+                indice_do_atributo = indice_do_chamador;
             }
         }
     }

@@ -701,11 +701,10 @@ using Microsoft.Win32;
                 indice_do_atributo = (int)dado_con*5;
                 // An entry with a zero tick is treated as empty and labelled with description 699.
                 if (time_tic_dnp == 0) dado_con = 699;      //texto_programacao_5a[699]= 'sem descrição.'
-                // If SelecaoProduto matches none of these four names, tmp_string keeps the value
-                // from the previous step, which is the date/time from the last conversion.
+                // The 5500 family takes the texts with 79, the 6000/6100 family those without.
                 if (SelecaoProduto == "5500-1" || SelecaoProduto == "5500-5")
                     tmp_string = texto_programacao_com_79[(int)dado_con];
-                if (SelecaoProduto == "6000-1" || SelecaoProduto == "6100-5")
+                if (SelecaoProduto == "6000-1" || SelecaoProduto == "6000-5" || SelecaoProduto == "6100-1" || SelecaoProduto == "6100-5")
                     tmp_string = texto_programacao_sem_79[(int)dado_con];
                 work_txt = work_txt + tmp_string + ";";
                 temp_high = log_prog_buffer[j * 18 + 9];

@@ -410,6 +410,10 @@ namespace SerialURP.Tests
                     Assert.StartsWith("1 ;15/06/2021 10:20:30.", linhas[1]);
                     Assert.EndsWith(";120;400;400;40;120;", linhas[1]);
                     Assert.StartsWith("2 ;00/00/2000 00:00:00.", linhas[2]);
+                    // A coluna do parâmetro traz o texto do registro (vazio para o 60), não um
+                    // número de outra coluna; a entrada de tick zero é a 699.
+                    Assert.Equal("", linhas[1].Split(';')[2]);
+                    Assert.Equal("sem descrição.", linhas[2].Split(';')[2]);
                 }
                 finally { j.Largar(); }
             }

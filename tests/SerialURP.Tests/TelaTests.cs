@@ -133,6 +133,19 @@ namespace SerialURP.Tests
                 j.Get<CheckBox>("checkBox1052").Checked = true;
                 Assert.Equal(64, es[Baixo(710)] & 64);
                 Assert.Equal(64, es[Baixo(720)] & 64);
+
+                // Marcar a caixa cujo par está marcado desmarca o par, e cada uma grava o seu
+                // registro, nos dois sentidos; nenhum outro byte muda.
+                CheckBox c1052 = j.Get<CheckBox>("checkBox1052"), c1063 = j.Get<CheckBox>("checkBox1063");
+                foreach (var (marcar, par, dele, doPar) in new[] { (c1063, c1052, 715, 710), (c1052, c1063, 710, 715) })
+                {
+                    byte[] esperado = (byte[])es.Clone();
+                    esperado[Baixo(dele)] |= 64;
+                    esperado[Baixo(doPar)] &= 0xBF;
+                    marcar.Checked = true;
+                    Assert.True(marcar.Checked && !par.Checked, marcar.Name);
+                    Assert.Equal(esperado, es);
+                }
             }
             finally { j.Largar(); }
         }
