@@ -455,11 +455,11 @@ namespace Microsoft.Samples.SerialTest
       {
         temp_float = rtc_FN_float * rtc_FN_float;
         // On the 5500-1 and 6000-1 each current ratio is divided by 5; the squared ratio is
-        // divided by 25 = 5 * 5. Example: rtc_FN_float 100 gives 4 for RTC_F and 400 for
-        // RTC_RTC_F.
+        // also divided by 5, matching the single factor of 5 applied when writing. Example:
+        // rtc_FN_float 100 gives 20 for RTC_F and 2000 for RTC_RTC_F.
         if (SelecaoProduto == "5500-1" || SelecaoProduto == "6000-1")
         {
-          temp_float = temp_float / 25;
+          temp_float = temp_float / 5;
         }
       }
       if (registro_atributo_5A[indice_do_atributo + 4] == RTC_F)
