@@ -831,7 +831,7 @@ namespace Microsoft.Samples.SerialTest
                 // rtp_float. It is unsigned, since every byte adds a positive weight. The sum is
                 // held in a float, so values above 2^24 lose their low bits.
                 case 9:
-                    temp_float *= (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 16777216) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1] * 65536f) +
+                    temp_float *= (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 16777216f) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1] * 65536f) +
                                   (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 2] * 256) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 3]);
                     // For example, bytes 0x00 0x01 0x00 0x00 (65536) give 256. With rtp_float at
                     // 10 that becomes 2560, which shows as "2.56 K" if the formatter keeps two
@@ -859,7 +859,7 @@ namespace Microsoft.Samples.SerialTest
                 // The value is scaled by the square of rtc_FN_float and gets no unit prefix. For
                 // example, a raw value of 256 with rtc_FN_float 10 gives 100.
                 case 15:
-                    temp_float = (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 16777216) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1] * 65536f) +
+                    temp_float = (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 16777216f) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1] * 65536f) +
                                     (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 2] * 256) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 3]);
                     temp_float = ((temp_float / 256) * rtc_FN_float * rtc_FN_float);
                     convert_data_to_string(temp_float);

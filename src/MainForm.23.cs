@@ -162,7 +162,7 @@ namespace Microsoft.Samples.SerialTest
                     // only 24 bits of mantissa, so large values lose their lowest bits before the
                     // divide.
                     temp_float = temp_float *
-                    ((float)(medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2]] * 16777216) +
+                    ((float)medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2]] * 16777216f +
                     ((float)medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2] + 1] * 65536f) +
                     ((float)medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2] + 2] * 256) +
                     (float)medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2] + 3]);
@@ -195,7 +195,7 @@ namespace Microsoft.Samples.SerialTest
                     // is divided by 256 and multiplied by rtc_FN_float squared. For example, raw
                     // 512 with rtc_FN_float 10 gives 2 × 100 = 200.
                     temp_float =
-                        (float)(medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2]] * 16777216) +
+                        (float)medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2]] * 16777216f +
                         ((float)medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2] + 1] * 65536f) +
                         ((float)medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2] + 2] * 256) +
                         (float)medidas_reg_2[(int)medidas_atributo_2[indice_do_atributo + 2] + 3];
