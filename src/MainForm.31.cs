@@ -53,7 +53,6 @@ namespace Microsoft.Samples.SerialTest
                     if (checkBox_TripOscH_S81x.CheckState == CheckState.Checked) config_geral2[registro_atributo_5A[indice_do_atributo + 2]] |= 8; else config_geral2[registro_atributo_5A[indice_do_atributo + 2]] &= 247;
                     if (checkBox_TripOscH_S25x.CheckState == CheckState.Checked) config_geral2[registro_atributo_5A[indice_do_atributo + 2]] |= 32; else config_geral2[registro_atributo_5A[indice_do_atributo + 2]] &= 223;
                     if (checkBox_TripOscH_S78x.CheckState == CheckState.Checked) config_geral2[registro_atributo_5A[indice_do_atributo + 2]] |= 64; else config_geral2[registro_atributo_5A[indice_do_atributo + 2]] &= 191;
-                    if (checkBox2002.CheckState == CheckState.Checked) config_geral2[registro_atributo_5A[indice_do_atributo + 2]] |= 128; else config_geral2[registro_atributo_5A[indice_do_atributo + 2]] &= 127;
                     temp_float = (float)config_geral2[registro_atributo_5A[indice_do_atributo + 2]];
                     convert_data_to_string(temp_float);
                     maskedTextBox_TripOscH.Text = tmp_string;
@@ -122,7 +121,6 @@ namespace Microsoft.Samples.SerialTest
                     if (checkBox_PartOscH_S59x.CheckState == CheckState.Checked) config_geral2[registro_atributo_5A[indice_do_atributo + 2]] |= 1; else config_geral2[registro_atributo_5A[indice_do_atributo + 2]] &= 254;
                     if (checkBox_PartOscH_S59N.CheckState == CheckState.Checked) config_geral2[registro_atributo_5A[indice_do_atributo + 2]] |= 2; else config_geral2[registro_atributo_5A[indice_do_atributo + 2]] &= 253;
                     if (checkBox_PartOscH_S27x.CheckState == CheckState.Checked) config_geral2[registro_atributo_5A[indice_do_atributo + 2]] |= 4; else config_geral2[registro_atributo_5A[indice_do_atributo + 2]] &= 251;
-                    if (checkBox2003.CheckState == CheckState.Checked) config_geral2[registro_atributo_5A[indice_do_atributo + 2]] |= 128; else config_geral2[registro_atributo_5A[indice_do_atributo + 2]] &= 127;
                     temp_float = (float)config_geral2[registro_atributo_5A[indice_do_atributo + 2]];
                     convert_data_to_string(temp_float);
                     maskedTextBox_PartOscH.Text = tmp_string;

@@ -172,6 +172,28 @@ namespace SerialURP.Tests
         }
 
         [Fact]
+        public void Disparo_e_partida_de_37_46_gravam_o_bit_da_oscilografia_no_6100()
+        {
+            var j = new Janela("6100-5");
+            j.Clicar("button4");
+            try
+            {
+                // Registros 632 (disparo) e 635 (partida): o bit 128 do byte alto.
+                byte[] geral2 = j.Get<byte[]>("config_geral2");
+                CheckBox disparo = j.Get<CheckBox>("checkBox_TripOscH_S37_46"), partida = j.Get<CheckBox>("checkBox_PartOscH_S37_46");
+                disparo.Checked = true;
+                partida.Checked = true;
+                Assert.Equal(128, geral2[67] & 128);
+                Assert.Equal(128, geral2[73] & 128);
+                disparo.Checked = false;
+                partida.Checked = false;
+                Assert.Equal(0, geral2[67] & 128);
+                Assert.Equal(0, geral2[73] & 128);
+            }
+            finally { j.Largar(); }
+        }
+
+        [Fact]
         public void Horario_pontos_DNP_e_matrizes_gravam_no_buffer()
         {
             var j = new Janela("6000-5");
