@@ -524,8 +524,8 @@ namespace Microsoft.Samples.SerialTest
             {
                 posicao = indice * 2;
                 // The entry counts as reached when its high word is greater, or when the high
-                // words match and its low word is at least the remaining low word.
-                if ((SEGUNDOS_POR_ANO[posicao + 1] == segundos_H && SEGUNDOS_POR_ANO[posicao] >= segundos_L) || SEGUNDOS_POR_ANO[posicao + 1] > segundos_H)
+                // words match and its low word is greater than the remaining low word.
+                if ((SEGUNDOS_POR_ANO[posicao + 1] == segundos_H && SEGUNDOS_POR_ANO[posicao] > segundos_L) || SEGUNDOS_POR_ANO[posicao + 1] > segundos_H)
                 {
                     // Stepping back one entry turns the first boundary reached into the boundary
                     // just before the remaining seconds, which is the one subtracted below.
@@ -555,7 +555,7 @@ namespace Microsoft.Samples.SerialTest
                 for (indice = 0; indice < 13; indice++)
                 {
                     posicao = indice * 2;
-                    if ((SEG_NO_ANO_BIS[posicao + 1] == segundos_H && SEG_NO_ANO_BIS[posicao] >= segundos_L) || SEG_NO_ANO_BIS[posicao + 1] > segundos_H)
+                    if ((SEG_NO_ANO_BIS[posicao + 1] == segundos_H && SEG_NO_ANO_BIS[posicao] > segundos_L) || SEG_NO_ANO_BIS[posicao + 1] > segundos_H)
                     {
                         indice--;
                         posicao = indice * 2;
@@ -581,7 +581,7 @@ namespace Microsoft.Samples.SerialTest
                 for (indice = 0; indice < 13; indice++)
                 {
                     posicao = indice * 2;
-                    if ((SEG_NO_ANO[posicao + 1] == segundos_H && SEG_NO_ANO[posicao] >= segundos_L) || SEG_NO_ANO[posicao + 1] > segundos_H)
+                    if ((SEG_NO_ANO[posicao + 1] == segundos_H && SEG_NO_ANO[posicao] > segundos_L) || SEG_NO_ANO[posicao + 1] > segundos_H)
                     {
                         indice--;
                         posicao = indice * 2;
@@ -605,7 +605,7 @@ namespace Microsoft.Samples.SerialTest
             for (indice = 0; indice < 32; indice++)
             {
                 posicao = indice * 2;
-                if ((SEG_NO_DIA[posicao + 1] == segundos_H && SEG_NO_DIA[posicao] >= segundos_L) || SEG_NO_DIA[posicao + 1] > segundos_H)
+                if ((SEG_NO_DIA[posicao + 1] == segundos_H && SEG_NO_DIA[posicao] > segundos_L) || SEG_NO_DIA[posicao + 1] > segundos_H)
                 {
                     indice--;
                     posicao = indice * 2;
@@ -627,7 +627,7 @@ namespace Microsoft.Samples.SerialTest
             for (indice = 0; indice < 25; indice++)
             {
                 posicao = indice * 2;
-                if ((SEG_NA_HORA[posicao + 1] == segundos_H && SEG_NA_HORA[posicao] >= segundos_L) || SEG_NA_HORA[posicao + 1] > segundos_H)
+                if ((SEG_NA_HORA[posicao + 1] == segundos_H && SEG_NA_HORA[posicao] > segundos_L) || SEG_NA_HORA[posicao + 1] > segundos_H)
                 {
                     indice--;
                     posicao = indice * 2;

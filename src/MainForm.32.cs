@@ -84,7 +84,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 pos = (Int16)(index << 1);
                 //verificando achar periodo bissexto
-                if (((SEGUNDOS_POR_ANO[pos + 1] == timeL2) && (SEGUNDOS_POR_ANO[pos] >= timeL)) || (SEGUNDOS_POR_ANO[pos + 1] > timeL2))
+                if (((SEGUNDOS_POR_ANO[pos + 1] == timeL2) && (SEGUNDOS_POR_ANO[pos] > timeL)) || (SEGUNDOS_POR_ANO[pos + 1] > timeL2))
                 {
                     // Steps back to the last threshold that was not passed. If the very first pair
                     // already matches, index wraps to 255 as a byte and the pair read at pos would
@@ -118,7 +118,7 @@ namespace Microsoft.Samples.SerialTest
                 for (; index < 13; index++)
                 {
                     pos = (Int16)(index << 1);
-                    if (((SEG_NO_ANO_BIS[pos + 1] == timeL2) && (SEG_NO_ANO_BIS[pos] >= timeL)) || (SEG_NO_ANO_BIS[pos + 1] > timeL2))
+                    if (((SEG_NO_ANO_BIS[pos + 1] == timeL2) && (SEG_NO_ANO_BIS[pos] > timeL)) || (SEG_NO_ANO_BIS[pos + 1] > timeL2))
                     {
                         index -= 1;
                         pos = (Int16)(index << 1);
@@ -144,7 +144,7 @@ namespace Microsoft.Samples.SerialTest
                 for (; index < 13; index++)
                 {
                     pos = (Int16)(index << 1);
-                    if (((SEG_NO_ANO[pos + 1] == timeL2) && (SEG_NO_ANO[pos] >= timeL)) || (SEG_NO_ANO[pos + 1] > timeL2))
+                    if (((SEG_NO_ANO[pos + 1] == timeL2) && (SEG_NO_ANO[pos] > timeL)) || (SEG_NO_ANO[pos + 1] > timeL2))
                     {
                         index -= 1;
                         pos = (Int16)(index << 1);
@@ -168,7 +168,7 @@ namespace Microsoft.Samples.SerialTest
             for (; index < 32; index++)
             {
                 pos = (Int16)(index << 1);
-                if (((SEG_NO_DIA[pos + 1] == timeL2) && (SEG_NO_DIA[pos] >= timeL)) || (SEG_NO_DIA[pos + 1] > timeL2))
+                if (((SEG_NO_DIA[pos + 1] == timeL2) && (SEG_NO_DIA[pos] > timeL)) || (SEG_NO_DIA[pos + 1] > timeL2))
                 {
                     index -= 1;
                     pos = (Int16)(index << 1);
@@ -192,7 +192,7 @@ namespace Microsoft.Samples.SerialTest
             for (; index < 25; index++)
             {
                 pos = (Int16)(index << 1);
-                if (((SEG_NA_HORA[pos + 1] == timeL2) && (SEG_NA_HORA[pos] >= timeL)) || (SEG_NA_HORA[pos + 1] > timeL2))
+                if (((SEG_NA_HORA[pos + 1] == timeL2) && (SEG_NA_HORA[pos] > timeL)) || (SEG_NA_HORA[pos + 1] > timeL2))
                 {
                     index -= 1;
                     pos = (Int16)(index << 1);

@@ -256,6 +256,12 @@ namespace SerialURP.Tests
                     j.Executar("button_acertar_relogio_digitado");
                     Assert.Equal(new[] { 21, 6, 15, 10, 20, 30 }, Relogio_escrito(rele));
                     Assert.StartsWith("15 de Junho de 2021   10:20:3", j.Get<Label>("label_data_hora").Text);
+
+                    // Meia-noite de 01/03/2024, bem no começo do mês, do dia e da hora das tabelas.
+                    valores = new[] { "24", "3", "1", "0", "0", "0" };
+                    for (int i = 0; i < 6; i++) j.Get<MaskedTextBox>(caixas[i]).Text = valores[i];
+                    j.Executar("button_acertar_relogio_digitado");
+                    Assert.StartsWith("1 de Março de 2024   00:00:0", j.Get<Label>("label_data_hora").Text);
                 }
                 finally { j.Largar(); }
             }
@@ -392,7 +398,8 @@ namespace SerialURP.Tests
         public void Historico_de_alteracoes_lido_para_o_LOG(string modelo, int tipo, string versao)
         {
             // RTC FN (60) de 120 para 400, com FN 400, GS 40 e RTP 120.
-            string[] entrada = Entrada_do_historico(0, new DateTime(2021, 6, 15, 10, 20, 30), 60, 120, 400, 400, 40, 120);
+            string[] entrada = Entrada_do_historico(0, new DateTime(2021, 6, 15, 10, 20, 30), 60, 120, 400, 400, 40, 120)
+                .Concat(Entrada_do_historico(2, new DateTime(2024, 3, 1), 60, 120, 400, 400, 40, 120)).ToArray();
             using (var rele = new Rele(tipo, versao, entrada))
             {
                 var j = Janela.ComRele(rele, modelo);
@@ -410,6 +417,8 @@ namespace SerialURP.Tests
                     Assert.StartsWith("1 ;15/06/2021 10:20:30.", linhas[1]);
                     Assert.EndsWith(";120;400;400;40;120;", linhas[1]);
                     Assert.StartsWith("2 ;00/00/2000 00:00:00.", linhas[2]);
+                    // Meia-noite do primeiro dia do mês: o mês, o dia e a hora que começam nela.
+                    Assert.StartsWith("3 ;01/03/2024 00:00:00.", linhas[3]);
                     // A coluna do parâmetro traz o texto do registro (vazio para o 60), não um
                     // número de outra coluna; a entrada de tick zero é a 699.
                     Assert.Equal("", linhas[1].Split(';')[2]);
