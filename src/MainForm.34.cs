@@ -2100,11 +2100,13 @@ namespace Microsoft.Samples.SerialTest
             {
                 //do nothing
             }
-
-            // This restores the ratio saved before doubling, under the same version test, so the
-            // doubling does not build up over repeated calls.
-            if (((versao_float > 9.42f) && (versao_float < 9.99f)) || (versao_float > 9.99f))
-                rtp_float = temp_float;
+            finally
+            {
+                // This restores the ratio saved before doubling, under the same version test, so the
+                // doubling does not build up over repeated calls.
+                if (((versao_float > 9.42f) && (versao_float < 9.99f)) || (versao_float > 9.99f))
+                    rtp_float = temp_float;
+            }
         }
 
     }
