@@ -678,7 +678,7 @@ namespace Microsoft.Samples.SerialTest
                     // The schedule node is removed and added back so only one copy exists however
                     // many times this runs.
                     treeView1.Nodes.RemoveByKey("Node_Horario");
-                    treeView1.Nodes.Add("Node_Horario");
+                    treeView1.Nodes.Add("Node_Horario", "Node_Horario");
 
                     // Removing before adding keeps the schedule tab from being inserted twice when
                     // the check repeats.
