@@ -52,7 +52,7 @@ namespace Microsoft.Samples.SerialTest
 			if (op.ShowDialog() == DialogResult.OK)
 			{
 				FileStream fs;
-				fs = new FileStream(op.FileName, FileMode.Open, FileAccess.ReadWrite);
+				fs = new FileStream(op.FileName, FileMode.Open, FileAccess.Read);
 				BinaryReader reader = new BinaryReader(fs);
 
 				indice_do_atributo = 3;
@@ -289,7 +289,7 @@ namespace Microsoft.Samples.SerialTest
 
 			// This reads the file named by ArquivoTeste with an ".rcf" extension added, without
 			// showing a dialog or running the product compatibility check.
-			fs = new FileStream(ArquivoTeste + ".rcf", FileMode.Open, FileAccess.ReadWrite);
+			fs = new FileStream(ArquivoTeste + ".rcf", FileMode.Open, FileAccess.Read);
 			BinaryReader reader = new BinaryReader(fs);
 
 			indice_do_atributo = 3;

@@ -101,7 +101,7 @@ public partial class MainForm : System.Windows.Forms.Form
 
             if (ler_arquivo_pc.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                FileStream fs_ler_arquivo_pc = new FileStream(ler_arquivo_pc.FileName, FileMode.Open, FileAccess.ReadWrite);
+                FileStream fs_ler_arquivo_pc = new FileStream(ler_arquivo_pc.FileName, FileMode.Open, FileAccess.Read);
                 BinaryReader er_ler_arquivo_pc = new BinaryReader(fs_ler_arquivo_pc);
 
                 // The first four bytes are the type and version, stored in tipo_versao[3..6].
