@@ -254,9 +254,9 @@ namespace Microsoft.Samples.SerialTest
             if (this.checkBox_REG_HAB_78.Checked) work_txt += ";ON"; else work_txt += ";OFF";
             work_txt += "\r\n";
 
-            // This block is written only for the three model strings listed here. Any other value
+            // This block is written only for the four model strings listed here. Any other value
             // of SelecaoProduto, including one not named anywhere, skips it.
-            if (this.SelecaoProduto == "6000-1" || this.SelecaoProduto == "6100-5" || this.SelecaoProduto == "6000-5")
+            if (this.SelecaoProduto == "6000-1" || this.SelecaoProduto == "6100-1" || this.SelecaoProduto == "6100-5" || this.SelecaoProduto == "6000-5")
             {
                 work_txt += ";;;Hab-INV";
                 if (this.checkBox_REG_HAB_INV_SEQ.Checked) work_txt += ";ON"; else work_txt += ";OFF";
@@ -281,8 +281,8 @@ namespace Microsoft.Samples.SerialTest
 
 
             // This uses the same model condition as the Hab-INV block above. The phase-shift and
-            // adjustment rows are written only for those three strings.
-            if (this.SelecaoProduto == "6000-1" || this.SelecaoProduto == "6100-5" || this.SelecaoProduto == "6000-5")
+            // adjustment rows are written only for those four strings.
+            if (this.SelecaoProduto == "6000-1" || this.SelecaoProduto == "6100-1" || this.SelecaoProduto == "6100-5" || this.SelecaoProduto == "6000-5")
             {
                 work_txt += ";;;DefasVF -60";
                 // Each row is one radio button of a group, so at most one of the five angle rows
@@ -1643,15 +1643,13 @@ namespace Microsoft.Samples.SerialTest
             work_txt += this.maskedTextBox_reg471.Text;
             work_txt += "\r\n";
 
-            // This value comes from maskedTextBox_reg88, the same box written above as S INV. The
-            // two rows always match.
+            // This value comes from comboBox_BPS_1, the selected Serial 1 baud rate.
             work_txt += ";;;B.P.S. 1;";     
-            work_txt += maskedTextBox_reg88.Text;
+            work_txt += this.comboBox_BPS_1.SelectedItem;
             work_txt += "\r\n";
 
-            // This row reads comboBox_BPS_1 under the StopBit1 label.
             work_txt += ";;;StopBit1;";
-            work_txt += this.comboBox_BPS_1.SelectedItem;
+            work_txt += this.comboBox_StopBit_1.SelectedItem;
             work_txt += "\r\n";
 
             work_txt += ";;;Parid. 1;";
