@@ -169,7 +169,7 @@ private void checkBox_REG_HAB_50_CheckedChanged(object sender, EventArgs e)
             if (checkBox_HabOsc.Checked)checkBox_TripOscL_S50x.Enabled=true;
         }
     }
-    if(SelecaoProduto=="6100-5")
+    if(SelecaoProduto=="6100-1" || SelecaoProduto=="6100-5")
     {
         if (checkBox_REG_HAB_67t1_50_1.CheckState == CheckState.Unchecked)
         {
@@ -218,10 +218,10 @@ private void checkBox_REG_HAB_50_CheckedChanged(object sender, EventArgs e)
             checkBox207.Enabled = true;
             checkBox240.Enabled = true;
             maskedTextBox_reg98.Enabled = true;
-            // After 67t1/50_1 is enabled on the 6100-5 variant, reg202 and reg203 are left
-            // disabled.
-            maskedTextBox_reg203.Enabled=false;
-            maskedTextBox_reg202.Enabled=false;
+            // After 67t1/50_1 is enabled on the 6100 variants, reg202 and reg203 are enabled
+            // as well.
+            maskedTextBox_reg203.Enabled=true;
+            maskedTextBox_reg202.Enabled=true;
         }
     }
 }
