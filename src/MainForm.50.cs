@@ -309,10 +309,10 @@ namespace Microsoft.Samples.SerialTest
                 // Armazena o nome do arquivo de texto
                 //
                 fileName = open_file.FileName;
-                // The file is opened ReadWrite, so it fails if the file is read-only or locked by
-                // another program, even though it is only read. The stream is closed by hand on
-                // both branches, and an exception while reading would leave it open.
-                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.ReadWrite);
+                // The file is opened for reading only and shares access with other programs. The
+                // stream is closed by hand on both branches, and an exception while reading would
+                // leave it open.
+                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 BinaryReader br = new BinaryReader(fs);
 
                 // These two byte pairs go into tipo_versao at 3..4 and 5..6.
