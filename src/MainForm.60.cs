@@ -999,8 +999,8 @@ namespace Microsoft.Samples.SerialTest
 
 			x_ID_G = ((float)(Math.Cos(angID_F1)) * modID_F1);
 			y_ID_G = ((float)(Math.Sin(angID_F1)) * modID_F1);
-			cx_ID_G = (float)((x_ID_G / cor_max_v * 90) + 85);
-			cy_ID_G = (float)((95 - (y_ID_G / cor_max_v * 90)));
+			cx_ID_G = (float)((x_ID_G / cor_max * 90) + 85);
+			cy_ID_G = (float)((95 - (y_ID_G / cor_max * 90)));
 			//G_ID fim
 
 			float cx_IN, cy_IN;
@@ -1008,8 +1008,8 @@ namespace Microsoft.Samples.SerialTest
 
 			x_IN = ((float)(Math.Cos(angIN_F1)) * modIN_F1);
 			y_IN = ((float)(Math.Sin(angIN_F1)) * modIN_F1);
-			cx_IN = ((float)(x_IN / cor_max_v * 90) + 85);
-			cy_IN = (float)((95 - (y_IN / cor_max_v * 90)));
+			cx_IN = ((float)(x_IN / cor_max * 90) + 85);
+			cy_IN = (float)((95 - (y_IN / cor_max * 90)));
 
 			float cx_I2 = 0;
 			float cy_I2 = 0;
