@@ -282,7 +282,7 @@ namespace Microsoft.Samples.SerialTest
             p = 1.0;
             chart1.Series[0].Points.Clear();
             chart1.Series[0].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
-            for (tens = 1.05; I <= Pmax; tens = tens + 0.1)
+            for (tens = 1.05; InomT > 0 && I <= Pmax; tens = tens + 0.1)
             {
                 var txn = Convert.ToDouble(maskedTextBox_reg156.Text);  // Fator de transação            reg 0x8B23 - 156
                 p = (S * txn) / (Math.Pow(tens, Vn) - tap);
@@ -323,7 +323,7 @@ namespace Microsoft.Samples.SerialTest
             p = 1.0;
             chart1.Series[1].Points.Clear();
             chart1.Series[1].ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
-            for (tens = 1.05; I <= Pmax; tens = tens + 0.1)
+            for (tens = 1.05; InomT > 0 && I <= Pmax; tens = tens + 0.1)
             {
                 var txn = Convert.ToDouble(maskedTextBox_reg156.Text);  // Fator de transação            reg 0x8B23 - 156
                 p = (S * txn) / (Math.Pow(tens, Vn) - tap);

@@ -304,6 +304,19 @@ namespace SerialURP.Tests
                 Assert.Equal(1.05 * 1.02, grafico.Series[0].Points[0].XValue, 6);
                 Assert.Equal(1 / (System.Math.Pow(1.05, 2) - 0.5), grafico.Series[0].Points[0].YValues[0], 6);
                 Assert.True(grafico.Series[1].Points.Count > 4);
+
+                // Corrente nominal 0: a curva não tem onde chegar a Pmax, só os limites são desenhados.
+                j.Get<MaskedTextBox>("maskedTextBox_IF51").Text = "0";
+                j.Get<MaskedTextBox>("maskedTextBox_reg158").Text = "0";
+                j.Get<TabControl>("tabControl1").SelectedTab = j.Get<TabPage>("tabPage_config");
+                // Se a curva não terminar, a vigia interrompe o teste em vez de deixá-lo parado.
+                var teste = System.Threading.Thread.CurrentThread;
+                var vigia = new System.Threading.Timer(_ => teste.Abort(), null, 20000, System.Threading.Timeout.Infinite);
+                try { j.Get<TabControl>("tabControl1").SelectedTab = j.Get<TabPage>("tabPage_Graficos"); }
+                catch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }
+                finally { vigia.Dispose(); }
+                Assert.Equal(4, grafico.Series[0].Points.Count);
+                Assert.Equal(4, grafico.Series[1].Points.Count);
             }
             finally { j.Largar(); }
         }
