@@ -547,13 +547,15 @@ namespace Microsoft.Samples.SerialTest
                 temp_double = Convert.ToDouble(maskedTextBox_index_67.Text);
                 ajusta_divisor_modelo();
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1]))
+                {
                     maskedTextBox_index_67_erro();
+                    return;
+                }
                 else
                     normaliza_geral1_reg();
 
-                // Unlike the range-checked fields above, this packing step runs even when the
-                // value failed the range check, so the second buffer receives the out-of-range
-                // number as typed; only a FormatException skips it.
+                // Like the range-checked fields above, this packing step runs only when the
+                // value passed the range check; a FormatException also skips it.
                 indice_do_atributo = 3220; /* REG693 */
                 ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 // The value is scaled by one million and stored as four bytes, most significant
@@ -587,7 +589,10 @@ namespace Microsoft.Samples.SerialTest
                 temp_double = Convert.ToDouble(maskedTextBox_index_68.Text);
                 ajusta_divisor_modelo();
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1]))
+                {
                     maskedTextBox_index_68_erro();
+                    return;
+                }
                 else normaliza_geral1_reg();
 
                 // The same four-byte, times-one-million packing as for index 67, written to the
@@ -616,7 +621,10 @@ namespace Microsoft.Samples.SerialTest
                 temp_double = Convert.ToDouble(maskedTextBox_index_69.Text);
                 ajusta_divisor_modelo();
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1]))
+                {
                     maskedTextBox_index_69_erro();
+                    return;
+                }
                 else normaliza_geral1_reg();
 
                 // The same four-byte, times-one-million packing as for index 67, written to the

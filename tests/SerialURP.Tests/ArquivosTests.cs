@@ -59,6 +59,16 @@ namespace SerialURP.Tests
             f27.Checked = true;
             j.Get<MaskedTextBox>("maskedTextBox_OA").Text = "SE-01";
 
+            // Religador, índice 67 acima do máximo (1000 depois de dividido pela RTC FN ao
+            // quadrado): só a caixa mostra o erro, nada do valor vai ao buffer geral 2 do arquivo.
+            float rtc = j.Get<float>("rtc_FN_float");
+            byte[] geral2 = j.Get<byte[]>("config_geral2").ToArray();
+            MaskedTextBox indice67 = j.Get<MaskedTextBox>("maskedTextBox_index_67");
+            indice67.Text = (rtc * rtc * 1000).ToString();
+            j.Chamar("maskedTextBox_index_67_TypeValidationCompleted", indice67, new TypeValidationEventArgs(typeof(int), true, null, ""));
+            Assert.Equal("ERRO", indice67.Text);
+            Assert.Equal(geral2, j.Get<byte[]>("config_geral2"));
+
             Digitar("config1.rcf");
             j.Clicar("button_gravar_arquivo_config");
             Assert.True(File.Exists(Gravado(j, "config1.rcf")));
