@@ -185,7 +185,7 @@ namespace Microsoft.Samples.SerialTest
                 // The checkBox12 group, reg95 and the S67N_2 recording options are shared with the
                 // 67N-2 handler. Each handler disables them only when the other function is off as
                 // well.
-                if (checkBox_REG_HAB_67Nt1_50_1.CheckState == CheckState.Unchecked)
+                if (checkBox_REG_HAB_67N_2.CheckState == CheckState.Unchecked)
                 {
                     checkBox12.Enabled = false;
                     checkBox63.Enabled = false;
