@@ -202,7 +202,7 @@ namespace Microsoft.Samples.SerialTest
         /// </returns>
         public XRMPacket Send(byte type, byte dataLength, byte[] data)
         {
-            if (!(data != null || dataLength == 0) || dataLength > data.Length)
+            if (!(data != null || dataLength == 0) || (data != null && dataLength > data.Length))
                 throw new System.ArgumentException("bad data sent to Send");
 
             // Copiar todo o data field para packetXMitBuffer.
@@ -225,10 +225,10 @@ namespace Microsoft.Samples.SerialTest
                     com.Write(packetXMitBuffer, 0, dataLength + 2);
 					send_ok = true;
 				}
-				catch (System.IO.IOException) { send_ok = false; Thread.CurrentThread.Abort(); }
-                catch (System.InvalidOperationException) { send_ok = false; Thread.CurrentThread.Abort(); }
-                catch (System.UnauthorizedAccessException) {send_ok = false; Thread.CurrentThread.Abort(); return null; }
-                catch (System.IndexOutOfRangeException) {send_ok = false; Thread.CurrentThread.Abort(); }
+				catch (System.IO.IOException) { send_ok = false; }
+                catch (System.InvalidOperationException) { send_ok = false; }
+                catch (System.UnauthorizedAccessException) {send_ok = false; return null; }
+                catch (System.IndexOutOfRangeException) {send_ok = false; }
             }
             return null;
         }
