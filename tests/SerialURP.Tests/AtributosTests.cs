@@ -5,7 +5,7 @@ using Xunit;
 namespace SerialURP.Tests
 {
     /// <summary>
-    /// As tabelas de atributos (issue 5): onde cada registro fica no buffer do seu bloco, com que
+    /// As tabelas de atributos: onde cada registro fica no buffer do seu bloco, com que
     /// formato, escala e limites, como as telas e os campos os leem.
     /// </summary>
     public class AtributosTests

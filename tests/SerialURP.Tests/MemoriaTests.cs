@@ -10,7 +10,7 @@ using Xunit;
 namespace SerialURP.Tests
 {
     /// <summary>
-    /// Os trabalhos da memória (issue 9) desde o início do programa, contra o stand-in que guarda os
+    /// Os trabalhos da memória desde o início do programa, contra o stand-in que guarda os
     /// registros nas suas janelas paginadas: oscilografia, eventos, perfil de carga, médias RMS e as
     /// ferramentas do gráfico. As leituras longas (383 a 2048 pedidos) são canceladas pelo próprio
     /// botão depois dos primeiros blocos, como o usuário faz; o que chegou vai para a tela.

@@ -10,7 +10,7 @@ using Xunit;
 namespace SerialURP.Tests
 {
     /// <summary>
-    /// As páginas de trabalho com o relé (issue 8) desde o início do programa, contra o stand-in:
+    /// As páginas de trabalho com o relé desde o início do programa, contra o stand-in:
     /// medições e sinalizações, religador, atuação remota, relógio, TAG e número de série,
     /// calibração e padrão de fábrica, histórico de alterações. O usuário aceita o termo, escolhe
     /// a porta e a velocidade e clica nos botões e caixas de cada página.

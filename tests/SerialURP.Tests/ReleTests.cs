@@ -6,7 +6,7 @@ using Xunit;
 namespace SerialURP.Tests
 {
     /// <summary>
-    /// Os trabalhos com o relé (issue 7) desde o início do programa, contra o stand-in: identificar,
+    /// Os trabalhos com o relé desde o início do programa, contra o stand-in: identificar,
     /// ler a programação, gravá-la de volta e a senha. O usuário aceita o termo, escolhe a porta do
     /// relé e a velocidade na aba de comunicação e clica nos botões.
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace SerialURP.Tests
 {
     /// <summary>
-    /// Os trabalhos feitos na janela sem o relé (issue 11): editar ajustes, escolher e copiar sets,
+    /// Os trabalhos feitos na janela sem o relé: editar ajustes, escolher e copiar sets,
     /// horário, pontos DNP, matrizes, tema, árvore de navegação, gráfico das curvas e saída.
     /// </summary>
     public class TelaTests
