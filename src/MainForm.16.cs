@@ -781,7 +781,7 @@ namespace Microsoft.Samples.SerialTest
 
 		//_____________________________________________________________________________
 
-		private void checkBox_set1_DF_inv_CheckedChanged(object sender, System.EventArgs e)
+		private void checkBox_set1_DF1_inv_CheckedChanged(object sender, System.EventArgs e)
 		//--------------------------------------------------------
 		{
 			// The offset comes from row 277 of the shown group. The byte is written into
@@ -801,7 +801,7 @@ namespace Microsoft.Samples.SerialTest
 
 		//_____________________________________________________________________________
 
-		private void checkBox187_CheckedChanged(object sender, System.EventArgs e)
+		private void checkBox_set1_DN1_inv_CheckedChanged(object sender, System.EventArgs e)
 		//--------------------------------------------------------
 		{
 			// The offset comes from row 278 of the shown group. The byte is written into

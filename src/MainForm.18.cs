@@ -429,7 +429,7 @@ namespace Microsoft.Samples.SerialTest
         /// <summary>
         /// Entry 3250 goes through the same check-and-normalize path as the other numeric fields.
         /// </summary>
-        private void maskedTextBox_num_open_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
+        private void maskedTextBox_set_open_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
             indice_do_atributo = 3250;
             try
@@ -437,14 +437,14 @@ namespace Microsoft.Samples.SerialTest
                 temp_double = Convert.ToDouble(maskedTextBox_set_open.Text);
                 ajusta_divisor_modelo();
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1])
-                    maskedTextBox_num_open_erro();
+                    maskedTextBox_set_open_erro();
                 else
                     normaliza_geral2_reg();
 
             }
             catch (FormatException)
             {
-                maskedTextBox_num_open_erro();
+                maskedTextBox_set_open_erro();
             }
         }
         /// <summary>

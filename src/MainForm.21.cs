@@ -243,10 +243,7 @@ namespace Microsoft.Samples.SerialTest
             maskedTextBox_BLV_dF.BackColor = System.Drawing.Color.Yellow;
             maskedTextBox_BLV_dF.Text = "ERRO";
         }
-        /// <summary>
-        /// The name says num_open, but the field marked is maskedTextBox_set_open.
-        /// </summary>
-        private void maskedTextBox_num_open_erro()
+        private void maskedTextBox_set_open_erro()
         {
             maskedTextBox_set_open.BackColor = System.Drawing.Color.Yellow;
             maskedTextBox_set_open.Text = "ERRO";

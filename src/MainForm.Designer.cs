@@ -12535,7 +12535,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_set1_DF1_inv.Size = new System.Drawing.Size(147, 17);
             this.checkBox_set1_DF1_inv.TabIndex = 0;
             this.checkBox_set1_DF1_inv.Text = "checkBox_set1_DF1_inv";
-            this.checkBox_set1_DF1_inv.CheckedChanged += new System.EventHandler(this.checkBox_set1_DF_inv_CheckedChanged);
+            this.checkBox_set1_DF1_inv.CheckedChanged += new System.EventHandler(this.checkBox_set1_DF1_inv_CheckedChanged);
             // 
             // checkBox_set1_DN1_inv
             // 
@@ -12545,7 +12545,7 @@ namespace Microsoft.Samples.SerialTest
             this.checkBox_set1_DN1_inv.Size = new System.Drawing.Size(147, 17);
             this.checkBox_set1_DN1_inv.TabIndex = 1;
             this.checkBox_set1_DN1_inv.Text = "checkBox_set1_DN1_inv";
-            this.checkBox_set1_DN1_inv.CheckedChanged += new System.EventHandler(this.checkBox187_CheckedChanged);
+            this.checkBox_set1_DN1_inv.CheckedChanged += new System.EventHandler(this.checkBox_set1_DN1_inv_CheckedChanged);
             // 
             // label734
             // 
@@ -19851,7 +19851,7 @@ namespace Microsoft.Samples.SerialTest
             this.maskedTextBox_set_open.TabIndex = 241;
             this.maskedTextBox_set_open.ValidatingType = typeof(int);
             this.maskedTextBox_set_open.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBox_set_open_KeyPress);
-            this.maskedTextBox_set_open.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_num_open_TypeValidationCompleted);
+            this.maskedTextBox_set_open.TypeValidationCompleted += new System.Windows.Forms.TypeValidationEventHandler(this.maskedTextBox_set_open_TypeValidationCompleted);
             // 
             // maskedTextBox_tempo_reset
             // 
