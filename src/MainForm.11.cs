@@ -29,10 +29,10 @@ namespace Microsoft.Samples.SerialTest
                     // Two-byte value stored high byte first. The low-order part goes at offset + 1
                     // and the high byte at the offset itself. Fractions are dropped by the cast to
                     // byte.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     // The high byte is the value divided by 256 and truncated toward zero. For
                     // example, 300 / 256 = 1.17, so 1 is stored here.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(((temp_double) / 256));
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(((temp_double) / 256));
                     // The flag is raised only while config_es_view rebuilds the screen from
                     // config_es and is lowered right after. Code that checks it can tell
                     // refresh-driven control changes from operator input. Keep the three lines
@@ -57,7 +57,7 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 750;
             if (checkBox186.CheckState == CheckState.Checked)
             {
-                config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(1);
+                config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(1);
                 // While this option is checked, the value in maskedTextBox15 is fixed at 1 and the
                 // box is disabled, so the operator cannot change it. Unchecking enables the box
                 // again but leaves the 1 in place.
@@ -87,7 +87,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 // Unchecked writes 0 to the same byte, and the alarm percentages may go up to 132
                 // again. Values already cut back to 100 are not restored.
-                config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(0);
+                config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(0);
                 maskedTextBox15.Enabled = true;
                 toolTip1.SetToolTip(maskedTextBox26, "Percentual de imagem térmica de atuação da saída de alarme de 49.1 (S Alm 49.1), faixa: 60% a 132%");
                 toolTip1.SetToolTip(maskedTextBox57, "Percentual de imagem térmica de atuação da saída de alarme de 49.2 (S Alm 49.2), faixa: 60% a 132%\nDisponível na Versão x.39 e superiores");
@@ -196,12 +196,12 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 745;
             if (checkBox_REG_HAB_49IF.Checked)
             {
-                config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(1);
+                config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(1);
                 enable_49 = true;
             }
             else
             {
-                config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(0);
+                config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(0);
                 enable_49 = false;
             }
             // Called after both the byte and enable_49 are updated, so the shared handler sees the
@@ -222,8 +222,8 @@ namespace Microsoft.Samples.SerialTest
                 {
                     // Example: 513 stores high byte 2 (513 / 256 = 2.004, truncated) at the
                     // offset. The low-order part goes one byte later.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(((temp_double) / 256));
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(((temp_double) / 256));
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -246,7 +246,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox72_erro();
                 else
                 {
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -268,7 +268,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox71_erro();
                 else
                 {
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -292,7 +292,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_reg120_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -315,7 +315,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHINV_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -337,7 +337,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EL_52_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -360,7 +360,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EH_52_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -382,7 +382,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_79_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -404,7 +404,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_79_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -426,7 +426,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_E_BLQ_46_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -448,7 +448,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_N_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -470,7 +470,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_N_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -492,7 +492,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_GS_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -514,7 +514,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_GS_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -536,7 +536,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ67N_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -558,7 +558,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ67N_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -580,7 +580,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ59N_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -602,7 +602,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ59N_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -624,7 +624,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_50_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -646,7 +646,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_50_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -668,7 +668,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_51_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -690,7 +690,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_51_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -712,7 +712,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_32_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -734,7 +734,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_32_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -756,7 +756,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_67_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -778,7 +778,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_67_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -800,7 +800,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_27_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -822,7 +822,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_27_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -844,7 +844,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_59_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -866,7 +866,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_59_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -888,7 +888,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_81_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -910,7 +910,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_EHBLQ_81_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -932,7 +932,7 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) || (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox_ELBLQ_47_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;

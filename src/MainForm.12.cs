@@ -81,7 +81,7 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         private void maskedTextBox_EHBLQ_47_TypeValidationCompleted(object sender, System.Windows.Forms.TypeValidationEventArgs e)
         {
-            // registro_atributo_5A holds records of five doubles per attribute. Slot +0 is the
+            // registro_atributo_5A holds records of five values per attribute. Slot +0 is the
             // minimum, +1 the maximum and +2 the byte offset into the target table. For example,
             // index 880 reads slots 880, 881 and 882.
             indice_do_atributo = 880;
@@ -99,7 +99,7 @@ namespace Microsoft.Samples.SerialTest
                     // Only a single byte is written, so a value that passes the limits but lies
                     // outside 0..255 is wrapped or undefined. The fractional part is truncated, so
                     // 12.7 is stored as 12.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)temp_double;
                     // config_es_view_run is held true only while config_es_view runs. It is reset
                     // right after, so it marks that refresh pass and nothing else.
                     config_es_view_run = true;
@@ -128,7 +128,7 @@ namespace Microsoft.Samples.SerialTest
                 {
                     // The value goes to offset + 1. It is the low byte of a two-byte register at
                     // the record's offset.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -153,7 +153,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -177,7 +177,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -201,7 +201,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -224,7 +224,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -247,7 +247,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -270,7 +270,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -293,7 +293,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -315,8 +315,8 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 915;
             // Only the offset slot (+2) of record 915 is read. Slots +0 and +1 are not consulted,
             // so a selection is never range-checked.
-            config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
-            config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_SETB_XB.SelectedIndex + 1);
+            config_es[registro_atributo_5A[indice_do_atributo + 2]] = 0;
+            config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_SETB_XB.SelectedIndex + 1);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 // The flag byte is stored at the record's offset itself, not offset + 1, and it is
                 // always 0 or 1.
-                config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 1;
+                config_es[registro_atributo_5A[indice_do_atributo + 2]] = 1;
 
                 checkBox1035.Checked = true;
                 checkBox1055.Checked = true;
@@ -341,7 +341,7 @@ namespace Microsoft.Samples.SerialTest
             }
             else
             {
-                config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                config_es[registro_atributo_5A[indice_do_atributo + 2]] = 0;
 
                 checkBox1035.Checked = false;
                 checkBox1055.Checked = false;
@@ -358,8 +358,8 @@ namespace Microsoft.Samples.SerialTest
         private void comboBox_SETA_XB_SelectedIndexChanged(object sender, EventArgs e)
         {
             indice_do_atributo = 925;
-            config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
-            config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_SETA_XB.SelectedIndex + 1);
+            config_es[registro_atributo_5A[indice_do_atributo + 2]] = 0;
+            config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_SETA_XB.SelectedIndex + 1);
         }
 
         private void maskedTextBox_ELTIME_TypeValidationCompleted(object sender, System.Windows.Forms.TypeValidationEventArgs e)
@@ -375,7 +375,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -398,7 +398,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -421,7 +421,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -444,7 +444,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -467,7 +467,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -490,7 +490,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -513,7 +513,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -536,7 +536,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -559,7 +559,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -582,7 +582,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -605,7 +605,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -628,7 +628,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -651,7 +651,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -677,7 +677,7 @@ namespace Microsoft.Samples.SerialTest
                 {
                     // The 0 or 1 flag is written into config_es at record 990's offset. Record
                     // 990's limits are not consulted.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = 0;
                     checkBox952.Enabled = false;
                     maskedTextBox47.Enabled = false;
                     maskedTextBox48.Enabled = false;
@@ -699,7 +699,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = 1;
                     checkBox952.Enabled = true;
                     maskedTextBox47.Enabled = true;
                     maskedTextBox48.Enabled = true;
@@ -760,7 +760,7 @@ namespace Microsoft.Samples.SerialTest
                 // controls and the config byte follow only 32Q's own state.
                 if (checkBox_REG_HAB_32Q.CheckState == CheckState.Unchecked)
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = 0;
                     checkBox952.Enabled = false;
                     maskedTextBox47.Enabled = false;
                     maskedTextBox48.Enabled = false;
@@ -771,7 +771,7 @@ namespace Microsoft.Samples.SerialTest
                 }
                 else
                 {               
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = 1;
                     checkBox952.Enabled = true;
                     maskedTextBox47.Enabled = true;
                     maskedTextBox48.Enabled = true;
@@ -797,7 +797,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                 {
 
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -825,8 +825,8 @@ namespace Microsoft.Samples.SerialTest
 
                     // The high byte is cleared before the low byte is written, so the stored
                     // two-byte value equals the entered value of 0..255.
-                    config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
-                    config_set2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                    config_set2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;
@@ -852,8 +852,8 @@ namespace Microsoft.Samples.SerialTest
                 else
                 {
 
-                    config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
-                    config_set2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                    config_set2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
                     config_es_view_run = true;
                     config_es_view();
                     config_es_view_run = false;

@@ -36,9 +36,8 @@ namespace Microsoft.Samples.SerialTest {
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg156;
 
         /// <summary>
-        /// Flat table of five doubles per attribute: minimum, maximum, buffer offset and two
-        /// further slots that this code never reads. Offsets are stored as doubles and cast to int
-        /// where they are used, which drops any fractional part.
+        /// Flat table of five values per attribute: minimum, maximum, buffer offset and two
+        /// further slots that this code never reads.
         /// </summary>
         /// <summary>
         /// One byte buffer per settings group. The byte offsets in registro_atributo_5A point into
@@ -69,10 +68,10 @@ namespace Microsoft.Samples.SerialTest {
                     // Register 201 is a single byte that holds the curve type code. NI is 0, MI 1,
                     // EI 2, IT 3, I2T 4, FLAT 5 and USER 6. Each branch writes only this one byte
                     // for register 201.
-                    case 0: config_set1[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 0; break;
-                    case 1: config_set2[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 0; break;
-                    case 2: config_set3[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 0; break;
-                    case 3: config_set4[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 0; break;
+                    case 0: config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 0; break;
+                    case 1: config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 0; break;
+                    case 2: config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 0; break;
+                    case 3: config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 0; break;
                 }
 
                 // Every block below first recomputes the slot base for its own register before
@@ -82,7 +81,7 @@ namespace Microsoft.Samples.SerialTest {
                 // Registers 202 to 205 are two bytes each, at ptr_buffer and ptr_buffer + 1. Both
                 // bytes are always written together, so the offset stored in the table must leave
                 // room for the second byte inside the buffer.
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     // This writes the NI defaults for registers 202 to 205, in that order. Each
@@ -95,7 +94,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((203 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -107,7 +106,7 @@ namespace Microsoft.Samples.SerialTest {
 
 
                 indice_do_atributo = ((204 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -118,7 +117,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((205 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -136,14 +135,14 @@ namespace Microsoft.Samples.SerialTest {
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
-                    case 0: config_set1[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 1; break;
-                    case 1: config_set2[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 1; break;
-                    case 2: config_set3[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 1; break;
-                    case 3: config_set4[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 1; break;
+                    case 0: config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 1; break;
+                    case 1: config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 1; break;
+                    case 2: config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 1; break;
+                    case 3: config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 1; break;
                 }
 
                 indice_do_atributo = ((202 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -154,7 +153,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((203 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -166,7 +165,7 @@ namespace Microsoft.Samples.SerialTest {
 
 
                 indice_do_atributo = ((204 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -177,7 +176,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((205 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -194,14 +193,14 @@ namespace Microsoft.Samples.SerialTest {
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
-                    case 0: config_set1[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 2; break;
-                    case 1: config_set2[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 2; break;
-                    case 2: config_set3[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 2; break;
-                    case 3: config_set4[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 2; break;
+                    case 0: config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 2; break;
+                    case 1: config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 2; break;
+                    case 2: config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 2; break;
+                    case 3: config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 2; break;
                 }
 
                 indice_do_atributo = ((202 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[(ptr_buffer)] = 2; config_set1[(ptr_buffer + 1)] = 0; break;
@@ -211,7 +210,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((203 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[(ptr_buffer)] = 1; config_set1[(ptr_buffer + 1)] = 0; break;
@@ -222,7 +221,7 @@ namespace Microsoft.Samples.SerialTest {
 
 
                 indice_do_atributo = ((204 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -233,7 +232,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((205 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -252,15 +251,15 @@ namespace Microsoft.Samples.SerialTest {
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
-                    case 0: config_set1[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 3; break;
-                    case 1: config_set2[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 3; break;
-                    case 2: config_set3[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 3; break;
-                    case 3: config_set4[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 3; break;
+                    case 0: config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 3; break;
+                    case 1: config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 3; break;
+                    case 2: config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 3; break;
+                    case 3: config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 3; break;
 
                 }
 
                 indice_do_atributo = ((202 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -271,7 +270,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((203 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -283,7 +282,7 @@ namespace Microsoft.Samples.SerialTest {
 
 
                 indice_do_atributo = ((204 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -294,7 +293,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((205 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -312,14 +311,14 @@ namespace Microsoft.Samples.SerialTest {
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
-                    case 0: config_set1[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 4; break;
-                    case 1: config_set2[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 4; break;
-                    case 2: config_set3[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 4; break;
-                    case 3: config_set4[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 4; break;
+                    case 0: config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 4; break;
+                    case 1: config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 4; break;
+                    case 2: config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 4; break;
+                    case 3: config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 4; break;
                 }
 
                 indice_do_atributo = ((202 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[(ptr_buffer)] = 2; config_set1[(ptr_buffer + 1)] = 0; break;
@@ -329,7 +328,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((203 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -341,7 +340,7 @@ namespace Microsoft.Samples.SerialTest {
 
 
                 indice_do_atributo = ((204 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -352,7 +351,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((205 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -371,14 +370,14 @@ namespace Microsoft.Samples.SerialTest {
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
-                    case 0: config_set1[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 5; break;
-                    case 1: config_set2[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 5; break;
-                    case 2: config_set3[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 5; break;
-                    case 3: config_set4[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 5; break;
+                    case 0: config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 5; break;
+                    case 1: config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 5; break;
+                    case 2: config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 5; break;
+                    case 3: config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 5; break;
                 }
 
                 indice_do_atributo = ((202 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[(ptr_buffer)] = 0; config_set1[(ptr_buffer + 1)] = 0; break;
@@ -389,7 +388,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((203 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[(ptr_buffer)] = 0; config_set1[(ptr_buffer + 1)] = 0; break;
@@ -400,7 +399,7 @@ namespace Microsoft.Samples.SerialTest {
 
 
                 indice_do_atributo = ((204 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[(ptr_buffer)] = 0; config_set1[(ptr_buffer + 1)] = 0; break;
@@ -410,7 +409,7 @@ namespace Microsoft.Samples.SerialTest {
                 }
 
                 indice_do_atributo = ((205 + (comboBox_SetVisualizado.SelectedIndex * 100)) * 5);
-                ptr_buffer = (int)registro_atributo_5A[(indice_do_atributo + 2)];
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
@@ -432,10 +431,10 @@ namespace Microsoft.Samples.SerialTest {
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
 
-                    case 0: config_set1[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 6; break;
-                    case 1: config_set2[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 6; break;
-                    case 2: config_set3[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 6; break;
-                    case 3: config_set4[(int)registro_atributo_5A[(indice_do_atributo + 2)]] = 6; break;
+                    case 0: config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 6; break;
+                    case 1: config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 6; break;
+                    case 2: config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 6; break;
+                    case 3: config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 6; break;
 
                 }
                 // The four boxes for registers 202 to 205 can be edited only while USER is

@@ -30,9 +30,9 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.ComboBox comboBox_reg159;
         private System.Windows.Forms.MaskedTextBox maskedTextBox_reg164;
         /// <summary>
-        /// Five doubles per register, at (register + group index * 100) * 5. The handlers here read
+        /// Five values per register, at (register + group index * 100) * 5. The handlers here read
         /// +0 as the lowest accepted value, +1 as the highest, and +2 as the byte offset into the
-        /// group's config_set buffer, truncated by the int cast. For example, group index 2 with
+        /// group's config_set buffer. For example, group index 2 with
         /// register 213 gives (213 + 200) * 5 = 2065, so the minimum is at 2065, the maximum at
         /// 2066 and the offset at 2067.
         /// </summary>
@@ -66,16 +66,16 @@ namespace Microsoft.Samples.SerialTest
                     case 0:
                         // The type code takes a single byte. Every other register in this handler
                         // takes two.
-                        config_set1[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 0;
+                        config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 0;
                         break;
                     case 1:
-                        config_set2[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 0;
+                        config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 0;
                         break;
                     case 2:
-                        config_set3[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 0;
+                        config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 0;
                         break;
                     case 3:
-                        config_set4[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 0;
+                        config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 0;
                         break;
                 }
 
@@ -83,7 +83,7 @@ namespace Microsoft.Samples.SerialTest
                 // the table offset must leave room for ptr_buffer + 1 inside the buffer.
                 indice_do_atributo = (210 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
                 // The offset is read once here and reused for both bytes in all four group cases.
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -106,7 +106,7 @@ namespace Microsoft.Samples.SerialTest
 
                 // Register 211, using the same two-byte layout as register 210.
                 indice_do_atributo = (211 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -129,7 +129,7 @@ namespace Microsoft.Samples.SerialTest
 
                 // Register 212. This NI preset clears both bytes.
                 indice_do_atributo = (212 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -153,7 +153,7 @@ namespace Microsoft.Samples.SerialTest
                 // Register 213 is the last preset value. After this block ptr_buffer holds its
                 // offset.
                 indice_do_atributo = (213 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -182,21 +182,21 @@ namespace Microsoft.Samples.SerialTest
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
-                        config_set1[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 1;
+                        config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 1;
                         break;
                     case 1:
-                        config_set2[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 1;
+                        config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 1;
                         break;
                     case 2:
-                        config_set3[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 1;
+                        config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 1;
                         break;
                     case 3:
-                        config_set4[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 1;
+                        config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 1;
                         break;
                 }
 
                 indice_do_atributo = (210 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -218,7 +218,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (211 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -240,7 +240,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (212 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -262,7 +262,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (213 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -291,21 +291,21 @@ namespace Microsoft.Samples.SerialTest
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
-                        config_set1[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 2;
+                        config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 2;
                         break;
                     case 1:
-                        config_set2[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 2;
+                        config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 2;
                         break;
                     case 2:
-                        config_set3[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 2;
+                        config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 2;
                         break;
                     case 3:
-                        config_set4[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 2;
+                        config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 2;
                         break;
                 }
 
                 indice_do_atributo = (210 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -327,7 +327,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (211 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -349,7 +349,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (212 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -371,7 +371,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (213 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -400,21 +400,21 @@ namespace Microsoft.Samples.SerialTest
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
-                        config_set1[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 3;
+                        config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 3;
                         break;
                     case 1:
-                        config_set2[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 3;
+                        config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 3;
                         break;
                     case 2:
-                        config_set3[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 3;
+                        config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 3;
                         break;
                     case 3:
-                        config_set4[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 3;
+                        config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 3;
                         break;
                 }
 
                 indice_do_atributo = (210 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -436,7 +436,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (211 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -458,7 +458,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (212 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -480,7 +480,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (213 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -511,21 +511,21 @@ namespace Microsoft.Samples.SerialTest
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
-                        config_set1[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 4;
+                        config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 4;
                         break;
                     case 1:
-                        config_set2[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 4;
+                        config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 4;
                         break;
                     case 2:
-                        config_set3[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 4;
+                        config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 4;
                         break;
                     case 3:
-                        config_set4[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 4;
+                        config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 4;
                         break;
                 }
 
                 indice_do_atributo = (210 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -547,7 +547,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (211 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -569,7 +569,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (212 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -591,7 +591,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (213 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -620,21 +620,21 @@ namespace Microsoft.Samples.SerialTest
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
-                        config_set1[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 5;
+                        config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 5;
                         break;
                     case 1:
-                        config_set2[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 5;
+                        config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 5;
                         break;
                     case 2:
-                        config_set3[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 5;
+                        config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 5;
                         break;
                     case 3:
-                        config_set4[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 5;
+                        config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 5;
                         break;
                 }
 
                 indice_do_atributo = (210 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -656,7 +656,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (211 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -678,7 +678,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (212 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -700,7 +700,7 @@ namespace Microsoft.Samples.SerialTest
                 }
 
                 indice_do_atributo = (213 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-                ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
@@ -739,16 +739,16 @@ namespace Microsoft.Samples.SerialTest
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0:
-                        config_set1[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 6;
+                        config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 6;
                         break;
                     case 1:
-                        config_set2[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 6;
+                        config_set2[registro_atributo_5A[(indice_do_atributo + 2)]] = 6;
                         break;
                     case 2:
-                        config_set3[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 6;
+                        config_set3[registro_atributo_5A[(indice_do_atributo + 2)]] = 6;
                         break;
                     case 3:
-                        config_set4[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 6;
+                        config_set4[registro_atributo_5A[(indice_do_atributo + 2)]] = 6;
                         break;
                 }
 
@@ -980,9 +980,9 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = (219 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
             // Only Unchecked writes 0. Checked and Indeterminate both write 1.
             if (checkBox_set1_DF2_inv.CheckState == System.Windows.Forms.CheckState.Unchecked)
-                config_set1[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 0;
+                config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 0;
             else
-                config_set1[(int)(registro_atributo_5A[(indice_do_atributo + 2)])] = 1;
+                config_set1[registro_atributo_5A[(indice_do_atributo + 2)]] = 1;
         }
         /// <summary>
         /// Validates register 219 of the shown group, taking one of two paths depending on the
@@ -1013,7 +1013,7 @@ namespace Microsoft.Samples.SerialTest
                     {
                         // config_setX_save takes no arguments, so the target offset is left in
                         // ptr_buffer immediately before the call.
-                        ptr_buffer = (int)(registro_atributo_5A[(indice_do_atributo + 2)]);
+                        ptr_buffer = registro_atributo_5A[(indice_do_atributo + 2)];
                         config_setX_save();
                     }
                 }

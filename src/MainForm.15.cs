@@ -29,7 +29,7 @@ namespace Microsoft.Samples.SerialTest
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg215;
 		private System.Windows.Forms.MaskedTextBox maskedTextBox_reg213;
 		/// <summary>
-		/// Flat table with 5 doubles per register row. Offset +0 is the lower limit, +1 the upper
+		/// Flat table with 5 values per register row. Offset +0 is the lower limit, +1 the upper
 		/// limit and +2 the byte offset of the row inside a config_set array. Rows for set n sit at
 		/// row + n * 100.
 		/// </summary>
@@ -52,7 +52,7 @@ namespace Microsoft.Samples.SerialTest
 			// FLAT 0x05 and USER 0x06.
 			if (comboBox_reg205.Text == "NI")
 			{
-				// Each register row takes 5 doubles in registro_atributo_5A, and each set is 100
+				// Each register row takes 5 values in registro_atributo_5A, and each set is 100
 				// rows further on. Example: set index 2, row 255 gives (255 + 200) * 5 = 2275, so
 				// the byte offset is read from element 2277.
 				indice_do_atributo = (255 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
@@ -63,16 +63,16 @@ namespace Microsoft.Samples.SerialTest
 					case 0:
 						// The curve code is a single byte, unlike rows 256–259, which each take
 						// two consecutive bytes.
-						config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+						config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
 						break;
 					case 1:
-						config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+						config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
 						break;
 					case 2:
-						config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+						config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
 						break;
 					case 3:
-						config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+						config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
 						break;
 				}
 
@@ -82,9 +82,8 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-				// The (int) cast truncates the stored double, so the table must hold whole byte
-				// offsets. ptr_buffer + 1 must also fall inside the set's array.
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				// ptr_buffer + 1 must fall inside the set's array.
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -109,7 +108,7 @@ namespace Microsoft.Samples.SerialTest
 				// Example: set index 1, row 257 gives (257 + 100) * 5 = 1785, with the offset in
 				// element 1787.
 				indice_do_atributo = (257 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -132,7 +131,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (258 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -155,7 +154,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (259 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -185,16 +184,16 @@ namespace Microsoft.Samples.SerialTest
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
-						config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+						config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
 						break;
 					case 1:
-						config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+						config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
 						break;
 					case 2:
-						config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+						config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
 						break;
 					case 3:
-						config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+						config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
 						break;
 				}
 
@@ -202,7 +201,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -225,7 +224,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (257 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -248,7 +247,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (258 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -271,7 +270,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (259 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -304,16 +303,16 @@ namespace Microsoft.Samples.SerialTest
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
-						config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02;
+						config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x02;
 						break;
 					case 1:
-						config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02;
+						config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x02;
 						break;
 					case 2:
-						config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02;
+						config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x02;
 						break;
 					case 3:
-						config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02;
+						config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x02;
 						break;
 				}
 
@@ -321,7 +320,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -344,7 +343,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (257 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -367,7 +366,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (258 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -390,7 +389,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (259 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -423,16 +422,16 @@ namespace Microsoft.Samples.SerialTest
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
-						config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03;
+						config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x03;
 						break;
 					case 1:
-						config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03;
+						config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x03;
 						break;
 					case 2:
-						config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03;
+						config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x03;
 						break;
 					case 3:
-						config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03;
+						config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x03;
 						break;
 				}
 
@@ -440,7 +439,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -463,7 +462,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (257 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -486,7 +485,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (258 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -509,7 +508,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (259 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -543,16 +542,16 @@ namespace Microsoft.Samples.SerialTest
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
-						config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04;
+						config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x04;
 						break;
 					case 1:
-						config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04;
+						config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x04;
 						break;
 					case 2:
-						config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04;
+						config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x04;
 						break;
 					case 3:
-						config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04;
+						config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x04;
 						break;
 				}
 
@@ -560,7 +559,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -583,7 +582,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (257 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -606,7 +605,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (258 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -629,7 +628,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (259 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -662,16 +661,16 @@ namespace Microsoft.Samples.SerialTest
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
-						config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05;
+						config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x05;
 						break;
 					case 1:
-						config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05;
+						config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x05;
 						break;
 					case 2:
-						config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05;
+						config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x05;
 						break;
 					case 3:
-						config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05;
+						config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x05;
 						break;
 				}
 
@@ -679,7 +678,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -702,7 +701,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (257 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -725,7 +724,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (258 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -748,7 +747,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 				indice_do_atributo = (259 + (comboBox_SetVisualizado.SelectedIndex) * 100) * 5;
-				ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
@@ -790,16 +789,16 @@ namespace Microsoft.Samples.SerialTest
 				switch (comboBox_SetVisualizado.SelectedIndex)
 				{
 					case 0:
-						config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06;
+						config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x06;
 						break;
 					case 1:
-						config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06;
+						config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x06;
 						break;
 					case 2:
-						config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06;
+						config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x06;
 						break;
 					case 3:
-						config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06;
+						config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x06;
 						break;
 				}
 

@@ -27,7 +27,7 @@ namespace Microsoft.Samples.SerialTest
 		private System.Windows.Forms.CheckBox checkBox_set1_DN1_inv;
 		private System.Windows.Forms.CheckBox checkBox808;
 		/// <summary>
-		/// Flat parameter table with five doubles per parameter: +0 is the lowest accepted value,
+		/// Flat parameter table with five values per parameter: +0 is the lowest accepted value,
 		/// +1 the highest, and +2 the byte offset into that group's config buffer. The row is the
 		/// register number plus 100 times the group index, then times 5. For example, register 267
 		/// on group 2 starts at (267+200)*5 = 2335: min at 2335, max at 2336, offset at 2337. The
@@ -103,16 +103,16 @@ namespace Microsoft.Samples.SerialTest
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
 					// Row 268 takes a single byte, so only the offset itself is written here.
-					case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;	
-					case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;	
-					case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;	
-					case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;	
+					case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;	
+					case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;	
+					case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;	
+					case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;	
 				}
 
 				indice_do_atributo = (269 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
 				// The offset is read from the table instead of computed, so the buffer layout is
 				// set entirely by slot +2 of each row.
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -125,7 +125,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (270 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -136,7 +136,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (271 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -147,7 +147,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (272 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -168,14 +168,14 @@ namespace Microsoft.Samples.SerialTest
 				
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
-					case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;	
-					case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;	
-					case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;	
-					case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;	
+					case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;	
+					case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;	
+					case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;	
+					case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;	
 				}
 
 				indice_do_atributo = (269 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -186,7 +186,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (270 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -197,7 +197,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (271 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -208,7 +208,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (272 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -231,14 +231,14 @@ namespace Microsoft.Samples.SerialTest
 				
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
-					case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;	
-					case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;	
-					case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;	
-					case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;	
+					case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;	
+					case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;	
+					case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;	
+					case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;	
 				}
 
 				indice_do_atributo = (269 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -249,7 +249,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (270 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -260,7 +260,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (271 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -271,7 +271,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (272 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -293,14 +293,14 @@ namespace Microsoft.Samples.SerialTest
 				
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
-					case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;	
-					case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;	
-					case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;	
-					case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;	
+					case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;	
+					case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;	
+					case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;	
+					case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;	
 				}
 
 				indice_do_atributo = (269 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -311,7 +311,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (270 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -322,7 +322,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (271 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -333,7 +333,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (272 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -352,14 +352,14 @@ namespace Microsoft.Samples.SerialTest
 				
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
-					case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;	
-					case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;	
-					case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;	
-					case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;	
+					case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;	
+					case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;	
+					case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;	
+					case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;	
 				}
 
 				indice_do_atributo = (269 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -370,7 +370,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (270 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -381,7 +381,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (271 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -392,7 +392,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (272 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -412,14 +412,14 @@ namespace Microsoft.Samples.SerialTest
 				
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
-					case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;	
-					case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;	
-					case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;	
-					case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;	
+					case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;	
+					case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;	
+					case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;	
+					case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;	
 				}
 
 				indice_do_atributo = (269 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -430,7 +430,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (270 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -441,7 +441,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (271 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -452,7 +452,7 @@ namespace Microsoft.Samples.SerialTest
 				}
 				
 				indice_do_atributo = (272 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-				ptr_buffer = (int) registro_atributo_5A[indice_do_atributo + 2];
+				ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
 
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
@@ -482,10 +482,10 @@ namespace Microsoft.Samples.SerialTest
 				
 				switch (comboBox_SetVisualizado.SelectedIndex) 
 				{
-					case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;	
-					case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;	
-					case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;	
-					case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;	
+					case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;	
+					case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;	
+					case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;	
+					case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;	
 				}
 			  maskedTextBox_reg219.Enabled = true;
 				maskedTextBox_reg220.Enabled = true;
@@ -790,9 +790,9 @@ namespace Microsoft.Samples.SerialTest
 
 			// Only Unchecked gives 0. Both Checked and Indeterminate give 1.
 			if (checkBox_set1_DF1_inv.CheckState==CheckState.Unchecked) 
-				config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+				config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
 			else
-				config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+				config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
 
 		}//------------------------
 
@@ -810,9 +810,9 @@ namespace Microsoft.Samples.SerialTest
 
 			// Only Unchecked gives 0. Both Checked and Indeterminate give 1.
 			if (checkBox_set1_DN1_inv.CheckState==CheckState.Unchecked) 
-				config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+				config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
 			else
-				config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+				config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
 
 		}//------------------------
 
@@ -828,9 +828,9 @@ namespace Microsoft.Samples.SerialTest
 			indice_do_atributo = (279 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
 			// Only Unchecked gives 0. Both Checked and Indeterminate give 1.
 			if (checkBox808.CheckState==CheckState.Unchecked) 
-				config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+				config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
 			else
-				config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+				config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
 		} //---------------------------------
 	}
 }

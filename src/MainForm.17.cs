@@ -264,9 +264,9 @@ namespace Microsoft.Samples.SerialTest {
             indice_do_atributo = (297 + comboBox_SetVisualizado.SelectedIndex * 100);
             indice_do_atributo = indice_do_atributo * 5;
             if (checkBox952.CheckState == CheckState.Unchecked)
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
             else
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
 
         }
 
@@ -373,8 +373,8 @@ namespace Microsoft.Samples.SerialTest {
             // position plus 3, so the first entry stores 3. Reordering the list items changes the
             // stored codes.
             indice_do_atributo = 3010;
-            config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
-            config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_BPS_1.SelectedIndex + 3);
+            config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = 0;
+            config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_BPS_1.SelectedIndex + 3);
 
         }
 
@@ -382,8 +382,8 @@ namespace Microsoft.Samples.SerialTest {
             // Stop bits use the same two-byte layout with the list position plus 1, so the first
             // entry stores 1.
             indice_do_atributo = 3015;
-            config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
-            config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_StopBit_1.SelectedIndex + 1);
+            config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = 0;
+            config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_StopBit_1.SelectedIndex + 1);
 
         }
 
@@ -391,8 +391,8 @@ namespace Microsoft.Samples.SerialTest {
             // Parity stores the raw list position in the second byte, so the first entry stores 0.
             // A SelectedIndex of -1 would cast to byte 255.
             indice_do_atributo = 3020;
-            config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
-            config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_Parid_1.SelectedIndex);
+            config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = 0;
+            config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_Parid_1.SelectedIndex);
 
         }
 
@@ -425,9 +425,9 @@ namespace Microsoft.Samples.SerialTest {
             indice_do_atributo = 3030;
 
             if (checkBox_HabAckLk.CheckState == CheckState.Unchecked)
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
             else
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
 
         }
 
@@ -439,18 +439,18 @@ namespace Microsoft.Samples.SerialTest {
             {
                 // Two-byte field: mode code in the first byte (OFF 0, nPrt 1, 49rt 2), the second
                 // byte always 0.
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
             }
             if (comboBox_REG_HAB_66.Text == "nPrt")
             {
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
             }
             if (comboBox_REG_HAB_66.Text == "49rt")
             {
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)2;
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)2;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
             }
             // The mode decides which dependent inputs are usable, so enablement is recomputed
             // after every change.
@@ -460,8 +460,8 @@ namespace Microsoft.Samples.SerialTest {
         private void checkBox_REG_HAB_DSP_66_CheckedChanged(object sender, System.EventArgs e) {
             indice_do_atributo = 3090;
             // Uses Checked rather than CheckState, so an indeterminate box also stores 1.
-            if (checkBox_REG_HAB_DSP_66.Checked) config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 1;
-            else config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+            if (checkBox_REG_HAB_DSP_66.Checked) config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = 1;
+            else config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = 0;
         }
 
         private void comboBox_48_select_SelectedIndexChanged(object sender, System.EventArgs e) {
@@ -470,23 +470,23 @@ namespace Microsoft.Samples.SerialTest {
             indice_do_atributo = 3095;
             if (comboBox_48_select.Text == "OFF")
             {
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
             }
             if (comboBox_48_select.Text == "TRB")
             {
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0; ;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0; ;
             }
             if (comboBox_48_select.Text == "I2T")
             {
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)2;
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)2;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0;
             }
             if (comboBox_48_select.Text == "Tdef")
             {
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)3;
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0; ;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)3;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)0; ;
             }
             // Enablement depends on this selection too, so it is recomputed here.
             checkBox_REG_HAB_49_46_66_48_CheckedChanged();
@@ -715,9 +715,9 @@ namespace Microsoft.Samples.SerialTest {
             indice_do_atributo = 3100;
 
             if (checkBox_HabAckRn.CheckState == CheckState.Unchecked)
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
             else
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
 
         }
 
@@ -726,9 +726,9 @@ namespace Microsoft.Samples.SerialTest {
             indice_do_atributo = 3135;
 
             if (checkBox_HabShock.CheckState == CheckState.Unchecked)
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
             else
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
 
         }
 
@@ -739,14 +739,14 @@ namespace Microsoft.Samples.SerialTest {
 
             if (checkBox_HabCarga.CheckState == CheckState.Unchecked)
             {
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
                 maskedTextBox_reg500.Enabled = false;
                 checkBox826.Enabled = false;
 
             }
             else
             {
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
                 maskedTextBox_reg500.Enabled = true;
                 checkBox826.Enabled = true;
             }
@@ -783,7 +783,7 @@ namespace Microsoft.Samples.SerialTest {
 
             if (checkBox_HabOsc.CheckState == CheckState.Unchecked)
             {
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)0;
                 maskedTextBox_TripOscH.Enabled = false;
                 maskedTextBox_TripOscL.Enabled = false;
                 checkBox_TripOscL_S50x.Enabled = false;
@@ -829,7 +829,7 @@ namespace Microsoft.Samples.SerialTest {
                 // Turning it on stores 1; each trigger or start checkbox is enabled only if a
                 // protection function it covers is checked, and the ones whose function is off
                 // stay as they were, so they keep whatever enabled state they had.
-                config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)1;
                 maskedTextBox_TripOscH.Enabled = true;
                 maskedTextBox_TripOscL.Enabled = true;
                 // The functions tested here are read at this moment only; checking a protection

@@ -181,7 +181,7 @@ namespace Microsoft.Samples.SerialTest
                     // indice_do_atributo (minimum) and indice_do_atributo + 1 (maximum), and the
                     // slot at + 2 holds the position in config_geral2. The value is stored as a
                     // single byte, so any fraction is dropped by the cast: 12.7 is stored as 12.
-                    config_geral2[(int)(registro_atributo_5A[indice_do_atributo + 2])] = (byte)(temp_double);//padronizado os indices dos vetores, escalas sempre são pares. O atributo de registro_atributo_5A também seguez este padrão!!
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);//padronizado os indices dos vetores, escalas sempre são pares. O atributo de registro_atributo_5A também seguez este padrão!!
                     // config_geral2_view_run is raised only while geral2_view repaints the fields,
                     // and it is cleared right after.
                     config_geral2_view_run = true;
@@ -212,7 +212,7 @@ namespace Microsoft.Samples.SerialTest
                     // writes one byte further along (+ 1). The H value lives at the base position
                     // and the L value right after it, so the two fields never overwrite each
                     // other.
-                    config_geral2[(int)(registro_atributo_5A[indice_do_atributo + 2]) + 1] = (byte)(temp_double);
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_geral2_view_run = true;
                     geral2_view();
                     config_geral2_view_run = false;
@@ -236,7 +236,7 @@ namespace Microsoft.Samples.SerialTest
                 {
                     // The value is written to the base position for entry 3175. The PartOscL
                     // handler writes to the byte after it.
-                    config_geral2[(int)(registro_atributo_5A[indice_do_atributo + 2])] = (byte)(temp_double);
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double);
                     config_geral2_view_run = true;
                     geral2_view();
                     config_geral2_view_run = false;
@@ -260,7 +260,7 @@ namespace Microsoft.Samples.SerialTest
                 {
                     // This is the second byte of the pair for entry 3175. The cast truncates, so
                     // 3.9 is stored as 3.
-                    config_geral2[(int)(registro_atributo_5A[indice_do_atributo + 2]) + 1] = (byte)(temp_double);
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(temp_double);
                     config_geral2_view_run = true;
                     geral2_view();
                     config_geral2_view_run = false;
@@ -280,8 +280,8 @@ namespace Microsoft.Samples.SerialTest
             // The selection is stored as a two-byte value with the high byte forced to 0.
             // SelectedIndex is cast to a byte, so the low byte holds the index and -1 (no
             // selection) would be stored as 255.
-            config_geral2[(int)(registro_atributo_5A[indice_do_atributo + 2])] = 0;
-            config_geral2[(int)(registro_atributo_5A[indice_do_atributo + 2]) + 1] = (byte)comboBox_set_programado.SelectedIndex;
+            config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = 0;
+            config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)comboBox_set_programado.SelectedIndex;
         }
 
         /// <summary>
@@ -294,11 +294,11 @@ namespace Microsoft.Samples.SerialTest
             {
                 // A single byte at the position from entry 3185 holds the checkbox state, with 1
                 // for checked and 0 for unchecked. No range check is needed.
-                config_geral2[(int)(registro_atributo_5A[indice_do_atributo + 2])] = 1;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = 1;
             }
             else
             {
-                config_geral2[(int)(registro_atributo_5A[indice_do_atributo + 2])] = 0;
+                config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = 0;
             }
         }
         /// <summary>

@@ -123,24 +123,24 @@ namespace Microsoft.Samples.SerialTest
     {
       // Format codes 4, 5 and 8 are 8.8 fixed point, and codes 2, 3 and 13 are 16-bit integers.
       // Codes 6 and 7 leave the buffer untouched here.
-      ptr_buffer = (int)registro_atributo_5A[(int)indice_do_atributo + 2];
-      if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 4 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 5 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 8)
+      ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
+      if (registro_atributo_5A[indice_do_atributo + 3] == 4 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 5 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 8)
       {
         normaliza_valor_frac_8_geral1(ptr_buffer);
       }
       else if (
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 2 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 3 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 13)
+         registro_atributo_5A[indice_do_atributo + 3] == 2 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 3 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 13)
       {
         normaliza_valor_int_16_geral1(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 6)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 6)
       {
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 7)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 7)
       {
       }
       // While "fixa ajustes" is checked, the screen is not refreshed, so the edit only reaches the
@@ -157,28 +157,28 @@ namespace Microsoft.Samples.SerialTest
 
     private void normaliza_geral2_reg()
     {
-      ptr_buffer = (int)registro_atributo_5A[(int)indice_do_atributo + 2];
-      if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 4 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 5 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 8)
+      ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
+      if (registro_atributo_5A[indice_do_atributo + 3] == 4 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 5 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 8)
       {
         normaliza_valor_frac_8_geral2(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 18)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 18)
       {
         normaliza_valor_frac_8_sinal_geral2(ptr_buffer);
       }
       else if (
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 2 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 3 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 13)
+         registro_atributo_5A[indice_do_atributo + 3] == 2 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 3 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 13)
       {
         normaliza_valor_int_16_geral2(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 6)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 6)
       {
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 7)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 7)
       {
       }
       if (checkBox_fixa_ajustes.Checked == false)
@@ -194,23 +194,23 @@ namespace Microsoft.Samples.SerialTest
 
     private void normaliza_config_es()
     {
-      ptr_buffer = (int)registro_atributo_5A[(int)indice_do_atributo + 2];
-      if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 4 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 5 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 8)
+      ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
+      if (registro_atributo_5A[indice_do_atributo + 3] == 4 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 5 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 8)
       {
         normaliza_valor_frac_8_config_es(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 2 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 3 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 13)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 2 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 3 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 13)
       {
         normaliza_valor_int_16_config_es(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 6)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 6)
       {
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 7)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 7)
       {
       }
       if (checkBox_fixa_ajustes.Checked == false)
@@ -219,20 +219,20 @@ namespace Microsoft.Samples.SerialTest
 
     private void normaliza_set1_reg()
     {
-      ptr_buffer = (int)registro_atributo_5A[(int)indice_do_atributo + 2];
-      if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 4 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 5 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 8)
+      ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
+      if (registro_atributo_5A[indice_do_atributo + 3] == 4 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 5 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 8)
       {
         normaliza_valor_frac_8_set1(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[indice_do_atributo + 3] == 11)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 11)
       {
         normaliza_valor_frac_8_ang_set1(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 2 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 3 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 13)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 2 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 3 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 13)
       {
         normaliza_valor_int_16_set1(ptr_buffer);
       }
@@ -243,20 +243,20 @@ namespace Microsoft.Samples.SerialTest
 
     private void normaliza_set2_reg()
     {
-      ptr_buffer = (int)registro_atributo_5A[(int)indice_do_atributo + 2];
-      if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 4 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 5 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 8)
+      ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
+      if (registro_atributo_5A[indice_do_atributo + 3] == 4 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 5 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 8)
       {
         normaliza_valor_frac_8_set2(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[indice_do_atributo + 3] == 11)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 11)
       {
         normaliza_valor_frac_8_ang_set2(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 2 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 3 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 13)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 2 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 3 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 13)
       {
         normaliza_valor_int_16_set2(ptr_buffer);
       }
@@ -264,20 +264,20 @@ namespace Microsoft.Samples.SerialTest
 
     private void normaliza_set3_reg()
     {
-      ptr_buffer = (int)registro_atributo_5A[(int)indice_do_atributo + 2];
-      if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 4 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 5 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 8)
+      ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
+      if (registro_atributo_5A[indice_do_atributo + 3] == 4 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 5 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 8)
       {
         normaliza_valor_frac_8_set3(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[indice_do_atributo + 3] == 11)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 11)
       {
         normaliza_valor_frac_8_ang_set3(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 2 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 3 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 13)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 2 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 3 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 13)
       {
         normaliza_valor_int_16_set3(ptr_buffer);
       }
@@ -285,20 +285,20 @@ namespace Microsoft.Samples.SerialTest
 
     private void normaliza_set4_reg()
     {
-      ptr_buffer = (int)registro_atributo_5A[(int)indice_do_atributo + 2];
-      if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 4 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 5 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 8)
+      ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
+      if (registro_atributo_5A[indice_do_atributo + 3] == 4 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 5 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 8)
       {
         normaliza_valor_frac_8_set4(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[indice_do_atributo + 3] == 11)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 11)
       {
         normaliza_valor_frac_8_ang_set4(ptr_buffer);
       }
-      else if ((int)registro_atributo_5A[(int)indice_do_atributo + 3] == 2 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 3 ||
-         (int)registro_atributo_5A[(int)indice_do_atributo + 3] == 13)
+      else if (registro_atributo_5A[indice_do_atributo + 3] == 2 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 3 ||
+         registro_atributo_5A[indice_do_atributo + 3] == 13)
       {
         normaliza_valor_int_16_set4(ptr_buffer);
       }
@@ -544,38 +544,38 @@ namespace Microsoft.Samples.SerialTest
       {
         // The bytes are written before decoding because the decoders read the value back from the
         // buffer.
-        config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
-        config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
+        config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
+        config_geral1[registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
         ajusta_multiplicador_geral1();
       }
       else if (indice_do_atributo <= 1495)
       {
-        config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
-        config_set1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
+        config_set1[registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
+        config_set1[registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
         ajusta_multiplicador_set1();
       }
       else if (indice_do_atributo <= 1995)
       {
-        config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
-        config_set2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
+        config_set2[registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
+        config_set2[registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
         ajusta_multiplicador_set2();
       }
       else if (indice_do_atributo <= 2495)
       {
-        config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
-        config_set3[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
+        config_set3[registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
+        config_set3[registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
         ajusta_multiplicador_set3();
       }
       else if (indice_do_atributo <= 2995)
       {
-        config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
-        config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
+        config_set4[registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
+        config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
         ajusta_multiplicador_set4();
       }
       else if (indice_do_atributo <= 3350)
       {
-        config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
-        config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
+        config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = temp_high;
+        config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = temp_low;
         ajusta_multiplicador_geral2();
       }
       else if( indice_do_atributo <= 3490)
@@ -589,16 +589,16 @@ namespace Microsoft.Samples.SerialTest
     private void ajusta_multiplicador_geral1()
     {
       ajusta_multiplicador_modelo();
-      switch ((int)registro_atributo_5A[indice_do_atributo + 3])
+      switch (registro_atributo_5A[indice_do_atributo + 3])
       {
         case 4:
           // Format 4: the ratio times the 8.8 value. Example: factor 2 with bytes 3 and 64 shows
           // 6.5.
-          temp_float *= config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_geral1[registro_atributo_5A[indice_do_atributo + 2]] + config_geral1[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           convert_data_to_string(temp_float);
           break;
         case 5:
-          temp_float *= config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_geral1[registro_atributo_5A[indice_do_atributo + 2]] + config_geral1[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           // Formats 5 and 3 show "off" when the decoded value exactly equals the entry's off value
           // at offset +1. The comparison is exact on floats, so scaling by the ratio has to
           // reproduce that value exactly.
@@ -615,13 +615,13 @@ namespace Microsoft.Samples.SerialTest
         case 13:
           // Formats 2 and 13 in the general buffers ignore the ratio and show the plain 16-bit
           // value.
-          temp_float = config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_geral1[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_geral1[registro_atributo_5A[indice_do_atributo + 2] + 1];
           convert_data_to_string(temp_float);
           break;
         case 3:
-          temp_float = config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_geral1[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_geral1[registro_atributo_5A[indice_do_atributo + 2] + 1];
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -633,21 +633,21 @@ namespace Microsoft.Samples.SerialTest
           break;
         case 8:
           // Format 8 uses only the high byte, with no ratio.
-          temp_float = config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          temp_float = config_geral1[registro_atributo_5A[indice_do_atributo + 2]];
           convert_data_to_string(temp_float);
           break;
         case 0:
           // Format 0 gives the high byte as a combo index, and format 1 gives the low byte.
-          comboBox_select = config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          comboBox_select = config_geral1[registro_atributo_5A[indice_do_atributo + 2]];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 1:
-          comboBox_select = config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          comboBox_select = config_geral1[registro_atributo_5A[indice_do_atributo + 2] + 1];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 6:
           // Format 6 is a flag: only a byte value of 1 shows "on"; any other value shows "off".
-          if ( config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] == 1)
+          if ( config_geral1[registro_atributo_5A[indice_do_atributo + 2]] == 1)
             tmp_string = "on";
           else tmp_string = "off";
           break;
@@ -657,22 +657,22 @@ namespace Microsoft.Samples.SerialTest
     private void ajusta_multiplicador_geral2()
     {
       ajusta_multiplicador_modelo();
-      switch ((int)registro_atributo_5A[indice_do_atributo + 3])
+      switch (registro_atributo_5A[indice_do_atributo + 3])
       {
         case 18:
           // Format 18 is signed. Scaled results above 128 are shown as negative by subtracting
           // 256. Example: 200 shows -56. Exactly 128 stays positive.
-          temp_float *= config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_geral2[registro_atributo_5A[indice_do_atributo + 2]] + config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           if (temp_float > 128)
               temp_float = -(256 - temp_float);
           convert_data_to_string(temp_float);
           break;
         case 4:
-          temp_float *= config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_geral2[registro_atributo_5A[indice_do_atributo + 2]] + config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           convert_data_to_string(temp_float);
           break;
         case 5:
-          temp_float *= config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_geral2[registro_atributo_5A[indice_do_atributo + 2]] + config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -684,13 +684,13 @@ namespace Microsoft.Samples.SerialTest
           break;
         case 2:
         case 13:
-          temp_float = config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_geral2[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1];
           convert_data_to_string(temp_float);
           break;
         case 3:
-          temp_float = config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_geral2[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1];
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -701,27 +701,27 @@ namespace Microsoft.Samples.SerialTest
           }
           break;
         case 8:
-          temp_float = config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          temp_float = config_geral2[registro_atributo_5A[indice_do_atributo + 2]];
           convert_data_to_string(temp_float);
           break;
         case 0:
-          comboBox_select = config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          comboBox_select = config_geral2[registro_atributo_5A[indice_do_atributo + 2]];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 1:
-          comboBox_select = config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          comboBox_select = config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 6:
-          if ( config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] == 1)
+          if ( config_geral2[registro_atributo_5A[indice_do_atributo + 2]] == 1)
             tmp_string = "on";
           else tmp_string = "off";
           break;
         case 7:
           // Format 7 is packed BCD: the high nibble gives the tens and the low nibble (mask 15)
           // gives the units. Example: 0x25 shows 25.
-          temp_float = ((config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] & 0xF0) >> 4) *
-              10 + (config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] & QUANTIDADE_REGISTROS_MEDIDA_2);
+          temp_float = ((config_geral2[registro_atributo_5A[indice_do_atributo + 2]] & 0xF0) >> 4) *
+              10 + (config_geral2[registro_atributo_5A[indice_do_atributo + 2]] & QUANTIDADE_REGISTROS_MEDIDA_2);
           convert_data_to_string(temp_float);
           break;
       }
@@ -730,20 +730,20 @@ namespace Microsoft.Samples.SerialTest
     private void ajusta_multiplicador_config_es()
     {
       ajusta_multiplicador_modelo();
-      switch ((int)registro_atributo_5A[indice_do_atributo + 3])
+      switch (registro_atributo_5A[indice_do_atributo + 3])
       {
         case 18:
-          temp_float *= config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_es[registro_atributo_5A[indice_do_atributo + 2]] + config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           if (temp_float > 128)
               temp_float = -(256 - temp_float);
           convert_data_to_string(temp_float);
           break;
         case 4:
-          temp_float *= config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_es[registro_atributo_5A[indice_do_atributo + 2]] + config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           convert_data_to_string(temp_float);
           break;
         case 5:
-          temp_float *= config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_es[registro_atributo_5A[indice_do_atributo + 2]] + config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -755,13 +755,13 @@ namespace Microsoft.Samples.SerialTest
           break;
         case 2:
         case 13:
-          temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_es[registro_atributo_5A[indice_do_atributo + 2] + 1];
           convert_data_to_string(temp_float);
           break;
         case 3:
-          temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_es[registro_atributo_5A[indice_do_atributo + 2] + 1];
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -772,25 +772,25 @@ namespace Microsoft.Samples.SerialTest
           }
           break;
         case 8:
-          temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2]];
           convert_data_to_string(temp_float);
           break;
         case 0:
-          comboBox_select = config_es[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          comboBox_select = config_es[registro_atributo_5A[indice_do_atributo + 2]];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 1:
-          comboBox_select = config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          comboBox_select = config_es[registro_atributo_5A[indice_do_atributo + 2] + 1];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 6:
-          if ( config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] == 1)
+          if ( config_es[registro_atributo_5A[indice_do_atributo + 2]] == 1)
             tmp_string = "on";
           else tmp_string = "off";
           break;
         case 7:
-          temp_float = ((config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] & 0xF0) >> 4) *
-              10 + (config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] & QUANTIDADE_REGISTROS_MEDIDA_2);
+          temp_float = ((config_es[registro_atributo_5A[indice_do_atributo + 2]] & 0xF0) >> 4) *
+              10 + (config_es[registro_atributo_5A[indice_do_atributo + 2]] & QUANTIDADE_REGISTROS_MEDIDA_2);
           convert_data_to_string(temp_float);
           break;
       }
@@ -820,22 +820,22 @@ namespace Microsoft.Samples.SerialTest
     private void ajusta_multiplicador_set1()
     {
       ajusta_multiplicador_modelo();
-      switch ((int)registro_atributo_5A[indice_do_atributo + 3])
+      switch (registro_atributo_5A[indice_do_atributo + 3])
       {
         case 4:
-          temp_float *= config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_set1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_set1[registro_atributo_5A[indice_do_atributo + 2]] + config_set1[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           convert_data_to_string(temp_float);
           break;
         case 11:
           // Format 11 is a 16-bit value in 64ths. Example: bytes 1 and 0 give 256 / 64 = 4, times
           // the ratio.
-          temp_float *= (config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256.0f)
-                      + config_set1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float *= (config_set1[registro_atributo_5A[indice_do_atributo + 2]] * 256.0f)
+                      + config_set1[registro_atributo_5A[indice_do_atributo + 2] + 1];
           temp_float /= 64;
           convert_data_to_string(temp_float);
           break;
         case 5:
-          temp_float *= config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_set1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_set1[registro_atributo_5A[indice_do_atributo + 2]] + config_set1[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -849,13 +849,13 @@ namespace Microsoft.Samples.SerialTest
         case 13:
           // In the setting groups, formats 2 and 13 are multiplied by the ratio, unlike in the
           // general buffers.
-          temp_float *= config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                        config_set1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float *= config_set1[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                        config_set1[registro_atributo_5A[indice_do_atributo + 2] + 1];
           convert_data_to_string(temp_float);
           break;
         case 3:
-          temp_float = config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_set1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_set1[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_set1[registro_atributo_5A[indice_do_atributo + 2] + 1];
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -866,17 +866,17 @@ namespace Microsoft.Samples.SerialTest
           }
           break;
         case 8:
-          temp_float = config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          temp_float = config_set1[registro_atributo_5A[indice_do_atributo + 2]];
           convert_data_to_string(temp_float);
           break;
         // set1 to set3 have no format 1 case, so an entry of that format leaves tmp_string
         // unchanged. set4 handles it.
         case 0:
-          comboBox_select = config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          comboBox_select = config_set1[registro_atributo_5A[indice_do_atributo + 2]];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 6:
-          if ( config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] == 1)
+          if ( config_set1[registro_atributo_5A[indice_do_atributo + 2]] == 1)
             tmp_string = "on";
           else tmp_string = "off";
           break;
@@ -886,20 +886,20 @@ namespace Microsoft.Samples.SerialTest
     private void ajusta_multiplicador_set2()
     {
       ajusta_multiplicador_modelo();
-      switch ((int)registro_atributo_5A[indice_do_atributo + 3])
+      switch (registro_atributo_5A[indice_do_atributo + 3])
       {
         case 4:
-          temp_float *= config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_set2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_set2[registro_atributo_5A[indice_do_atributo + 2]] + config_set2[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           convert_data_to_string(temp_float);
           break;
         case 11:
-          temp_float *= (config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256.0f) 
-                      + config_set2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float *= (config_set2[registro_atributo_5A[indice_do_atributo + 2]] * 256.0f) 
+                      + config_set2[registro_atributo_5A[indice_do_atributo + 2] + 1];
           temp_float /= 64;
           convert_data_to_string(temp_float);
           break;
         case 5:
-          temp_float *= config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_set2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_set2[registro_atributo_5A[indice_do_atributo + 2]] + config_set2[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -911,13 +911,13 @@ namespace Microsoft.Samples.SerialTest
           break;
         case 2:
         case 13:
-          temp_float *= config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                        config_set2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float *= config_set2[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                        config_set2[registro_atributo_5A[indice_do_atributo + 2] + 1];
           convert_data_to_string(temp_float);
           break;
         case 3:
-          temp_float = config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_set2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_set2[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_set2[registro_atributo_5A[indice_do_atributo + 2] + 1];
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -928,15 +928,15 @@ namespace Microsoft.Samples.SerialTest
           }
           break;
         case 8:
-          temp_float = config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          temp_float = config_set2[registro_atributo_5A[indice_do_atributo + 2]];
           convert_data_to_string(temp_float);
           break;
         case 0:
-          comboBox_select = config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          comboBox_select = config_set2[registro_atributo_5A[indice_do_atributo + 2]];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 6:
-          if ( config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] == 1)
+          if ( config_set2[registro_atributo_5A[indice_do_atributo + 2]] == 1)
             tmp_string = "on";
           else tmp_string = "off";
           break;
@@ -946,20 +946,20 @@ namespace Microsoft.Samples.SerialTest
     private void ajusta_multiplicador_set3()
     {
       ajusta_multiplicador_modelo();
-      switch ((int)registro_atributo_5A[indice_do_atributo + 3])
+      switch (registro_atributo_5A[indice_do_atributo + 3])
       {
         case 4:
-          temp_float *= config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_set3[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_set3[registro_atributo_5A[indice_do_atributo + 2]] + config_set3[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           convert_data_to_string(temp_float);
           break;
         case 11:
-          temp_float *= config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256.0f + 
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float *= config_set3[registro_atributo_5A[indice_do_atributo + 2]] * 256.0f + 
+                        config_set3[registro_atributo_5A[indice_do_atributo + 2] + 1];
           temp_float /= 64;
           convert_data_to_string(temp_float);
           break;
         case 5:
-          temp_float *= config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_set3[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_set3[registro_atributo_5A[indice_do_atributo + 2]] + config_set3[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -971,13 +971,13 @@ namespace Microsoft.Samples.SerialTest
           break;
         case 2:
         case 13:
-          temp_float *= config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float *= config_set3[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                        config_set3[registro_atributo_5A[indice_do_atributo + 2] + 1];
           convert_data_to_string(temp_float);
           break;
         case 3:
-          temp_float = config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_set3[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_set3[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_set3[registro_atributo_5A[indice_do_atributo + 2] + 1];
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -988,15 +988,15 @@ namespace Microsoft.Samples.SerialTest
           }
           break;
         case 8:
-          temp_float = config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          temp_float = config_set3[registro_atributo_5A[indice_do_atributo + 2]];
           convert_data_to_string(temp_float);
           break;
         case 0:
-          comboBox_select = config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          comboBox_select = config_set3[registro_atributo_5A[indice_do_atributo + 2]];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 6:
-          if ( config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] == 1)
+          if ( config_set3[registro_atributo_5A[indice_do_atributo + 2]] == 1)
             tmp_string = "on";
           else tmp_string = "off";
           break;
@@ -1006,20 +1006,20 @@ namespace Microsoft.Samples.SerialTest
     private void ajusta_multiplicador_set4()
     {
       ajusta_multiplicador_modelo();
-      switch ((int)registro_atributo_5A[indice_do_atributo + 3])
+      switch (registro_atributo_5A[indice_do_atributo + 3])
       {
         case 4:
-          temp_float *= config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_set4[registro_atributo_5A[indice_do_atributo + 2]] + config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           convert_data_to_string(temp_float);
           break;
         case 11:
-          temp_float *= config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256.0f + 
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float *= config_set4[registro_atributo_5A[indice_do_atributo + 2]] * 256.0f + 
+                        config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1];
           temp_float /= 64;
           convert_data_to_string(temp_float);
           break;
         case 5:
-          temp_float *= config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] + config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
+          temp_float *= config_set4[registro_atributo_5A[indice_do_atributo + 2]] + config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1] / 256.0f;
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -1031,13 +1031,13 @@ namespace Microsoft.Samples.SerialTest
           break;
         case 2:
         case 13:
-          temp_float *= config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float *= config_set4[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                        config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1];
           convert_data_to_string(temp_float);
           break;
         case 3:
-          temp_float = config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
-                       config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          temp_float = config_set4[registro_atributo_5A[indice_do_atributo + 2]] * 256 + 
+                       config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1];
           if (temp_float == (float)registro_atributo_5A[indice_do_atributo+1])
           {
               tmp_string = "off";
@@ -1048,19 +1048,19 @@ namespace Microsoft.Samples.SerialTest
           }
           break;
         case 8:
-          temp_float = config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          temp_float = config_set4[registro_atributo_5A[indice_do_atributo + 2]];
           convert_data_to_string(temp_float);
           break;
         case 0:
-          comboBox_select = config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]];
+          comboBox_select = config_set4[registro_atributo_5A[indice_do_atributo + 2]];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 1:
-          comboBox_select = config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+          comboBox_select = config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1];
           tmp_string = System.Convert.ToString(comboBox_select);
           break;
         case 6:
-          if ( config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] == 1)
+          if ( config_set4[registro_atributo_5A[indice_do_atributo + 2]] == 1)
             tmp_string = "on";
           else tmp_string = "off";
           break;

@@ -750,38 +750,38 @@ namespace Microsoft.Samples.SerialTest
             // Every case reads two or four consecutive bytes starting at the stored offset. The
             // offset plus 1, or plus 3, must lie inside medidas_reg_1. An unknown format code
             // leaves tmp_string unchanged.
-            switch ((int)medidas_atributo_1[indice_do_atributo + 3])
+            switch (medidas_atributo_1[indice_do_atributo + 3])
             {
                 // The integer part is the first byte and the fraction is the second byte over 256.
                 // For example, bytes 3 and 128 give 3.5 times the multiplier.
                 case 4://nesse caso o dispositivo é do tipo fracionario singned
-                    temp_float *= medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1] / 256f);
+                    temp_float *= medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2]] + (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 1] / 256f);
                     convert_data_to_string(temp_float);
                     break;
                 // Same 8.8 decoding as format 4, but the text is built by convert_data_to_string1
                 // instead of convert_data_to_string.
                 case 12:
-                    temp_float *= medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1] / 256f);
+                    temp_float *= medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2]] + (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 1] / 256f);
                     convert_data_to_string1(temp_float);
                     break;
                 // The 16-bit big-endian value is divided by 128, giving 7 fractional bits. For
                 // example, 0x0180 (384) gives 3.0 times the multiplier.
                 case 10://nesse caso o dispositivo é do tipo short formato ANSI
-                    temp_float *= ((medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1]);
+                    temp_float *= ((medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 1]);
                     temp_float /= 128;
                     convert_data_to_string(temp_float);
                     break;
                 // The 16-bit big-endian value is divided by 64, giving 6 fractional bits. For
                 // example, 0x0180 (384) gives 6.0 times the multiplier.
                 case 11://dispositivo é do tipo short formato 5255
-                    temp_float *= ((medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1]);
+                    temp_float *= ((medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 1]);
                     temp_float /= 64;
                     convert_data_to_string(temp_float);
                     break;
                 // Signed 16-bit big-endian value in quarters, scaled by both the selected
                 // multiplier and rtp_float.
                 case 16://nesse caso o dispositivo é do tipo longo 2 bytes signed
-                    float temp = (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1];
+                    float temp = (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 1];
                     // Sign conversion subtracts from 65535, not 65536, so each negative result is
                     // one count off a true two's complement value. For example, 0xFFFF gives 0 and
                     // 0x8000 gives -32767.
@@ -816,7 +816,7 @@ namespace Microsoft.Samples.SerialTest
                 // fractional bits and no unit prefix. For example, 0xFFFF with both factors at 1
                 // shows 65535.
                 case 17://nesse caso o dispositivo é do tipo longo 2 bytes unsigned
-                    temp = (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1];
+                    temp = (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 1];
                     temp_float = temp_float * temp * rtp_float;//converte de unsigned para float
                     convert_data_to_string(temp_float);
                     break;
@@ -824,15 +824,15 @@ namespace Microsoft.Samples.SerialTest
                 // because temp_float is assigned rather than multiplied.
                 case 2://nesse caso o dispositivo é do tipo inteiro normal 2 bytes
                 case 13://nesse caso o dispositivo é do tipo inteiro normal 2 bytes
-                    temp_float = (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1];
+                    temp_float = (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2]] * 256) + medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 1];
                     convert_data_to_string(temp_float);
                     break;
                 // 32-bit big-endian value with 8 fractional bits, times the multiplier and
                 // rtp_float. It is unsigned, since every byte adds a positive weight. The sum is
                 // held in a float, so values above 2^24 lose their low bits.
                 case 9:
-                    temp_float *= (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 16777216f) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1] * 65536f) +
-                                  (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 2] * 256) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 3]);
+                    temp_float *= (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2]] * 16777216f) + (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 1] * 65536f) +
+                                  (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 2] * 256) + (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 3]);
                     // For example, bytes 0x00 0x01 0x00 0x00 (65536) give 256. With rtp_float at
                     // 10 that becomes 2560, which shows as "2.56 K" if the formatter keeps two
                     // decimals.
@@ -859,8 +859,8 @@ namespace Microsoft.Samples.SerialTest
                 // The value is scaled by the square of rtc_FN_float and gets no unit prefix. For
                 // example, a raw value of 256 with rtc_FN_float 10 gives 100.
                 case 15:
-                    temp_float = (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2]] * 16777216f) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 1] * 65536f) +
-                                    (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 2] * 256) + (medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + 3]);
+                    temp_float = (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2]] * 16777216f) + (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 1] * 65536f) +
+                                    (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 2] * 256) + (medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + 3]);
                     temp_float = ((temp_float / 256) * rtc_FN_float * rtc_FN_float);
                     convert_data_to_string(temp_float);
                     break;

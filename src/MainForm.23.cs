@@ -236,33 +236,33 @@ namespace Microsoft.Samples.SerialTest
                 // at offset +2.
                 indice_do_atributo = 800;
                 //// Enable
-                if (checkBox1050.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
+                if (checkBox1050.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
 
                 ////  ActiveState State_0
-                if (checkBox1035.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
+                if (checkBox1035.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
 
                 ////  Action Mode 
-                if (checkBox1055.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
+                if (checkBox1055.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
 
                 //// Master/Slave Mode 
-                if (checkBox1056.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
+                if (checkBox1056.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
 
                 //// Blocking  
-                if (checkBox1054.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
+                if (checkBox1054.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
 
                 //// Debounce Mode  
-                if (checkBox1053.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
+                if (checkBox1053.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
 
                 // The pair is shown as one 16-bit number, with the first byte high and the second
                 // byte low. For example, 0x41 and 0x05 show as 16645.
-                temp_float = (float)(config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] * 256) +
-                    (float)config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+                temp_float = (float)(config_es[registro_atributo_5A[indice_do_atributo + 2]] * 256) +
+                    (float)config_es[registro_atributo_5A[indice_do_atributo + 2] + 1];
                 convert_data_to_string(temp_float);
                 maskedTextBox_E_BI_EST.Text = tmp_string;
             }
@@ -287,68 +287,68 @@ namespace Microsoft.Samples.SerialTest
                 //  Sinal 6 byte muda
                 //
                 ////    Enable 
-                if (checkBox36.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
+                if (checkBox36.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
 
                 //// ActiveState Directly
-                if (checkBox39.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
+                if (checkBox39.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
 
                 //// ActiveState Inverted
-                if (checkBox38.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
+                if (checkBox38.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
 
                 //// ActiveState primary
-                if (checkBox37.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
+                if (checkBox37.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
 
                 //// Assert Primary
-                if (checkBox71.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
+                if (checkBox71.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
 
                 ////  Reset Former
-                if (checkBox72.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
+                if (checkBox72.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
 
                 ////  Alt. MASTER/SLAVE function   
-                if (checkBox842.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
+                if (checkBox842.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
 
                 // The low byte is shown on its own as 0 to 255, before the high byte is updated.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2] + 1];
                 convert_data_to_string(temp_float);
                 maskedTextBox_ELINV.Text = tmp_string;
 
                 ////    Event Level High etc. 
-                if (checkBox107.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
+                if (checkBox107.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
 
                 ////  Vol1 + Invert 
-                if (checkBox844.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
+                if (checkBox844.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
 
                 ////  Vol1 + Invert 
-                if (checkBox845.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
+                if (checkBox845.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
 
                 //// Internal e Remote 
-                if (checkBox843.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
+                if (checkBox843.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
 
                 //// Mask Rem 
-                if (checkBox814.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
+                if (checkBox814.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
 
                 //// Mask Int  
-                if (checkBox813.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
+                if (checkBox813.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
 
                 //// Cal Enable 
-                if (checkBox812.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
+                if (checkBox812.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
 
                 // The high byte is shown on its own. It is not combined into a 16-bit value.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2]];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2]];
                 convert_data_to_string(temp_float);
                 maskedTextBox_EHINV.Text = tmp_string;
             }
@@ -370,68 +370,68 @@ namespace Microsoft.Samples.SerialTest
                 //  3 byte ok
                 //
                 ////    Enable 
-                if (checkBox383.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
+                if (checkBox383.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
 
                 //// ActiveState Directly
-                if (checkBox364.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
+                if (checkBox364.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
 
                 //// ActiveState Inverted
-                if (checkBox345.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
+                if (checkBox345.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
 
                 //// ActiveState primary
-                if (checkBox326.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
+                if (checkBox326.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
 
                 //// Assert Primary
-                if (checkBox307.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
+                if (checkBox307.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
 
                 ////  Reset Former
-                if (checkBox288.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
+                if (checkBox288.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
 
                 ////  Alt. MASTER/SLAVE function   
-                if (checkBox841.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
+                if (checkBox841.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
 
                 // The low byte is shown alone, as 0 to 255.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2] + 1];
                 convert_data_to_string(temp_float);
                 maskedTextBox_ELTIME.Text = tmp_string;
 
                 ////    Event Level High etc. 
-                if (checkBox853.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
+                if (checkBox853.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
 
                 ////  Vol1 + Invert 
-                if (checkBox858.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
+                if (checkBox858.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
 
                 ////  Vol1 + Invert 
-                if (checkBox859.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
+                if (checkBox859.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
 
                 //// Internal e Remote 
-                if (checkBox857.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
+                if (checkBox857.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
 
                 //// Mask Rem 
-                if (checkBox856.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
+                if (checkBox856.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
 
                 //// Mask Int  
-                if (checkBox855.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
+                if (checkBox855.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
 
                 //// Cal Enable 
-                if (checkBox854.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
+                if (checkBox854.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
 
                 // The high byte is shown alone.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2]];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2]];
                 convert_data_to_string(temp_float);
                 maskedTextBox_EHTIME.Text = tmp_string;
             }
@@ -451,68 +451,68 @@ namespace Microsoft.Samples.SerialTest
                 //  Sinal 7 byte OK
                 //
                 ////    Enable 
-                if (checkBox382.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
+                if (checkBox382.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
 
                 //// ActiveState Directly
-                if (checkBox363.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
+                if (checkBox363.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
 
                 //// ActiveState Inverted
-                if (checkBox344.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
+                if (checkBox344.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
 
                 //// ActiveState primary
-                if (checkBox325.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
+                if (checkBox325.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
 
                 //// Assert Primary
-                if (checkBox306.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
+                if (checkBox306.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
 
                 ////  Reset Former
-                if (checkBox287.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
+                if (checkBox287.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
 
                 ////  Alt. MASTER/SLAVE function   
-                if (checkBox840.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
+                if (checkBox840.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
 
                 // The low byte is shown alone, as 0 to 255.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2] + 1];
                 convert_data_to_string(temp_float);
                 maskedTextBox_EL_52.Text = tmp_string;
 
                 ////    Event Level High etc. 
-                if (checkBox846.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
+                if (checkBox846.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
 
                 ////  Vol1 + Invert 
-                if (checkBox851.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
+                if (checkBox851.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
 
                 ////  Vol1 + Invert 
-                if (checkBox852.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
+                if (checkBox852.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
 
                 //// Internal e Remote 
-                if (checkBox850.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
+                if (checkBox850.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
 
                 //// Mask Rem 
-                if (checkBox849.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
+                if (checkBox849.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
 
                 //// Mask Int  
-                if (checkBox848.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
+                if (checkBox848.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
 
                 //// Cal Enable 
-                if (checkBox847.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
+                if (checkBox847.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
 
                 // The high byte is shown alone.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2]];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2]];
                 convert_data_to_string(temp_float);
                 maskedTextBox_EH_52.Text = tmp_string;
             }
@@ -532,68 +532,68 @@ namespace Microsoft.Samples.SerialTest
                 //  Sinal 8 byte
                 //
                 ////    Enable 
-                if (checkBox381.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
+                if (checkBox381.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
 
                 //// ActiveState Directly
-                if (checkBox362.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
+                if (checkBox362.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
 
                 //// ActiveState Inverted
-                if (checkBox343.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
+                if (checkBox343.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
 
                 //// ActiveState primary
-                if (checkBox324.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
+                if (checkBox324.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
 
                 //// Assert Primary
-                if (checkBox305.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
+                if (checkBox305.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
 
                 ////  Reset Former
-                if (checkBox286.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
+                if (checkBox286.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
 
                 ////  Alt. MASTER/SLAVE function   
-                if (checkBox839.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
+                if (checkBox839.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
 
                 // The low byte is shown alone, as 0 to 255.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2] + 1];
                 convert_data_to_string(temp_float);
                 maskedTextBox_ELBLQ_79.Text = tmp_string;
 
                 ////    Event Level High etc. 
-                if (checkBox860.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
+                if (checkBox860.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
 
                 ////  Vol1 + Invert 
-                if (checkBox865.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
+                if (checkBox865.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
 
                 ////  Vol1 + Invert 
-                if (checkBox866.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
+                if (checkBox866.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
 
                 //// Internal e Remote 
-                if (checkBox864.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
+                if (checkBox864.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
 
                 //// Mask Rem 
-                if (checkBox863.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
+                if (checkBox863.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
 
                 //// Mask Int  
-                if (checkBox862.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
+                if (checkBox862.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
 
                 //// Cal Enable 
-                if (checkBox861.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
+                if (checkBox861.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
 
                 // The high byte is shown alone.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2]];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2]];
                 convert_data_to_string(temp_float);
                 maskedTextBox_EHBLQ_79.Text = tmp_string;
             }
@@ -613,68 +613,68 @@ namespace Microsoft.Samples.SerialTest
                 //  Sinal 9 byte
                 //
                 ////    Enable 
-                if (checkBox380.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
+                if (checkBox380.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x01);
 
                 //// ActiveState Directly
-                if (checkBox361.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
+                if (checkBox361.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x02);
 
                 //// ActiveState Inverted
-                if (checkBox342.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
+                if (checkBox342.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x04);
 
                 //// ActiveState primary
-                if (checkBox323.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
+                if (checkBox323.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x08);
 
                 //// Assert Primary
-                if (checkBox304.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
+                if (checkBox304.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x10);
 
                 ////  Reset Former
-                if (checkBox285.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
+                if (checkBox285.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x20);
 
                 ////  Alt. MASTER/SLAVE 
-                if (checkBox838.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
+                if (checkBox838.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 0x80;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= unchecked((byte)~0x80);
 
                 // The low byte is shown alone, as 0 to 255.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2] + 1];
                 convert_data_to_string(temp_float);
                 maskedTextBox_ELBLQ_N.Text = tmp_string;
 
                 ////    Event Level High etc. 
-                if (checkBox867.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
+                if (checkBox867.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x01;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x01);
 
                 ////  Vol1 + Invert 
-                if (checkBox872.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
+                if (checkBox872.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x02;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x02);
 
                 ////  Vol1 + Invert 
-                if (checkBox873.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
+                if (checkBox873.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x04;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x04);
 
                 //// Internal e Remote 
-                if (checkBox871.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
+                if (checkBox871.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x08;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x08);
 
                 //// Mask Rem 
-                if (checkBox870.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
+                if (checkBox870.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x10;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x10);
 
                 //// Mask Int  
-                if (checkBox869.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
+                if (checkBox869.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x20;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x20);
 
                 //// Cal Enable 
-                if (checkBox868.CheckState == CheckState.Checked) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
-                else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
+                if (checkBox868.CheckState == CheckState.Checked) config_es[registro_atributo_5A[indice_do_atributo + 2]] |= 0x040;
+                else config_es[registro_atributo_5A[indice_do_atributo + 2]] &= unchecked((byte)~0x40);
 
                 // The high byte is shown alone.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo + 2]];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo + 2]];
                 convert_data_to_string(temp_float);
                 maskedTextBox_EHBLQ_N.Text = tmp_string;
             }

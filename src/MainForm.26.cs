@@ -31,41 +31,41 @@ namespace Microsoft.Samples.SerialTest {
                 // each if/else pair changes exactly one bit and leaves the other seven as they
                 // were.
                 if(checkBox796.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 // Each pair touches a different bit, so these blocks give the same result in any
                 // order.
                 if(checkBox789.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox782.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox775.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox768.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox761.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
                 // The value is read back through the same index expression, so the text shows the
                 // byte as stored. For example, starting from 0x00 with the 0x01 and 0x08 boxes
                 // checked and the rest clear, the byte becomes 0x09 and 9 is passed on.
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 // tmp_string is read only after convert_data_to_string has been given the new
@@ -86,36 +86,36 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 950;
 
                 if(checkBox1079.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox1078.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox1077.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox1076.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox1075.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox1074.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox_E_R86E.Text = tmp_string;
@@ -136,36 +136,36 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 955;
 
                 if(checkBox1071.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox1070.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox1051.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox807.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox806.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox805.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox_E_XBSETB.Text = tmp_string;
@@ -186,36 +186,36 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 960;
 
                 if(checkBox795.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox788.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox781.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox774.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox767.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox760.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox_E_XBSETA.Text = tmp_string;
@@ -235,42 +235,42 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 965;
 
                 if(checkBox794.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox787.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox780.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox773.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox766.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox759.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
                 // This pair writes the top bit; 0x7F clears 0x80 and keeps the other seven bits.
                 if(checkBox819.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
 
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox_E_XB_RL1.Text = tmp_string;
@@ -289,41 +289,41 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 970;
 
                 if(checkBox793.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox786.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox779.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox772.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox765.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox758.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
                 if(checkBox818.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
 
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox_E_XB_RL2.Text = tmp_string;
@@ -342,41 +342,41 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 975;
 
                 if(checkBox792.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox785.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox778.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox771.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox764.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox757.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
                 if(checkBox817.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
 
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox_E_XB_RL3.Text = tmp_string;
@@ -395,41 +395,41 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 980;
 
                 if(checkBox791.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox784.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox777.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox770.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox763.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox756.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
                 if(checkBox816.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
 
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox_E_XB_RL4.Text = tmp_string;
@@ -448,42 +448,42 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 985;
 
                 if(checkBox790.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox783.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox776.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox769.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox762.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox755.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
                 if(checkBox815.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x80);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0x7F);
 
 
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox_E_XB_RL5.Text = tmp_string;
@@ -503,31 +503,31 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 995;
 
                 if(checkBox185.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox153.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox152.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox105.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox104.CheckState == CheckState.Checked)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_es[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
-                temp_float = config_es[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_es[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox3.Text = tmp_string;
@@ -550,26 +550,26 @@ namespace Microsoft.Samples.SerialTest {
                 // Every write here and the read-back below must name the same array, config_set1.
                 // Otherwise the text field would show a byte other than the one just changed.
                 if(checkBox983.CheckState == CheckState.Checked)
-                        config_set1[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_set1[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_set1[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_set1[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox982.CheckState == CheckState.Checked)
-                        config_set1[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_set1[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_set1[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_set1[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox981.CheckState == CheckState.Checked)
-                        config_set1[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_set1[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_set1[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_set1[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox979.CheckState == CheckState.Checked)
-                        config_set1[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_set1[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_set1[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_set1[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
-                temp_float = config_set1[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_set1[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox58.Text = tmp_string;
@@ -588,36 +588,36 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 2425;
 
                 if(checkBox252.CheckState == CheckState.Checked)
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox251.CheckState == CheckState.Checked)
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox248.CheckState == CheckState.Checked)
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox221.CheckState == CheckState.Checked)
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox219.CheckState == CheckState.Checked)
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox218.CheckState == CheckState.Checked)
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_set3[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
-                temp_float = config_set3[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_set3[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox41.Text = tmp_string;
@@ -637,36 +637,36 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 2900;
 
                 if(checkBox259.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox258.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox257.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox256.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox255.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox254.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
-                temp_float = config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_set4[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox42.Text = tmp_string;
@@ -685,36 +685,36 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 2905;
 
                 if(checkBox266.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox265.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox264.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox263.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox262.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox261.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
-                temp_float = config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_set4[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox43.Text = tmp_string;
@@ -733,37 +733,37 @@ namespace Microsoft.Samples.SerialTest {
                 indice_do_atributo = 2910;
 
                 if(checkBox801.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x01);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFE);
 
                 if(checkBox800.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x02);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFD);
 
                 if(checkBox797.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x04);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xFB);
 
                 if(checkBox754.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x08);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xF7);
 
                 if(checkBox269.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x10);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xEF);
 
                 if(checkBox268.CheckState == CheckState.Checked)
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] |=(byte)(0x20);
                 else
-                        config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
+                        config_set4[registro_atributo_5A[indice_do_atributo+2]+1] &=(byte)(0xDF);
 
 
-                temp_float = config_set4[(int)registro_atributo_5A[indice_do_atributo+2]+1];
+                temp_float = config_set4[registro_atributo_5A[indice_do_atributo+2]+1];
                 convert_data_to_string(temp_float);
 
                 maskedTextBox44.Text = tmp_string;

@@ -106,39 +106,39 @@ namespace Microsoft.Samples.SerialTest
                 // byte at offset + 1. All seven boxes map to the low byte, with bit 0 for this box
                 // and bit 6 for the last.
                 if (checkBox31.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
 
                 if (checkBox44.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
 
                 if (checkBox77.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
 
                 if (checkBox110.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
 
                 if (checkBox158.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
 
                 if (checkBox191.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
 
                 if (checkBox224.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
 
 
 
@@ -146,8 +146,8 @@ namespace Microsoft.Samples.SerialTest
                 // low byte of 0x45 give 256 + 69 = 325. The largest value is 65535, which a float
                 // holds exactly.
                 temp_float = (float)(
-                    (config_es[((int)registro_atributo_5A[indice_do_atributo + 2])] * 256) +
-                     config_es[((int)registro_atributo_5A[indice_do_atributo + 2]) + 1]);
+                    (config_es[(registro_atributo_5A[indice_do_atributo + 2])] * 256) +
+                     config_es[(registro_atributo_5A[indice_do_atributo + 2]) + 1]);
 
                 // convert_data_to_string leaves its result in tmp_string, so the next line has to
                 // read it straight after this call.
@@ -171,45 +171,45 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1 - 10);
 
                 if (checkBox32.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
 
                 if (checkBox43.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
 
                 if (checkBox76.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
 
                 if (checkBox109.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
 
                 if (checkBox157.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
 
                 if (checkBox190.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
 
                 if (checkBox223.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
 
 
                 // The value is high * 256 + low, the same as in the other groups.
                 temp_float = (float)(
-                    (config_es[((int)registro_atributo_5A[indice_do_atributo + 2])] * 256) +
-                     config_es[((int)registro_atributo_5A[indice_do_atributo + 2]) + 1]);
+                    (config_es[(registro_atributo_5A[indice_do_atributo + 2])] * 256) +
+                     config_es[(registro_atributo_5A[indice_do_atributo + 2]) + 1]);
 
                 convert_data_to_string(temp_float);
 
@@ -230,45 +230,45 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1 - 5);
 
                 if (checkBox33.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
 
                 if (checkBox42.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
 
                 if (checkBox75.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
 
                 if (checkBox108.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
 
                 if (checkBox156.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
 
                 if (checkBox189.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
 
                 if (checkBox222.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
 
 
                 // The value is high * 256 + low, the same as in the other groups.
                 temp_float = (float)(
-                    (config_es[((int)registro_atributo_5A[indice_do_atributo + 2])] * 256) +
-                     config_es[((int)registro_atributo_5A[indice_do_atributo + 2]) + 1]);
+                    (config_es[(registro_atributo_5A[indice_do_atributo + 2])] * 256) +
+                     config_es[(registro_atributo_5A[indice_do_atributo + 2]) + 1]);
 
                 convert_data_to_string(temp_float);
 
@@ -289,46 +289,46 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1);
 
                 if (checkBox23.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
 
                 if (checkBox52.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
 
                 if (checkBox85.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
 
                 if (checkBox118.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
 
                 if (checkBox166.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
 
                 if (checkBox199.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
 
                 if (checkBox232.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
 
 
 
                 // The value is high * 256 + low, the same as in the other groups.
                 temp_float = (float)(
-                    (config_es[((int)registro_atributo_5A[indice_do_atributo + 2])] * 256) +
-                     config_es[((int)registro_atributo_5A[indice_do_atributo + 2]) + 1]);
+                    (config_es[(registro_atributo_5A[indice_do_atributo + 2])] * 256) +
+                     config_es[(registro_atributo_5A[indice_do_atributo + 2]) + 1]);
 
                 convert_data_to_string(temp_float);
 
@@ -349,46 +349,46 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = 640;
 
                 if (checkBox29.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
 
                 if (checkBox46.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
 
                 if (checkBox79.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
 
                 if (checkBox112.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
 
                 if (checkBox160.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
 
                 if (checkBox193.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
 
                 if (checkBox226.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
 
 
 
                 // The value is high * 256 + low, the same as in the other groups.
                 temp_float = (float)(
-                    (config_es[((int)registro_atributo_5A[indice_do_atributo + 2])] * 256) +
-                     config_es[((int)registro_atributo_5A[indice_do_atributo + 2]) + 1]);
+                    (config_es[(registro_atributo_5A[indice_do_atributo + 2])] * 256) +
+                     config_es[(registro_atributo_5A[indice_do_atributo + 2]) + 1]);
 
                 convert_data_to_string(temp_float);
 
@@ -409,46 +409,46 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = 670;
 
                 if (checkBox30.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
 
                 if (checkBox45.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
 
                 if (checkBox78.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
 
                 if (checkBox111.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
 
                 if (checkBox159.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
 
                 if (checkBox192.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
 
                 if (checkBox225.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
 
 
 
                 // The value is high * 256 + low, the same as in the other groups.
                 temp_float = (float)(
-                    (config_es[((int)registro_atributo_5A[indice_do_atributo + 2])] * 256) +
-                     config_es[((int)registro_atributo_5A[indice_do_atributo + 2]) + 1]);
+                    (config_es[(registro_atributo_5A[indice_do_atributo + 2])] * 256) +
+                     config_es[(registro_atributo_5A[indice_do_atributo + 2]) + 1]);
 
                 convert_data_to_string(temp_float);
 
@@ -470,46 +470,46 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1 + 5);
 
                 if (checkBox106.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
 
                 if (checkBox74.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
 
                 if (checkBox73.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
 
                 if (checkBox41.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
 
                 if (checkBox40.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
 
                 if (checkBox35.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
 
                 if (checkBox34.CheckState == CheckState.Checked)
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
                 else
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
 
 
 
                 // The value is high * 256 + low, the same as in the other groups.
                 temp_float = (float)(
-                    (config_es[((int)registro_atributo_5A[indice_do_atributo + 2])] * 256) +
-                     config_es[((int)registro_atributo_5A[indice_do_atributo + 2]) + 1]);
+                    (config_es[(registro_atributo_5A[indice_do_atributo + 2])] * 256) +
+                     config_es[(registro_atributo_5A[indice_do_atributo + 2]) + 1]);
 
                 convert_data_to_string(temp_float);
 
@@ -545,45 +545,45 @@ namespace Microsoft.Samples.SerialTest
                     // Setting Checked raises the partner's CheckedChanged while the guard is still
                     // false, so the partner clears its own bit.
                     checkBox1068.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 1;
                 }
                 else
                 {
                     // The shared bit is cleared only when the partner box is also unchecked. If it
                     // were cleared without this check, it would drop while the other group still
                     // asked for it.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
                     if (checkBox1068.Checked == false) 
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFE;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFE;
                 }
 
                 // Bit 1 pairs checkBox1061 with checkBox1067.
                 if (checkBox1061.CheckState == CheckState.Checked)
                 {
                     checkBox1067.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 2;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
                     if (checkBox1067.Checked == false)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFD;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFD;
                 }
 
                 // Bit 2 pairs checkBox1060 with checkBox1066.
                 if (checkBox1060.CheckState == CheckState.Checked)
                 {
                     checkBox1066.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 4;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
                     if (checkBox1066.Checked == false)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFB;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFB;
                 }
 
                 // Bit 3 pairs checkBox1059 with checkBox1069. This pair does not follow the
@@ -591,55 +591,55 @@ namespace Microsoft.Samples.SerialTest
                 if (checkBox1059.CheckState == CheckState.Checked)
                 {
                     checkBox1069.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 8;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
                     if (checkBox1069.Checked == false)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xF7;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xF7;
                 }
 
                 // Bit 4 pairs checkBox1058 with checkBox1065.
                 if (checkBox1058.CheckState == CheckState.Checked)
                 {
                     checkBox1065.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 16;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
-                    if (checkBox1065.Checked == false) config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xEF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
+                    if (checkBox1065.Checked == false) config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xEF;
                 }
 
                 // Bit 5 pairs checkBox1057 with checkBox1064.
                 if (checkBox1057.CheckState == CheckState.Checked)
                 {
                     checkBox1064.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 32;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
                     if (checkBox1064.Checked == false) 
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xDF;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xDF;
                 }
 
                 // Bit 6 pairs checkBox1052 with checkBox1063.
                 if (checkBox1052.CheckState == CheckState.Checked)
                 {
                     checkBox1063.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 64;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
                     if (checkBox1063.Checked == false) 
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xBF;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xBF;
                 }
 
                 // Instead of updating one text field, this group refreshes the whole view, because
@@ -672,99 +672,99 @@ namespace Microsoft.Samples.SerialTest
                 if (checkBox1068.CheckState == CheckState.Checked)
                 {
                     checkBox1062.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 1;
                 }
                 else
                 {
                     // The shared bit is kept while checkBox1062 still asks for it.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFE;
                     if (checkBox1062.Checked == false)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFE;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFE;
                 }
 
                 // Bit 1 pairs checkBox1067 with checkBox1061.
                 if (checkBox1067.CheckState == CheckState.Checked)
                 {
                     checkBox1061.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 2;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 2;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFD;
                     if (checkBox1061.Checked == false)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFD;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFD;
                 }
 
                 // Bit 2 pairs checkBox1066 with checkBox1060.
                 if (checkBox1066.CheckState == CheckState.Checked)
                 {
                     checkBox1060.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 4;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 4;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xFB;
                     if (checkBox1060.Checked == false)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFB;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xFB;
                 }
 
                 // Bit 3 pairs checkBox1069 with checkBox1059.
                 if (checkBox1069.CheckState == CheckState.Checked)
                 {
                     checkBox1059.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 8;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 8;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xF7;
                     if (checkBox1059.Checked == false)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xF7;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xF7;
                 }
 
                 // Bit 4 pairs checkBox1065 with checkBox1058.
                 if (checkBox1065.CheckState == CheckState.Checked)
                 {
                     checkBox1058.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 16;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 16;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xEF;
                     if (checkBox1058.Checked == false)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xEF;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xEF;
                 }
 
                 // Bit 5 pairs checkBox1064 with checkBox1057.
                 if (checkBox1064.CheckState == CheckState.Checked)
                 {
                     checkBox1057.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 32;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 32;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xDF;
                     if (checkBox1057.Checked == false)
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xDF;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xDF;
                 }
 
                 // Bit 6 pairs checkBox1063 with checkBox1052.
                 if (checkBox1063.CheckState == CheckState.Checked)
                 {
                     checkBox1052.Checked = false;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 64;
+                    config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] |= 64;
                 }
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] &= 0xBF;
                     if (checkBox1052.Checked == false) 
-                        config_es[(int)registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xBF;
+                        config_es[registro_atributo_5A[indice_do_atributo_aux1 + 2] + 1] &= 0xBF;
                 }
                 // The view refresh runs under the guard so that the boxes it sets do not write
                 // back into config_es.

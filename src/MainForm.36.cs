@@ -143,7 +143,7 @@ namespace Microsoft.Samples.SerialTest
             // Each measurement has a five-entry slot in medidas_atributo_1, and the entry at
             // slot+2 holds the byte offset of its value in medidas_reg_1. Slot numbers therefore
             // go up in steps of 5.
-            indice_do_atributo = (int)(medidas_atributo_1[indice_do_atributo + 2]);
+            indice_do_atributo = medidas_atributo_1[indice_do_atributo + 2];
 
             temp_float = (float)(medidas_reg_1[indice_do_atributo] * 256 + medidas_reg_1[indice_do_atributo + 1]);
 
@@ -161,7 +161,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = (70);
 
-            indice_do_atributo = (int)(medidas_atributo_1[indice_do_atributo + 2]);
+            indice_do_atributo = medidas_atributo_1[indice_do_atributo + 2];
 
             temp_float = (float)(medidas_reg_1[indice_do_atributo] * 256 + medidas_reg_1[indice_do_atributo + 1]);
 
@@ -178,7 +178,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = (75);
 
-            indice_do_atributo = (int)(medidas_atributo_1[indice_do_atributo + 2]);
+            indice_do_atributo = medidas_atributo_1[indice_do_atributo + 2];
 
             temp_float = (float)(medidas_reg_1[indice_do_atributo] * 256 + medidas_reg_1[indice_do_atributo + 1]);
 
@@ -292,7 +292,7 @@ namespace Microsoft.Samples.SerialTest
 
                 // This slot is decoded inline as signed 8.8 fixed point instead of going through
                 // ajusta_multiplicador_medida_1, in the same way as slots 65, 70 and 75.
-                indice_do_atributo = (int)(medidas_atributo_1[indice_do_atributo + 2]);
+                indice_do_atributo = medidas_atributo_1[indice_do_atributo + 2];
 
                 temp_float = (float)(medidas_reg_1[indice_do_atributo] * 256 + medidas_reg_1[indice_do_atributo + 1]);
 
@@ -483,7 +483,7 @@ namespace Microsoft.Samples.SerialTest
             // to long before shifting, because an int shift by 32 or 40 would use only the low
             // five bits of the count and wrap into the wrong position. Example: bytes
             // 0x10,0x27,0,0,0,0 give 10000.
-            time_tic_dnp = (((long)medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 5] << 40) + ((long)medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 4] << 32) + ((long)medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 3] << 24) + ((long)medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 2] << 16) + ((long)medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] << 8) + (long)medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])]);
+            time_tic_dnp = (((long)medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 5] << 40) + ((long)medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 4] << 32) + ((long)medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 3] << 24) + ((long)medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 2] << 16) + ((long)medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] << 8) + (long)medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])]);
 
             // Runs only after time_tic_dnp has been assembled above, since the clock view is fed
             // from that field.
@@ -517,7 +517,7 @@ namespace Microsoft.Samples.SerialTest
             // Bit 0 of the low byte (offset+1) selects the breaker image. When it is set, the
             // closed square turns red and the open square turns white. When it is clear, the open
             // square turns green.
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
 
             {
 
@@ -541,7 +541,7 @@ namespace Microsoft.Samples.SerialTest
 
             indice_do_atributo = (390);
 
-            temp_float = (float)(medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] * 256 + medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1]);
+            temp_float = (float)(medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] * 256 + medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1]);
 
             // The register counts settings groups from zero, and the box shows them from one.
             // Example: raw 0 is shown as 1.
@@ -558,7 +558,7 @@ namespace Microsoft.Samples.SerialTest
             // In this word the low byte at offset+1 holds the first group of flags (bits 0 to 5
             // here), and the high byte at the base offset holds the output relay bits. A set bit
             // shows red and a clear bit shows white.
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
 
                 button_coil_56.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -568,7 +568,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 2) == 2)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 2) == 2)
 
                 button_coil_57.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -578,7 +578,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 4) == 4)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 4) == 4)
 
                 button_coil_58.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -588,7 +588,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 8) == 8)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 8) == 8)
 
                 button_coil_59.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -598,7 +598,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 16) == 16)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 16) == 16)
 
                 button_coil_60.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -608,7 +608,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 32) == 32)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 32) == 32)
 
                 button_coil_61.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -619,7 +619,7 @@ namespace Microsoft.Samples.SerialTest
 
             // When an output is off, its checkbox is cleared as well. When it is on, the checkbox
             // is left as the user set it.
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 1) == 1)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 1) == 1)
 
                 button_saida_RL1.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -636,7 +636,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 2) == 2)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 2) == 2)
 
                 button_saida_RL2.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -652,7 +652,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 4) == 4)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 4) == 4)
 
                 button_saida_RL3.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -667,7 +667,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 8) == 8)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 8) == 8)
 
                 button_saida_RL4.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -683,7 +683,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 16) == 16)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 16) == 16)
 
                 button_saida_RL5.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -703,7 +703,7 @@ namespace Microsoft.Samples.SerialTest
             // and button_falha_de_B_A, and bits 0 to 6 of the base byte drive button_coil8 to 14.
             indice_do_atributo = (INICIO_REGISTROS_SET3);
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
 
                 button_coil0.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -713,7 +713,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 2) == 2)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 2) == 2)
 
                 button_coil1.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -723,7 +723,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 4) == 4)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 4) == 4)
 
                 button_coil2.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -733,7 +733,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 8) == 8)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 8) == 8)
 
                 button_coil3.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -743,7 +743,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 16) == 16)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 16) == 16)
 
                 button_coil4.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -753,7 +753,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 32) == 32)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 32) == 32)
 
                 button_coil5.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -763,7 +763,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 64) == 64)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 64) == 64)
 
                 button_coil6.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -773,7 +773,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 128) == 128)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 128) == 128)
 
                 button_falha_de_B_A.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -783,7 +783,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 1) == 1)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 1) == 1)
 
                 button_coil8.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -793,7 +793,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 2) == 2)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 2) == 2)
 
                 button_coil9.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -803,7 +803,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 4) == 4)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 4) == 4)
 
                 button_coil10.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -813,7 +813,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 8) == 8)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 8) == 8)
 
                 button_coil11.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -823,7 +823,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 16) == 16)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 16) == 16)
 
                 button_coil12.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -833,7 +833,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 32) == 32)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 32) == 32)
 
                 button_coil13.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -843,7 +843,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 64) == 64)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 64) == 64)
 
                 button_coil14.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -856,7 +856,7 @@ namespace Microsoft.Samples.SerialTest
             // bits of the base byte drive button_coil24 to 30 and button_bandeirola_27_0.
             indice_do_atributo = (405);
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
 
                 button_coil16.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -866,7 +866,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 2) == 2)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 2) == 2)
 
                 button_coil17.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -876,7 +876,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 4) == 4)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 4) == 4)
 
                 button_coil18.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -886,7 +886,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 8) == 8)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 8) == 8)
 
                 button_coil19.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -896,7 +896,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 16) == 16)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 16) == 16)
 
                 button_coil20.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -906,7 +906,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 32) == 32)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 32) == 32)
 
                 button_coil21.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -916,7 +916,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 64) == 64)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 64) == 64)
 
                 button_coil22.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -926,7 +926,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 1) == 1)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 1) == 1)
 
                 button_coil24.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -936,7 +936,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 2) == 2)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 2) == 2)
 
                 button_coil25.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -946,7 +946,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 4) == 4)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 4) == 4)
 
                 button_coil26.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -956,7 +956,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 8) == 8)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 8) == 8)
 
                 button_coil27.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -966,7 +966,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 16) == 16)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 16) == 16)
 
                 button_coil28.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -976,7 +976,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 32) == 32)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 32) == 32)
 
                 button_coil29.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -986,7 +986,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 64) == 64)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 64) == 64)
 
                 button_coil30.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -995,7 +995,7 @@ namespace Microsoft.Samples.SerialTest
                 button_coil30.Image = SerialURP.Properties.Resources.quadrado_branco;
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 128) == 128)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 128) == 128)
 
                 button_bandeirola_27_0.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1008,7 +1008,7 @@ namespace Microsoft.Samples.SerialTest
             // bits 6 and 7 of the base byte are read here.
             indice_do_atributo = (410);
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
 
                 button_coil32.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1018,7 +1018,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 2) == 2)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 2) == 2)
 
                 button_coil33.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1028,7 +1028,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 4) == 4)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 4) == 4)
 
                 button_coil34.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1038,7 +1038,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 8) == 8)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 8) == 8)
 
                 button_coil35.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1048,7 +1048,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 16) == 16)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 16) == 16)
 
                 button_coil36.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1058,7 +1058,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 32) == 32)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 32) == 32)
 
                 button_coil37.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1068,7 +1068,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 64) == 64)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 64) == 64)
 
                 button_coil38.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1078,7 +1078,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + 1] & 128) == 128)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 128) == 128)
 
                 button_sincronizado.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1088,7 +1088,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 64) == 64)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 64) == 64)
 
                 button_HLT.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 
@@ -1098,7 +1098,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            if ((medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2])] & 128) == 128)
+            if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2])] & 128) == 128)
 
                 button_auto_check.Image = SerialURP.Properties.Resources.quadrado_vermelho;
 

@@ -695,7 +695,7 @@ using Microsoft.Win32;
                 // Indices of 790 and above all collapse onto entry 700 of the description tables.
                 if (dado_con >= 790)
                     dado_con = 700;       //se está indexando registros de 1000.
-                // The attribute table has 5 doubles per parameter. Offset +3 below holds the type
+                // The attribute table has 5 values per parameter. Offset +3 below holds the type
                 // code that is compared with INT_16_HL. This index is taken before the zero-tick
                 // override, so empty entries still use the real index.
                 indice_do_atributo = (int)dado_con*5;

@@ -148,7 +148,7 @@ namespace Microsoft.Samples.SerialTest
 					// The 40 measurement bytes go into medidas_reg_1 starting at the offset held
 					// in medidas_atributo_1[297]. Reading and writing use that same offset, so the
 					// two stay in step.
-					for (int i = 0; i < 40; i++) medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + i] = reader.ReadByte();
+					for (int i = 0; i < 40; i++) medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + i] = reader.ReadByte();
 
 					// The order and the byte counts of these blocks make up the file layout: 223,
 					// 183, 4×203 and 145 bytes. Any change here has to be made in the same way in
@@ -312,7 +312,7 @@ namespace Microsoft.Samples.SerialTest
 			Arquivo_Versao_text[8] = reader.ReadByte();
 
 			indice_do_atributo = 295;
-			for (int i = 0; i < 40; i++) medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + i] = reader.ReadByte();
+			for (int i = 0; i < 40; i++) medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + i] = reader.ReadByte();
 
 			for (int i = 0; i < 223; i++) config_geral1[i] = reader.ReadByte();
 			for (int i = 0; i < 183; i++) config_es[i] = reader.ReadByte();
@@ -457,7 +457,7 @@ namespace Microsoft.Samples.SerialTest
 				writer.Write((byte)Versao_text[8]);
 
 				indice_do_atributo = 295;
-				for (int k = 0; k < 40; k++) writer.Write(medidas_reg_1[((int)medidas_atributo_1[indice_do_atributo + 2]) + k]);
+				for (int k = 0; k < 40; k++) writer.Write(medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + k]);
 				for (int k = 0; k < 223; k++) writer.Write(config_geral1[k]);
 				for (int k = 0; k < 183; k++) writer.Write(config_es[k]);
 				for (int k = 0; k < 203; k++) writer.Write(config_set1[k]);

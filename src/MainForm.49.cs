@@ -158,7 +158,7 @@ public partial class MainForm : System.Windows.Forms.Form
                     indice_do_atributo = 295;
 
                     for (int i = 0; i < 40; i++)
-                        medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + i] = er_ler_arquivo_pc.ReadByte();
+                        medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + i] = er_ler_arquivo_pc.ReadByte();
 
                     for (int i = 0; i < 223; i++)
                         config_geral1[i] = er_ler_arquivo_pc.ReadByte();
@@ -475,7 +475,7 @@ public partial class MainForm : System.Windows.Forms.Form
 
                 indice_do_atributo = 295;
                 for (int i = 0; i < 40; i++)
-                    wr_gravar_arquivo_pc.Write((byte)medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + i]);
+                    wr_gravar_arquivo_pc.Write((byte)medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + i]);
 
                 for (int i = 0; i < 223; i++)
                     wr_gravar_arquivo_pc.Write((byte)config_geral1[i]);

@@ -373,43 +373,43 @@ public partial class MainForm : System.Windows.Forms.Form
             // becomes spaces.
             if (maskedTextBox_Tag.TextLength > 32) last_char_position = 31;
             else last_char_position = (maskedTextBox_Tag.TextLength - 1);
-            for (k = 0; k <= last_char_position; k++) { config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k] = (byte)maskedTextBox_Tag.Text[k]; }
-            for (; k < 32; k++) { config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k] = 32; }
+            for (k = 0; k <= last_char_position; k++) { config_geral2[registro_atributo_5A[indice_do_atributo + 2] + k] = (byte)maskedTextBox_Tag.Text[k]; }
+            for (; k < 32; k++) { config_geral2[registro_atributo_5A[indice_do_atributo + 2] + k] = 32; }
 
             // The box is rebuilt from the 32 stored bytes, so it always shows the padded
             // 32-character form.
-            maskedTextBox_Tag.Text = ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 2]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 3]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 4]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 5]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 6]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 7]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 8]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 9]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 10]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 11]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 12]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 13]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 14]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 15]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 16]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 17]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 18]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 19]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 20]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 21]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 22]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 23]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 24]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 25]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 26]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 27]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 28]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 29]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 30]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 31]).ToString();
+            maskedTextBox_Tag.Text = ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2]]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 2]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 3]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 4]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 5]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 6]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 7]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 8]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 9]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 10]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 11]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 12]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 13]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 14]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 15]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 16]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 17]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 18]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 19]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 20]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 21]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 22]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 23]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 24]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 25]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 26]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 27]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 28]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 29]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 30]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 31]).ToString();
 
             // After the Tag text is stored, the Tag box takes the Local box's text.
             maskedTextBox_Tag.Text = maskedTextBox_Local.Text;
@@ -427,41 +427,41 @@ public partial class MainForm : System.Windows.Forms.Form
             // The same copy and pad is done into the 32-byte slot as in the Local handler.
             if (maskedTextBox_Tag.TextLength > 32) last_char_position = 31;
             else last_char_position = (maskedTextBox_Tag.TextLength - 1);
-            for (k = 0; k <= last_char_position; k++) { config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k] = (byte)maskedTextBox_Tag.Text[k]; }
-            for (; k < 32; k++) { config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k] = 32; }
+            for (k = 0; k <= last_char_position; k++) { config_geral2[registro_atributo_5A[indice_do_atributo + 2] + k] = (byte)maskedTextBox_Tag.Text[k]; }
+            for (; k < 32; k++) { config_geral2[registro_atributo_5A[indice_do_atributo + 2] + k] = 32; }
 
-            maskedTextBox_Tag.Text = ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 2]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 3]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 4]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 5]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 6]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 7]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 8]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 9]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 10]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 11]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 12]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 13]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 14]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 15]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 16]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 17]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 18]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 19]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 20]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 21]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 22]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 23]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 24]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 25]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 26]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 27]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 28]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 29]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 30]).ToString() +
-                                      ((char)config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 31]).ToString();
+            maskedTextBox_Tag.Text = ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2]]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 2]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 3]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 4]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 5]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 6]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 7]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 8]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 9]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 10]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 11]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 12]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 13]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 14]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 15]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 16]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 17]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 18]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 19]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 20]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 21]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 22]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 23]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 24]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 25]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 26]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 27]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 28]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 29]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 30]).ToString() +
+                                      ((char)config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 31]).ToString();
 
             // The Local box is kept equal to the padded tag.
             maskedTextBox_Local.Text = maskedTextBox_Tag.Text;
@@ -512,7 +512,7 @@ public partial class MainForm : System.Windows.Forms.Form
             outputData[6] = 32;
 
             // If the stored tag starts with a zero byte, 32 spaces are sent instead of the buffer.
-            if (config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] == 0)
+            if (config_geral2[registro_atributo_5A[indice_do_atributo + 2]] == 0)
             {
                 for (k = 0; k < 32; k++)
                 {
@@ -523,7 +523,7 @@ public partial class MainForm : System.Windows.Forms.Form
             {
                 for (k = 0; k < 32; k++)
                 {
-                    outputData[k + 7] = config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k];
+                    outputData[k + 7] = config_geral2[registro_atributo_5A[indice_do_atributo + 2] + k];
                 }
 
             }
@@ -562,14 +562,14 @@ public partial class MainForm : System.Windows.Forms.Form
 
                     // Each pair of decimal digits is packed into one byte as tens × 16 + units.
                     // For example "12" gives 0x12. Position 4 is skipped as a separator.
-                    config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(0, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(1, 1))));
-                    config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(2, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(3, 1))));
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(0, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(1, 1))));
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(2, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(3, 1))));
                     // The digits at 5 and 6 go to offset +4, and the next pairs go to +2, +3 and
                     // +5, so the text order is not the byte order.
-                    config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 4] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(5, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(6, 1))));
-                    config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 2] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(7, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(8, 1))));
-                    config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 3] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(9, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(10, 1))));
-                    config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + 5] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(11, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(12, 1))));
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 4] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(5, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(6, 1))));
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 2] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(7, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(8, 1))));
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 3] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(9, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(10, 1))));
+                    config_geral2[registro_atributo_5A[indice_do_atributo + 2] + 5] = (byte)(((Convert.ToByte(maskedTextBox_serie.Text.Substring(11, 1))) * 16) + (Convert.ToByte(maskedTextBox_serie.Text.Substring(12, 1))));
 
 
                 }
@@ -626,7 +626,7 @@ public partial class MainForm : System.Windows.Forms.Form
             // maskedTextBox_serie_TypeValidationCompleted fills, not from the NUMERO_SERIE slot.
             indice_do_atributo = (int)apelidos.HORA;
 
-            for (k = 0; k < 6; k++) { outputData[k + 7] = config_geral2[(int)registro_atributo_5A[indice_do_atributo + 2] + k]; }
+            for (k = 0; k < 6; k++) { outputData[k + 7] = config_geral2[registro_atributo_5A[indice_do_atributo + 2] + k]; }
 
             modbus.SendReturnData(function_code, (int)(13), outputData);
 

@@ -66,9 +66,8 @@ namespace Microsoft.Samples.SerialTest {
             indice_do_atributo = 37 * 10;
 
             if (checkBox_REG_HAB_37.CheckState == CheckState.Unchecked) {
-                // The offset is stored as a double and truncated by the cast, so the table entry
-                // must be a whole, in-range index or this line throws.
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                // The table entry must be an in-range index or this line throws.
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 0;
                 // The oscillography trigger boxes are only touched while checkBox_HabOsc is
                 // checked. When it is unchecked they keep whatever Enabled state they already had.
                 if (checkBox_HabOsc.Checked) checkBox_TripOscH_S37.Enabled = false;
@@ -106,7 +105,7 @@ namespace Microsoft.Samples.SerialTest {
             } else {
                 // The byte is written as a whole value, 0 or 1, and is not treated as a bit field
                 // like config_set1.
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 1;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 1;
                 if (checkBox_HabOsc.Checked) checkBox_TripOscH_S37.Enabled = true;
                 if (checkBox_HabOsc.Checked) checkBox_PartOscH_S37.Enabled = true;
                 if (checkBox_HabOsc.Checked) checkBox_TripOscH_S37_46.Enabled = true;
@@ -150,7 +149,7 @@ namespace Microsoft.Samples.SerialTest {
             if (checkBox_set1_DF1_nd.CheckState == CheckState.Unchecked) {
                 // 254 is 11111110, which clears bit 0 and leaves the other three flags intact. For
                 // example, 0x0F becomes 0x0E.
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] &= 254;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] &= 254;
                 // The inverse option is shown only while the flag is cleared. Setting the flag
                 // hides it, along with its label.
                 label742.Visible = true;
@@ -158,7 +157,7 @@ namespace Microsoft.Samples.SerialTest {
             } else {
                 // OR with 1 sets bit 0 without disturbing bits 1 to 3. For example, 0x0A becomes
                 // 0x0B.
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 1;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] |= 1;
                 label742.Visible = false;
                 checkBox_set1_DF1_inv.Visible = false;
             }
@@ -170,13 +169,13 @@ namespace Microsoft.Samples.SerialTest {
 
             if (checkBox_set1_DF2_nd.CheckState == CheckState.Unchecked) {
                 // 253 is 11111101, which clears only bit 1. For example, 0x0F becomes 0x0D.
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] &= 253;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] &= 253;
                 label256.Visible = true;
                 checkBox_set1_DF2_inv.Visible = true;
             } else {
                 // OR with 2 sets bit 1. Together with the mask 253 above, it must name the same
                 // bit.
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 2;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] |= 2;
                 label256.Visible = false;
                 checkBox_set1_DF2_inv.Visible = false;
             }
@@ -187,12 +186,12 @@ namespace Microsoft.Samples.SerialTest {
 
             if (checkBox_set1_DN1_nd.CheckState == CheckState.Unchecked) {
                 // 251 is 11111011, which clears only bit 2. For example, 0x0F becomes 0x0B.
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] &= 251;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] &= 251;
                 label734.Visible = true;
                 checkBox_set1_DN1_inv.Visible = true;
             } else {
                 // OR with 4 sets bit 2, matching the mask 251 above.
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 4;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] |= 4;
                 label734.Visible = false;
                 checkBox_set1_DN1_inv.Visible = false;
             }
@@ -203,12 +202,12 @@ namespace Microsoft.Samples.SerialTest {
 
             if (checkBox_set1_DN2_nd.CheckState == CheckState.Unchecked) {
                 // 247 is 11110111, which clears only bit 3. For example, 0x0F becomes 0x07.
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] &= 247;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] &= 247;
                 label201.Visible = true;
                 checkBox_set1_DN2_inv.Visible = true;
             } else {
                 // OR with 8 sets bit 3, matching the mask 247 above.
-                config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] |= 8;
+                config_set1[registro_atributo_5A[indice_do_atributo + 2]] |= 8;
                 label201.Visible = false;
                 checkBox_set1_DN2_inv.Visible = false;
             }
@@ -222,7 +221,7 @@ namespace Microsoft.Samples.SerialTest {
             indice_do_atributo = 13 * 10;
 
             if (checkBox_REG_HAB_51GS.CheckState == CheckState.Unchecked) {
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 0;
                 checkBox14.Enabled = false;
                 checkBox61.Enabled = false;
                 checkBox94.Enabled = false;
@@ -236,7 +235,7 @@ namespace Microsoft.Samples.SerialTest {
                 maskedTextBox_reg173.Enabled = false;
                 maskedTextBox_reg174.Enabled = false;
             } else {
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 1;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 1;
                 checkBox14.Enabled = true;
                 checkBox61.Enabled = true;
                 checkBox94.Enabled = true;

@@ -20,11 +20,11 @@ namespace Microsoft.Samples.SerialTest
 
             if (checkBox1005.CheckState == CheckState.Unchecked)
             {
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 0;
             }
             else
             {
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 1;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 1;
             }
         }
 

@@ -400,11 +400,11 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 750;
             if (checkBox_REG_HAB_PV0.CheckState == CheckState.Checked)
             {
-                config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 1;
+                config_es[registro_atributo_5A[indice_do_atributo + 2]] = 1;
             }
             else
             {
-                config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                config_es[registro_atributo_5A[indice_do_atributo + 2]] = 0;
             }
         }
 

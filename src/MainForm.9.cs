@@ -89,12 +89,12 @@ namespace Microsoft.Samples.SerialTest
             if (checkBox1037.CheckState == System.Windows.Forms.CheckState.Unchecked)
             {  // Unchecked
                 // Unchecked stores 0. Both Checked and Indeterminate store 255.
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 0;
             }
             else
             {
                 // other CheckState like (Checked, Indeterminate) 
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 255;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 255;
             }            
         }
 
@@ -170,15 +170,15 @@ namespace Microsoft.Samples.SerialTest
             checkBox104.Enabled = true;
             // The mode is stored as a code from 1 to 6 following the radio order, and 0 means
             // disabled. If no button is checked, the byte keeps its previous value.
-            if (radioButton_BM_VAouVAs.Checked) config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 1;
-            if (radioButton_BM_VAeVAs.Checked) config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 2;
-            if (radioButton_BM_VA.Checked) config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 3;
-            if (radioButton_BM_VAs.Checked) config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 4;
-            if (radioButton_BM_VAeVBeVC.Checked) config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 5;
-            if (radioButton_BM_VAeVBeVCeVAs.Checked) config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 6;
+            if (radioButton_BM_VAouVAs.Checked) config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 1;
+            if (radioButton_BM_VAeVAs.Checked) config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 2;
+            if (radioButton_BM_VA.Checked) config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 3;
+            if (radioButton_BM_VAs.Checked) config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 4;
+            if (radioButton_BM_VAeVBeVC.Checked) config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 5;
+            if (radioButton_BM_VAeVBeVCeVAs.Checked) config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 6;
             if (radioButton_BM_desativado.Checked)
             {
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 0;
                 label1417.Enabled = false;
                 panel4.Enabled = false;
                 checkBox185.Enabled = false;
@@ -194,20 +194,20 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 450;
             // Index 0 stores 50 and index 1 stores 60. Any other index leaves the frequency byte
             // unchanged, but the flag byte after it is still cleared.
-            if (comboBox_Fnomimal.SelectedIndex == 0) config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 50;
-            if (comboBox_Fnomimal.SelectedIndex == 1) config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 60;
+            if (comboBox_Fnomimal.SelectedIndex == 0) config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 50;
+            if (comboBox_Fnomimal.SelectedIndex == 1) config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 60;
             // limpa flag entrada variavel frequencia
-            config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = 0;
+            config_geral1[registro_atributo_5A[indice_do_atributo + 2] + 1] = 0;
         }
 
         private void comboBox_F_filtro_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             indice_do_atributo = 455;
             // zera ate apertarem o botao de atualizacao
-            config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+            config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 0;
             // The filter choice is stored one-based, so the first list item is written as 1. The
             // byte before it stays 0 until the update button is pressed.
-            config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_F_filtro.SelectedIndex + 1);
+            config_geral1[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)(comboBox_F_filtro.SelectedIndex + 1);
         }
 
         private void maskedTextBox_F_F_SUB_1_TypeValidationCompleted(object sender, System.Windows.Forms.TypeValidationEventArgs e)
@@ -664,12 +664,12 @@ namespace Microsoft.Samples.SerialTest
             {  // Unchecked
                 // Same mapping as checkBox1037: unchecked stores 0, and any other state stores
                 // 255.
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 0;
             }
             else
             {
                 // other CheckState like (Checked, Indeterminate) 
-                config_geral1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 255;
+                config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 255;
             }
         }
 
@@ -686,8 +686,8 @@ namespace Microsoft.Samples.SerialTest
                 {
                     // The value is stored as 16 bits with the high byte at the table offset and
                     // the low byte at offset + 1. For example, 200 gives 0 and 200.
-                    config_set3[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
-                    config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
+                    config_set3[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_set3[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
                     // normaliza a tela
                     config_es_view_run = true;
                     config_es_view();
@@ -708,8 +708,8 @@ namespace Microsoft.Samples.SerialTest
                 {
                     // This uses the same high/low byte split as maskedTextBox41, but writes to
                     // config_set4.
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
                     // normaliza a tela
                     config_es_view_run = true;
                     config_es_view();
@@ -728,8 +728,8 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) | (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox43_erro();
                 else
                 {
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
                     // normaliza a tela
                     config_es_view_run = true;
                     config_es_view();
@@ -748,8 +748,8 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) | (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox44_erro();
                 else
                 {
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
                     // normaliza a tela
                     config_es_view_run = true;
                     config_es_view();
@@ -768,8 +768,8 @@ namespace Microsoft.Samples.SerialTest
                 if ((temp_double < registro_atributo_5A[indice_do_atributo]) | (temp_double > registro_atributo_5A[indice_do_atributo + 1])) maskedTextBox45_erro();
                 else
                 {
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
-                    config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2] + 1] = (byte)temp_double;
+                    config_set4[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256.0);
                     // normaliza a tela
                     config_es_view_run = true;
                     config_es_view();

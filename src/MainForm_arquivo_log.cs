@@ -130,7 +130,7 @@ namespace Microsoft.Samples.SerialTest
 					// medidas_atributo_1 for attribute 295 (index 297), not at the start of
 					// medidas_reg_1.
 					for (int i_tmp = 0; i_tmp < 40; i_tmp++)
-						medidas_reg_1[(int)medidas_atributo_1[indice_do_atributo + 2] + i_tmp] = InBinaryStream.ReadByte();
+						medidas_reg_1[medidas_atributo_1[indice_do_atributo + 2] + i_tmp] = InBinaryStream.ReadByte();
 
 					// The block sizes and their order, 223, 183, four sets of 203, then 145,
 					// follow the file layout. Changing any count misaligns every later field.

@@ -16,16 +16,15 @@ namespace Microsoft.Samples.SerialTest
         
         private void checkBox_set1_DN2_inv_CheckedChanged(object sender, System.EventArgs e)
         {
-            // Each attribute holds five doubles in registro_atributo_5A: minimum at +0, maximum at
+            // Each attribute holds five values in registro_atributo_5A: minimum at +0, maximum at
             // +1, byte offset in the group's config array at +2. Register numbers step by 100 per
             // settings group. For example, group index 1 gives (220 + 100) * 5 = 1600, so the
             // offset is read from element 1602.
             indice_do_atributo = (220 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-            // The offset is stored as a double and cast to int. The table must hold whole numbers
-            // inside the array's bounds. This handler writes into config_set1 only, whichever
-            // group is on screen.
-            if (this.checkBox_set1_DN2_inv.CheckState == CheckState.Unchecked) config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
-            else config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+            // The offset must lie inside the array's bounds. This handler writes into config_set1
+            // only, whichever group is on screen.
+            if (this.checkBox_set1_DN2_inv.CheckState == CheckState.Unchecked) config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+            else config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
         }
         private void maskedTextBox_reg170_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
@@ -40,7 +39,7 @@ namespace Microsoft.Samples.SerialTest
                 {
                     // ptr_buffer must be set before config_setX_save is called, because that call
                     // reads the shared field and takes no argument.
-                    ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                    ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                     config_setX_save();
                 }
             }
@@ -90,7 +89,7 @@ namespace Microsoft.Samples.SerialTest
                     if (temp_double > 100.0) maskedTextBox_reg171_erro();
                     else
                     {
-                        ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                        ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                         config_setX_save();
                     }
                 }
@@ -201,10 +200,10 @@ namespace Microsoft.Samples.SerialTest
                 // although the table lookup above has already run with that index.
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
-                    case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;
-                    case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;
-                    case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;
-                    case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;
+                    case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;
+                    case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;
+                    case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;
+                    case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x00; break;
                 }
                 // Each curve parameter takes two bytes, at the stored offset and the next one. The
                 // offsets in the table must leave room for that second byte, or the write runs
@@ -212,7 +211,7 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (227 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
                 // ptr_buffer is read again after each index change, so each parameter pair goes to
                 // its own offset and never to the previous one.
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x05; break;
@@ -221,7 +220,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x05; break;
                 }
                 indice_do_atributo = (228 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x01; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -230,7 +229,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x01; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (229 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -239,7 +238,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (230 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x23; break;
@@ -256,13 +255,13 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (226 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
-                    case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;
-                    case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;
-                    case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;
-                    case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;
+                    case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;
+                    case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;
+                    case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;
+                    case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x01; break;
                 }
                 indice_do_atributo = (227 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x01; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -271,7 +270,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x01; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (228 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x01; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -280,7 +279,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x01; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (229 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -289,7 +288,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (230 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x0d; config_set1[ptr_buffer + 1] = 0x80; break;
@@ -305,13 +304,13 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (226 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
-                    case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;
-                    case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;
-                    case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;
-                    case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;
+                    case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;
+                    case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;
+                    case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;
+                    case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x02; break;
                 }
                 indice_do_atributo = (227 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x02; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -320,7 +319,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x02; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (228 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x01; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -329,7 +328,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x01; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (229 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -338,7 +337,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (230 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x50; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -354,13 +353,13 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (226 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
-                    case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;
-                    case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;
-                    case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;
-                    case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;
+                    case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;
+                    case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;
+                    case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;
+                    case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x03; break;
                 }
                 indice_do_atributo = (227 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x01; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -369,7 +368,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x01; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (228 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -378,7 +377,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (229 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -387,7 +386,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (230 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x3c; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -403,13 +402,13 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (226 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
-                    case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;
-                    case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;
-                    case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;
-                    case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;
+                    case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;
+                    case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;
+                    case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;
+                    case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x04; break;
                 }
                 indice_do_atributo = (227 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x02; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -418,7 +417,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x02; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (228 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -427,7 +426,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (229 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -436,7 +435,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (230 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -453,13 +452,13 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (226 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
-                    case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;
-                    case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;
-                    case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;
-                    case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;
+                    case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;
+                    case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;
+                    case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;
+                    case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x05; break;
                 }
                 indice_do_atributo = (227 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -468,7 +467,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (228 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -477,7 +476,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (229 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x00; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -486,7 +485,7 @@ namespace Microsoft.Samples.SerialTest
                     case 3: config_set4[ptr_buffer] = 0x00; config_set4[ptr_buffer + 1] = 0x00; break;
                 }
                 indice_do_atributo = (230 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
-                ptr_buffer = (int)registro_atributo_5A[indice_do_atributo + 2];
+                ptr_buffer = registro_atributo_5A[indice_do_atributo + 2];
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
                     case 0: config_set1[ptr_buffer] = 0x01; config_set1[ptr_buffer + 1] = 0x00; break;
@@ -511,10 +510,10 @@ namespace Microsoft.Samples.SerialTest
                 indice_do_atributo = (226 + comboBox_SetVisualizado.SelectedIndex * 100) * 5;
                 switch (comboBox_SetVisualizado.SelectedIndex)
                 {
-                    case 0: config_set1[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;
-                    case 1: config_set2[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;
-                    case 2: config_set3[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;
-                    case 3: config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;
+                    case 0: config_set1[registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;
+                    case 1: config_set2[registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;
+                    case 2: config_set3[registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;
+                    case 3: config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x06; break;
                 }
                 maskedTextBox_reg177.Enabled = true;
                 maskedTextBox_reg178.Enabled = true;

@@ -20,8 +20,8 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 2920;
             // A checkbox stores one flag byte at the entry's offset: 0x01 when ticked, 0x00 when
             // cleared. The byte after it is not touched.
-            if (checkBox826.Checked == true) config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
-            else config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+            if (checkBox826.Checked == true) config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+            else config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
         }
 
         //comboboox modo de compensação
@@ -31,10 +31,10 @@ namespace Microsoft.Samples.SerialTest
             // high byte first.
             indice_do_atributo = 2925;
             // The high byte is always zero, so only modes up to 255 fit.
-            config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0;
+            config_set4[registro_atributo_5A[indice_do_atributo + 2]] = 0;
             // The stored mode is the list position plus one, so the first item is stored as 1.
             // With no selection, SelectedIndex is -1 and the stored value becomes 0.
-            config_set4[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)(comboBox2.SelectedIndex+1);
+            config_set4[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)(comboBox2.SelectedIndex+1);
         }
 
         //producao cor em kg/h  
@@ -81,8 +81,8 @@ namespace Microsoft.Samples.SerialTest
         {
             // Same single-byte flag layout as the SET 4 checkbox, but it writes into config_es.
             indice_do_atributo = 740;
-            if (checkBox_REG_HAB_DISP_I49.Checked == true) config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
-            else config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
+            if (checkBox_REG_HAB_DISP_I49.Checked == true) config_es[registro_atributo_5A[indice_do_atributo + 2]] = 0x01;
+            else config_es[registro_atributo_5A[indice_do_atributo + 2]] = 0x00;
         }
 
 
@@ -107,11 +107,11 @@ namespace Microsoft.Samples.SerialTest
                 else
                 {
                     // The two bytes are stored high byte first: the low part goes to offset+1.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
                     // The high byte is the value divided by 256. For example, 300 / 256 = 1.17,
                     // which is truncated to 1 when cast. The register spans exactly these two
                     // bytes, so limits above 65535 cannot be represented.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     // config_es_view_run is true only while config_es_view runs, so anything that
                     // reads the flag sees it set just during this refresh of the form from the
                     // buffer.
@@ -141,9 +141,9 @@ namespace Microsoft.Samples.SerialTest
                 else
                 {
                     // Low byte at offset+1.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
                     // High byte at the offset itself.
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     // Refreshes the form from config_es so it shows the newly stored bytes.
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
@@ -168,8 +168,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox7_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -193,8 +193,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg91_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -217,8 +217,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg92_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -240,8 +240,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg93_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -264,8 +264,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg94_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -288,8 +288,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg95_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -312,8 +312,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg96_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -337,8 +337,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg97_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -364,8 +364,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg98_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -389,8 +389,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg99_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -413,8 +413,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg100_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -436,8 +436,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg101_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -461,8 +461,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg102_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -484,8 +484,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg103_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -507,8 +507,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg104_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -530,8 +530,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg105_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -555,8 +555,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg106_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -579,8 +579,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg107_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view();  config_es_view_run = false;
                 }
             }
@@ -603,8 +603,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg108_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -626,8 +626,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg109_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -649,8 +649,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg110_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -672,8 +672,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg111_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -695,8 +695,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg112_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -718,8 +718,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg113_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -742,8 +742,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg114_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -765,8 +765,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg115_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -792,8 +792,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg116_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -815,8 +815,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_reg117_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -838,8 +838,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox22_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -861,8 +861,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox32_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -884,8 +884,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_S_TIME_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -908,8 +908,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox_index_145_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
@@ -936,8 +936,8 @@ namespace Microsoft.Samples.SerialTest
                 if (temp_double < registro_atributo_5A[indice_do_atributo] || temp_double > registro_atributo_5A[indice_do_atributo + 1]) maskedTextBox60_erro();
                 else
                 {
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
-                    config_es[(int)registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]+1] = (byte)temp_double;
+                    config_es[registro_atributo_5A[indice_do_atributo + 2]] = (byte)(temp_double / 256);
                     config_es_view_run = true; config_es_view(); config_es_view_run = false;
                 }
             }
