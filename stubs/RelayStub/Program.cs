@@ -1,5 +1,6 @@
 // Stands in for the relay: the protection relay the program reads and configures over a
-// serial line (Modbus RTU, see src/Serial_modbus.cs and timerMain_Tick in src/MainForm.32.cs).
+// serial line (Modbus RTU, see src/Serial_modbus.cs and timerMain_Tick in
+// src/MainForm.MaquinaEstadosSerial.cs).
 // It answers as a Modbus RTU slave on a serial device (the stand-in's end of a pty pair that
 // stubs/relay-link.sh makes with socat), from a holding-register image kept in memory.
 //
@@ -15,8 +16,8 @@
 //     --senha stored password (default 1234)
 //     --id    slave address to answer (default: any, as the program always sends its own)
 //
-// update_tipo_versao (MainForm.37.cs) reads register 136 as type = first byte + 256 * second
-// byte (on the wire), so register 136 = (TIPO low byte << 8) | TIPO high byte, and register
+// update_tipo_versao (MainForm.IdentificacaoComandos.cs) reads register 136 as type = first
+// byte + 256 * second byte (on the wire), so register 136 = (TIPO low byte << 8) | TIPO high byte, and register
 // 137 = (MAJ << 8) | MIN, version = MAJ + MIN / 100. The type codes it accepts:
 //   5500-1: 271, 285        5500-5: 278, 286        VCR 5500-1: 305, 306   VCR 5500-5: 301, 302
 //   6000-1: 279, 287        6000-5: 280, 288        6000-5 with "IT" (6402): 310, 311
@@ -252,8 +253,8 @@ namespace RelayStub
         }
 
         // The output relays RL1-RL5 (coils 40-44) and inputs XB1-XB6 (coils 56-61) show their
-        // state in register 779, as medidas_view (MainForm.36.cs) reads it: RL1-RL5 in bits 0-4
-        // of the first byte, XB1-XB6 in bits 0-5 of the second.
+        // state in register 779, as medidas_view (MainForm.TelaMedicoes.cs) reads it: RL1-RL5 in
+        // bits 0-4 of the first byte, XB1-XB6 in bits 0-5 of the second.
         static void estado_saidas(int coil, bool ligado)
         {
             int bit = coil >= 40 && coil <= 44 ? 8 + coil - 40 : coil >= 56 && coil <= 61 ? coil - 56 : -1;
