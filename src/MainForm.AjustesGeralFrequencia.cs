@@ -16,7 +16,7 @@ namespace Microsoft.Samples.SerialTest
             // indice_do_atributo is shared form state, so it must be set before
             // ajusta_divisor_modelo and the normaliser run, because both work from the current
             // index.
-            indice_do_atributo = INICIO_REGISTROS_SET3;
+            indice_do_atributo = 400;
             try
             {
                 temp_double = System.Convert.ToDouble(maskedTextBox_TpulsoRA.Text);
@@ -540,7 +540,7 @@ namespace Microsoft.Samples.SerialTest
         {
             // The set-4 start constant is used as the index here, but the value is still
             // normalised through normaliza_geral1_reg like the neighbouring 5xx fields.
-            indice_do_atributo = INICIO_REGISTROS_SET4;
+            indice_do_atributo = 500;
             try
             {
                 temp_double = System.Convert.ToDouble(maskedTextBox_F_DF_DT_SOBRE.Text);

@@ -730,7 +730,7 @@ namespace Microsoft.Samples.SerialTest
 
             maskedTextBox_Identifica_XB2.Text = ((char)identifica_xb_rl[120]).ToString() +
                                 ((char)identifica_xb_rl[121]).ToString() +
-                                ((char)identifica_xb_rl[QUANTIDADE_REGISTROS_MEDIDA_1]).ToString() +
+                                ((char)identifica_xb_rl[122]).ToString() +
                                 ((char)identifica_xb_rl[123]).ToString() +
                                 ((char)identifica_xb_rl[124]).ToString() +
                                 ((char)identifica_xb_rl[125]).ToString() +
@@ -744,7 +744,7 @@ namespace Microsoft.Samples.SerialTest
                                 ((char)identifica_xb_rl[133]).ToString() +
                                 ((char)identifica_xb_rl[134]).ToString() +
                                 ((char)identifica_xb_rl[135]).ToString() +
-                                ((char)identifica_xb_rl[INICIO_REGISTROS_TIPO_VERSAO]).ToString() +
+                                ((char)identifica_xb_rl[136]).ToString() +
                                 ((char)identifica_xb_rl[137]).ToString() +
                                 ((char)identifica_xb_rl[138]).ToString() +
                                 ((char)identifica_xb_rl[139]).ToString();

@@ -279,9 +279,7 @@ namespace Microsoft.Samples.SerialTest
         private void maskedTextBox_RTC_FN_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
             #region minuto
-            // Unlike the other handlers, this one takes its attribute start from
-            // INICIO_REGISTROS_SET2 instead of a fixed number.
-            indice_do_atributo = INICIO_REGISTROS_SET2; /* REG523 */
+            indice_do_atributo = 300; /* REG523 */
             try
             {
                 temp_double = Convert.ToDouble(maskedTextBox_RTC_FN.Text);

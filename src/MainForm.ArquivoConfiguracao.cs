@@ -99,23 +99,23 @@ namespace Microsoft.Samples.SerialTest
 						groupBox171.Visible = true;
 						label621.Visible = true;
 						label621.Text = "E BLQ 79V";
-						label621.Location = new Point(865, INICIO_REGISTROS_SET4);
+						label621.Location = new Point(865, 500);
 						maskedTextBox_E_BLQ_46.Visible = true;
-						maskedTextBox_E_BLQ_46.Location = new Point(829, INICIO_REGISTROS_SET4);
+						maskedTextBox_E_BLQ_46.Location = new Point(829, 500);
 						panel235.Visible = true;
 						panel235.Location = new Point(96, 508);
 						checkBox1039.Visible = true;
-						checkBox1039.Location = new Point(246, INICIO_REGISTROS_SET4);
+						checkBox1039.Location = new Point(246, 500);
 						checkBox1040.Visible = true;
-						checkBox1040.Location = new Point(206, INICIO_REGISTROS_SET4);
+						checkBox1040.Location = new Point(206, 500);
 						checkBox1041.Visible = true;
-						checkBox1041.Location = new Point(166, INICIO_REGISTROS_SET4);
+						checkBox1041.Location = new Point(166, 500);
 						checkBox1042.Visible = true;
-						checkBox1042.Location = new Point(126, INICIO_REGISTROS_SET4);
+						checkBox1042.Location = new Point(126, 500);
 						checkBox1043.Visible = true;
-						checkBox1043.Location = new Point(86, INICIO_REGISTROS_SET4);
+						checkBox1043.Location = new Point(86, 500);
 						checkBox8.Visible = true;
-						checkBox8.Location = new Point(286, INICIO_REGISTROS_SET4);
+						checkBox8.Location = new Point(286, 500);
 					}
 					else
 					{
@@ -164,18 +164,17 @@ namespace Microsoft.Samples.SerialTest
 					// Each byte of a text field is cast straight to a char, so only single-byte
 					// characters come back unchanged.
 					for (byte i = 0; i < 16; i++) Arquivo_OA_text[i] = reader.ReadByte();
-					// QUANTIDADE_REGISTROS_MEDIDA_2 equals 15, so this is simply the last index of
-					// the 16-byte field.
+					// Index 15 is the last of the 16-byte field.
 					maskedTextBox_OA.Text = ((char)Arquivo_OA_text[0]).ToString() + ((char)Arquivo_OA_text[1]).ToString() + ((char)Arquivo_OA_text[2]).ToString() +((char)Arquivo_OA_text[3]).ToString()
 					+ ((char)Arquivo_OA_text[4]).ToString() + ((char)Arquivo_OA_text[5]).ToString() + ((char)Arquivo_OA_text[6]).ToString() + ((char)Arquivo_OA_text[7]).ToString()
 					+ ((char)Arquivo_OA_text[8]).ToString() + ((char)Arquivo_OA_text[9]).ToString() + ((char)Arquivo_OA_text[10]).ToString() + ((char)Arquivo_OA_text[11]).ToString()
-					+ ((char)Arquivo_OA_text[12]).ToString() + ((char)Arquivo_OA_text[13]).ToString() + ((char)Arquivo_OA_text[14]).ToString() + ((char)Arquivo_OA_text[QUANTIDADE_REGISTROS_MEDIDA_2]).ToString();
+					+ ((char)Arquivo_OA_text[12]).ToString() + ((char)Arquivo_OA_text[13]).ToString() + ((char)Arquivo_OA_text[14]).ToString() + ((char)Arquivo_OA_text[15]).ToString();
 
 					for (byte i = 0; i < 16; i++) Arquivo_OS_text[i] = reader.ReadByte();
 					maskedTextBox_OS.Text = ((char)Arquivo_OS_text[0]).ToString() + ((char)Arquivo_OS_text[1]).ToString() + ((char)Arquivo_OS_text[2]).ToString() + ((char)Arquivo_OS_text[3]).ToString()
 					+ ((char)Arquivo_OS_text[4]).ToString() + ((char)Arquivo_OS_text[5]).ToString() + ((char)Arquivo_OS_text[6]).ToString() + ((char)Arquivo_OS_text[7]).ToString()
 					+ ((char)Arquivo_OS_text[8]).ToString() + ((char)Arquivo_OS_text[9]).ToString() + ((char)Arquivo_OS_text[10]).ToString() + ((char)Arquivo_OS_text[11]).ToString()
-					+ ((char)Arquivo_OS_text[12]).ToString() + ((char)Arquivo_OS_text[13]).ToString() + ((char)Arquivo_OS_text[14]).ToString() + ((char)Arquivo_OS_text[QUANTIDADE_REGISTROS_MEDIDA_2]).ToString();
+					+ ((char)Arquivo_OS_text[12]).ToString() + ((char)Arquivo_OS_text[13]).ToString() + ((char)Arquivo_OS_text[14]).ToString() + ((char)Arquivo_OS_text[15]).ToString();
 
 					for (byte i = 0; i < 10; i++) Arquivo_DATA_text[i] = reader.ReadByte();
 					maskedTextBox_DATA.Text = ((char)Arquivo_DATA_text[0]).ToString() + ((char)Arquivo_DATA_text[1]).ToString() + ((char)Arquivo_DATA_text[2]).ToString() + ((char)Arquivo_DATA_text[3]).ToString() + ((char)Arquivo_DATA_text[4]).ToString()
@@ -190,7 +189,7 @@ namespace Microsoft.Samples.SerialTest
 					maskedTextBox_Responsavel.Text = ((char)Arquivo_Responsavel_text[0]).ToString() + ((char)Arquivo_Responsavel_text[1]).ToString() + ((char)Arquivo_Responsavel_text[2]).ToString() + ((char)Arquivo_Responsavel_text[3]).ToString()
 					+ ((char)Arquivo_Responsavel_text[4]).ToString() + ((char)Arquivo_Responsavel_text[5]).ToString() + ((char)Arquivo_Responsavel_text[6]).ToString() + ((char)Arquivo_Responsavel_text[7]).ToString()
 					+ ((char)Arquivo_Responsavel_text[8]).ToString() + ((char)Arquivo_Responsavel_text[9]).ToString() + ((char)Arquivo_Responsavel_text[10]).ToString() + ((char)Arquivo_Responsavel_text[11]).ToString()
-					+ ((char)Arquivo_Responsavel_text[12]).ToString() + ((char)Arquivo_Responsavel_text[13]).ToString() + ((char)Arquivo_Responsavel_text[14]).ToString() + ((char)Arquivo_Responsavel_text[QUANTIDADE_REGISTROS_MEDIDA_2]).ToString()
+					+ ((char)Arquivo_Responsavel_text[12]).ToString() + ((char)Arquivo_Responsavel_text[13]).ToString() + ((char)Arquivo_Responsavel_text[14]).ToString() + ((char)Arquivo_Responsavel_text[15]).ToString()
 					+ ((char)Arquivo_Responsavel_text[16]).ToString() + ((char)Arquivo_Responsavel_text[17]).ToString() + ((char)Arquivo_Responsavel_text[18]).ToString() + ((char)Arquivo_Responsavel_text[19]).ToString()
 					+ ((char)Arquivo_Responsavel_text[20]).ToString() + ((char)Arquivo_Responsavel_text[21]).ToString() + ((char)Arquivo_Responsavel_text[22]).ToString() + ((char)Arquivo_Responsavel_text[23]).ToString()
 					+ ((char)Arquivo_Responsavel_text[24]).ToString() + ((char)Arquivo_Responsavel_text[25]).ToString() + ((char)Arquivo_Responsavel_text[26]).ToString() + ((char)Arquivo_Responsavel_text[27]).ToString()
@@ -326,13 +325,13 @@ namespace Microsoft.Samples.SerialTest
 			maskedTextBox_OA.Text = ((char)Arquivo_OA_text[0]).ToString() + ((char)Arquivo_OA_text[1]).ToString() + ((char)Arquivo_OA_text[2]).ToString() + ((char)Arquivo_OA_text[3]).ToString()
 			+ ((char)Arquivo_OA_text[4]).ToString() + ((char)Arquivo_OA_text[5]).ToString() + ((char)Arquivo_OA_text[6]).ToString() + ((char)Arquivo_OA_text[7]).ToString()
 			+ ((char)Arquivo_OA_text[8]).ToString() + ((char)Arquivo_OA_text[9]).ToString() + ((char)Arquivo_OA_text[10]).ToString() + ((char)Arquivo_OA_text[11]).ToString()
-			+ ((char)Arquivo_OA_text[12]).ToString() + ((char)Arquivo_OA_text[13]).ToString() + ((char)Arquivo_OA_text[14]).ToString() + ((char)Arquivo_OA_text[QUANTIDADE_REGISTROS_MEDIDA_2]).ToString();
+			+ ((char)Arquivo_OA_text[12]).ToString() + ((char)Arquivo_OA_text[13]).ToString() + ((char)Arquivo_OA_text[14]).ToString() + ((char)Arquivo_OA_text[15]).ToString();
 
 			for (byte i = 0; i < 16; i++) Arquivo_OS_text[i] = reader.ReadByte();
 			maskedTextBox_OS.Text = ((char)Arquivo_OS_text[0]).ToString() + ((char)Arquivo_OS_text[1]).ToString() + ((char)Arquivo_OS_text[2]).ToString() + ((char)Arquivo_OS_text[3]).ToString()
 			+ ((char)Arquivo_OS_text[4]).ToString() + ((char)Arquivo_OS_text[5]).ToString() + ((char)Arquivo_OS_text[6]).ToString() + ((char)Arquivo_OS_text[7]).ToString()
 			+ ((char)Arquivo_OS_text[8]).ToString() + ((char)Arquivo_OS_text[9]).ToString() + ((char)Arquivo_OS_text[10]).ToString() + ((char)Arquivo_OS_text[11]).ToString()
-			+ ((char)Arquivo_OS_text[12]).ToString() + ((char)Arquivo_OS_text[13]).ToString() + ((char)Arquivo_OS_text[14]).ToString() + ((char)Arquivo_OS_text[QUANTIDADE_REGISTROS_MEDIDA_2]).ToString();
+			+ ((char)Arquivo_OS_text[12]).ToString() + ((char)Arquivo_OS_text[13]).ToString() + ((char)Arquivo_OS_text[14]).ToString() + ((char)Arquivo_OS_text[15]).ToString();
 
 			for (byte i = 0; i < 10; i++) Arquivo_DATA_text[i] = reader.ReadByte();
 			maskedTextBox_DATA.Text = ((char)Arquivo_DATA_text[0]).ToString() + ((char)Arquivo_DATA_text[1]).ToString() + ((char)Arquivo_DATA_text[2]).ToString() + ((char)Arquivo_DATA_text[3]).ToString() + ((char)Arquivo_DATA_text[4]).ToString()
@@ -347,7 +346,7 @@ namespace Microsoft.Samples.SerialTest
 			maskedTextBox_Responsavel.Text = ((char)Arquivo_Responsavel_text[0]).ToString() + ((char)Arquivo_Responsavel_text[1]).ToString() + ((char)Arquivo_Responsavel_text[2]).ToString() + ((char)Arquivo_Responsavel_text[3]).ToString()
 			+ ((char)Arquivo_Responsavel_text[4]).ToString() + ((char)Arquivo_Responsavel_text[5]).ToString() + ((char)Arquivo_Responsavel_text[6]).ToString() + ((char)Arquivo_Responsavel_text[7]).ToString()
 			+ ((char)Arquivo_Responsavel_text[8]).ToString() + ((char)Arquivo_Responsavel_text[9]).ToString() + ((char)Arquivo_Responsavel_text[10]).ToString() + ((char)Arquivo_Responsavel_text[11]).ToString()
-			+ ((char)Arquivo_Responsavel_text[12]).ToString() + ((char)Arquivo_Responsavel_text[13]).ToString() + ((char)Arquivo_Responsavel_text[14]).ToString() + ((char)Arquivo_Responsavel_text[QUANTIDADE_REGISTROS_MEDIDA_2]).ToString()
+			+ ((char)Arquivo_Responsavel_text[12]).ToString() + ((char)Arquivo_Responsavel_text[13]).ToString() + ((char)Arquivo_Responsavel_text[14]).ToString() + ((char)Arquivo_Responsavel_text[15]).ToString()
 			+ ((char)Arquivo_Responsavel_text[16]).ToString() + ((char)Arquivo_Responsavel_text[17]).ToString() + ((char)Arquivo_Responsavel_text[18]).ToString() + ((char)Arquivo_Responsavel_text[19]).ToString()
 			+ ((char)Arquivo_Responsavel_text[20]).ToString() + ((char)Arquivo_Responsavel_text[21]).ToString() + ((char)Arquivo_Responsavel_text[22]).ToString() + ((char)Arquivo_Responsavel_text[23]).ToString()
 			+ ((char)Arquivo_Responsavel_text[24]).ToString() + ((char)Arquivo_Responsavel_text[25]).ToString() + ((char)Arquivo_Responsavel_text[26]).ToString() + ((char)Arquivo_Responsavel_text[27]).ToString()
@@ -470,7 +469,7 @@ namespace Microsoft.Samples.SerialTest
 				// then padded with spaces (32). Example: "AB" in the 16-byte OA field gives 'A',
 				// 'B' and then 14 spaces. Longer text is cut to the width.
 				if (maskedTextBox_OA.TextLength <= 16) j = maskedTextBox_OA.TextLength - 1;
-				else j = QUANTIDADE_REGISTROS_MEDIDA_2;
+				else j = 15;
 				i = 0;
 				while (i <= j)
 				{
@@ -485,7 +484,7 @@ namespace Microsoft.Samples.SerialTest
 					i++;
 				}
 				if (maskedTextBox_OS.TextLength <= 16) j = maskedTextBox_OS.TextLength - 1;
-				else j = QUANTIDADE_REGISTROS_MEDIDA_2;
+				else j = 15;
 				i = 0;
 				while (i <= j)
 				{

@@ -88,7 +88,7 @@ namespace Microsoft.Samples.SerialTest {
                     WRITER.Write(config_geral2[u]);
 
                 if (maskedTextBox_OA.TextLength > 16)
-                    t = QUANTIDADE_REGISTROS_MEDIDA_2;
+                    t = 15;
                 else t = maskedTextBox_OA.TextLength - 1;
 
                 // When the text is empty, t is -1, this loop writes nothing, and the padding loop
@@ -102,7 +102,7 @@ namespace Microsoft.Samples.SerialTest {
                     WRITER.Write((Byte)' ');
 
                 if (maskedTextBox_OS.TextLength > 16)
-                    t = QUANTIDADE_REGISTROS_MEDIDA_2;
+                    t = 15;
                 else t = maskedTextBox_OS.TextLength - 1;
 
                 for (u = 0; u <= t; u++)

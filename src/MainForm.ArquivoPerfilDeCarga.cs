@@ -499,11 +499,11 @@ public partial class MainForm : System.Windows.Forms.Form
                     wr_gravar_arquivo_pc.Write((byte)config_geral2[i]);
 
                 // Text longer than 16 characters is cut to indexes 0..15
-                // (QUANTIDADE_REGISTROS_MEDIDA_2 = 15 is the last index). Shorter text is padded
+                // (15 is the last index). Shorter text is padded
                 // with spaces to 16 bytes. Example: "AB" writes 'A', 'B' and then 14 spaces. Empty
                 // text gives maior_caractere = -1, so all 16 bytes are spaces.
                 if (this.maskedTextBox_OA.TextLength > 16)
-                    maior_caractere = QUANTIDADE_REGISTROS_MEDIDA_2;
+                    maior_caractere = 15;
                 else
                     maior_caractere = maskedTextBox_OA.TextLength - 1;
                 index_caractere = 0;
@@ -519,7 +519,7 @@ public partial class MainForm : System.Windows.Forms.Form
                 }
 
                 if (this.maskedTextBox_OS.TextLength > 16)
-                    maior_caractere = QUANTIDADE_REGISTROS_MEDIDA_2;
+                    maior_caractere = 15;
                 else
                     maior_caractere = maskedTextBox_OS.TextLength - 1;
                 index_caractere = 0;

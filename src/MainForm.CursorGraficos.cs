@@ -327,11 +327,11 @@ namespace Microsoft.Samples.SerialTest
                                 }
 
                                 // The window is the cursor sample plus the
-                                // QUANTIDADE_REGISTROS_MEDIDA_2 samples before it. Near the start
+                                // 15 samples before it. Near the start
                                 // of the record, samples before index 0 count as zero instead of
                                 // being read, which keeps the index from going negative. The early
                                 // RMS values therefore come out low.
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {   
@@ -401,7 +401,7 @@ namespace Microsoft.Samples.SerialTest
                                     deltatemp = temp_ib_float * rtc_FN_float;
                                 }
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -461,7 +461,7 @@ namespace Microsoft.Samples.SerialTest
                                     deltatemp = temp_ic_float * rtc_FN_float;
                                 }
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -523,7 +523,7 @@ namespace Microsoft.Samples.SerialTest
                                     if (NaoSensivel == "") deltatemp /= 4;
                                 }
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -617,7 +617,7 @@ namespace Microsoft.Samples.SerialTest
                                     else deltatemp = temp_va_float * rtp_float;
                                 }
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -680,7 +680,7 @@ namespace Microsoft.Samples.SerialTest
                                     else deltatemp = temp_vb_float * rtp_float;
                                 }
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -743,7 +743,7 @@ namespace Microsoft.Samples.SerialTest
                                     else deltatemp = temp_vc_float * rtp_float;
                                 }
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -797,7 +797,7 @@ namespace Microsoft.Samples.SerialTest
                                     else deltatemp = temp_vn_float * rtp_float;
                                 }
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -834,7 +834,7 @@ namespace Microsoft.Samples.SerialTest
                                 // and coseno tables, indexed by the window position j. Dividing by
                                 // 256 keeps the sums in range for fixed-point table entries. No
                                 // gain or ratio is applied, because only the angle is used.
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -862,7 +862,7 @@ namespace Microsoft.Samples.SerialTest
                                 float temp_n1 = 0;
                                 float temp_n2 = 0;
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -887,7 +887,7 @@ namespace Microsoft.Samples.SerialTest
                                 float temp_n1 = 0;
                                 float temp_n2 = 0;
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -912,7 +912,7 @@ namespace Microsoft.Samples.SerialTest
                                 float temp_n1 = 0;
                                 float temp_n2 = 0;
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -937,7 +937,7 @@ namespace Microsoft.Samples.SerialTest
                                 float temp_n1 = 0;
                                 float temp_n2 = 0;
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -961,7 +961,7 @@ namespace Microsoft.Samples.SerialTest
                                 float temp_n1 = 0;
                                 float temp_n2 = 0;
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -985,7 +985,7 @@ namespace Microsoft.Samples.SerialTest
                                 float temp_n1 = 0;
                                 float temp_n2 = 0;
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {
@@ -1009,7 +1009,7 @@ namespace Microsoft.Samples.SerialTest
                                 float temp_n1 = 0;
                                 float temp_n2 = 0;
 
-                                for (int j = QUANTIDADE_REGISTROS_MEDIDA_2; j >= 0; j--)
+                                for (int j = 15; j >= 0; j--)
                                 {
                                     if (mouse_x >= j)
                                     {

@@ -786,7 +786,7 @@ namespace Microsoft.Samples.SerialTest
 
         private void checkBox_REG_HAB_VA_CheckedChanged(object sender, EventArgs e)
         {
-            indice_do_atributo = QUANTIDADE_REGISTROS_MEDIDA_2;
+            indice_do_atributo = 15;
 
             if ((checkBox_REG_HAB_VA.CheckState == System.Windows.Forms.CheckState.Checked))
             {

@@ -721,7 +721,7 @@ namespace Microsoft.Samples.SerialTest
           // Format 7 is packed BCD: the high nibble gives the tens and the low nibble (mask 15)
           // gives the units. Example: 0x25 shows 25.
           temp_float = ((config_geral2[registro_atributo_5A[indice_do_atributo + 2]] & 0xF0) >> 4) *
-              10 + (config_geral2[registro_atributo_5A[indice_do_atributo + 2]] & QUANTIDADE_REGISTROS_MEDIDA_2);
+              10 + (config_geral2[registro_atributo_5A[indice_do_atributo + 2]] & 15);
           convert_data_to_string(temp_float);
           break;
       }
@@ -790,7 +790,7 @@ namespace Microsoft.Samples.SerialTest
           break;
         case 7:
           temp_float = ((config_es[registro_atributo_5A[indice_do_atributo + 2]] & 0xF0) >> 4) *
-              10 + (config_es[registro_atributo_5A[indice_do_atributo + 2]] & QUANTIDADE_REGISTROS_MEDIDA_2);
+              10 + (config_es[registro_atributo_5A[indice_do_atributo + 2]] & 15);
           convert_data_to_string(temp_float);
           break;
       }

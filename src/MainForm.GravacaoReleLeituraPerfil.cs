@@ -119,13 +119,13 @@ namespace Microsoft.Samples.SerialTest
         {
             if (!prog_e_nao_perguntar_novamente)
             {
-                richTextBox4.Location = new Point(INICIO_REGISTROS_GERAL2, 13);
+                richTextBox4.Location = new Point(600, 13);
                 richTextBox4.Size = new Size(318, 44);
                 richTextBox4.Visible = true;
                 richTextBox4.BackColor = Color.Yellow;
 
                 button_cancelar_prog.Visible = true;
-                button_cancelar_prog.Location = new Point(INICIO_REGISTROS_GERAL2, 53);
+                button_cancelar_prog.Location = new Point(600, 53);
                 button_cancelar_prog.Size = new Size(80, 23);
                 button_cancelar_prog.BackColor = Color.Yellow;
 
@@ -240,9 +240,8 @@ namespace Microsoft.Samples.SerialTest
                 transmitBuffer[2] = address_hi;
                 transmitBuffer[3] = address_lo;
                 transmitBuffer[4] = 0;
-                // The register count byte is taken from INICIO_REGISTROS_CONFIG_ES, while the byte
-                // count is 220.
-                transmitBuffer[5] = INICIO_REGISTROS_CONFIG_ES;
+                // 110 registers, 220 bytes.
+                transmitBuffer[5] = 110;
                 transmitBuffer[6] = 220;
                 // The source array holds its payload from index 3, so byte 3 lands at frame byte
                 // 7.
@@ -374,11 +373,10 @@ namespace Microsoft.Samples.SerialTest
                 transmitBuffer[3] = address_lo;
                 transmitBuffer[4] = 0;
                 // Count high byte 0 and low byte 0x64 = 100 registers. The byte count and copy
-                // length are taken from INICIO_REGISTROS_SET1, and the frame length is fixed at
-                // 207 = 7 + 200.
+                // length are 200, and the frame length is fixed at 207 = 7 + 200.
                 transmitBuffer[5] = 0x64;
-                transmitBuffer[6] = INICIO_REGISTROS_SET1;
-                Array.Copy(config_set1, 3, transmitBuffer, 7, INICIO_REGISTROS_SET1);
+                transmitBuffer[6] = 200;
+                Array.Copy(config_set1, 3, transmitBuffer, 7, 200);
                 modbus.SendReturnData(function_code, 207, transmitBuffer);
             }
             else
@@ -416,8 +414,8 @@ namespace Microsoft.Samples.SerialTest
                 transmitBuffer[4] = 0;
                 // Same frame layout as set 1; only the start address and the source array differ.
                 transmitBuffer[5] = 0x64;
-                transmitBuffer[6] = INICIO_REGISTROS_SET1;
-                Array.Copy(config_set2, 3, transmitBuffer, 7, INICIO_REGISTROS_SET1);
+                transmitBuffer[6] = 200;
+                Array.Copy(config_set2, 3, transmitBuffer, 7, 200);
                 modbus.SendReturnData(function_code, 207, transmitBuffer);
             }
             else
@@ -455,8 +453,8 @@ namespace Microsoft.Samples.SerialTest
                 transmitBuffer[4] = 0;
                 // Same frame layout as set 1; only the start address and the source array differ.
                 transmitBuffer[5] = 0x64;
-                transmitBuffer[6] = INICIO_REGISTROS_SET1;
-                Array.Copy(config_set3, 3, transmitBuffer, 7, INICIO_REGISTROS_SET1);
+                transmitBuffer[6] = 200;
+                Array.Copy(config_set3, 3, transmitBuffer, 7, 200);
                 modbus.SendReturnData(function_code, 207, transmitBuffer);
             }
             else
@@ -494,8 +492,8 @@ namespace Microsoft.Samples.SerialTest
                 transmitBuffer[4] = 0;
                 // Same frame layout as set 1; only the start address and the source array differ.
                 transmitBuffer[5] = 0x64;
-                transmitBuffer[6] = INICIO_REGISTROS_SET1;
-                Array.Copy(config_set4, 3, transmitBuffer, 7, INICIO_REGISTROS_SET1);
+                transmitBuffer[6] = 200;
+                Array.Copy(config_set4, 3, transmitBuffer, 7, 200);
                 modbus.SendReturnData(function_code, 207, transmitBuffer);
             }
             else
@@ -525,7 +523,7 @@ namespace Microsoft.Samples.SerialTest
             byte address_hi = 0;
             byte address_lo = 0;
             byte function_code = 16;
-            byte[] transmitBuffer = new byte[INICIO_REGISTROS_CONFIG_ES];
+            byte[] transmitBuffer = new byte[110];
             
             address_hi = (byte)(modbus.address / 256);
             address_lo = (byte)(modbus.address % 256);
@@ -603,7 +601,7 @@ namespace Microsoft.Samples.SerialTest
         {
             fixou_cursor_2 = false;
             fixou_cursor_1 = false;
-            pictureBox4.Location = new Point(INICIO_REGISTROS_SET1, 0);
+            pictureBox4.Location = new Point(200, 0);
             if (ImagemTermica == "IT") perfil_tipo = 'T';
             else perfil_tipo = 'C';
             perfil_coseno_fi_troca();
@@ -722,8 +720,8 @@ namespace Microsoft.Samples.SerialTest
                 lendo_perfil_oscilo_eventos = false;
                 fixou_cursor_2 = false;
                 fixou_cursor_1 = false;
-                pictureBox3.Location = new Point(INICIO_REGISTROS_SET1, 0);
-                pictureBox4.Location = new Point(INICIO_REGISTROS_SET1, 0);
+                pictureBox3.Location = new Point(200, 0);
+                pictureBox4.Location = new Point(200, 0);
                 localiza_ultimo_perfil();
             }
             else
@@ -883,8 +881,8 @@ namespace Microsoft.Samples.SerialTest
                 lendo_perfil_oscilo_eventos = false;
                 fixou_cursor_2 = false;
                 fixou_cursor_1 = false;
-                pictureBox3.Location = new Point(INICIO_REGISTROS_SET1, 0);
-                pictureBox4.Location = new Point(INICIO_REGISTROS_SET1, 0);
+                pictureBox3.Location = new Point(200, 0);
+                pictureBox4.Location = new Point(200, 0);
             }
             else
             {

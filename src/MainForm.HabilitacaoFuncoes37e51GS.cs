@@ -262,9 +262,9 @@ namespace Microsoft.Samples.SerialTest {
                 treeView1.Visible = true;
                 toolTip1.SetToolTip(this.button_x, "Minimizar ramificação lateral");
                 // The size is reapplied each time the tree is shown, so any resize made while it
-                // was visible is lost. The tree comes back 300 pixels wide, taken from
-                // INICIO_REGISTROS_SET2, and 551 high.
-                treeView1.Size = new Size(INICIO_REGISTROS_SET2, 551);
+                // was visible is lost. The tree comes back 300 pixels wide and 551
+                // high.
+                treeView1.Size = new Size(300, 551);
             }
         }
     }

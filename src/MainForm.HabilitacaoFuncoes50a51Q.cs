@@ -276,12 +276,11 @@ private void checkBox_REG_HAB_50Q_CheckedChanged(object sender, EventArgs e)
     }
 }
 /// <summary>
-/// The attribute index comes from INICIO_REGISTROS_CONFIG_ES and is not a literal. The enable byte
-/// is driven by checkBox_REG_HAB_67_2, whatever the handler name suggests.
+/// The enable byte is driven by checkBox_REG_HAB_67_2, whatever the handler name suggests.
 /// </summary>
 private void checkBox_reg12_CheckedChanged(object sender, EventArgs e)
 {
-    indice_do_atributo = INICIO_REGISTROS_CONFIG_ES;
+    indice_do_atributo = 110;
 
     // When the box is unchecked, 0x00 is written only inside the product branches. For a variant
     // other than 6100-1, 6100-5, 6000-1 or 6000-5, unchecking leaves the byte unchanged, while

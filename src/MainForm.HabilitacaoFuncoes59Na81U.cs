@@ -539,13 +539,11 @@ namespace Microsoft.Samples.SerialTest
         }
 
         /// <summary>
-        /// Handles the enable flag for the first stage of 67N. Its block starts at
-        /// INICIO_REGISTROS_SET1 instead of a literal, so its flag slot moves if that constant
-        /// changes.
+        /// Handles the enable flag for the first stage of 67N.
         /// </summary>
         private void checkBox_reg30_CheckedChanged(object sender, System.EventArgs e)
         {
-            indice_do_atributo = INICIO_REGISTROS_SET1;
+            indice_do_atributo = 200;
             if (checkBox_REG_HAB_67N_1.CheckState == CheckState.Unchecked)
             {
                 config_geral1[registro_atributo_5A[indice_do_atributo + 2]] = 0;

@@ -697,25 +697,23 @@ namespace Microsoft.Samples.SerialTest
 
                     label621.Visible = true;
                     label621.Text = "E BLQ 79V";
-                    // The Y coordinate reuses INICIO_REGISTROS_SET4 (500) as a pixel position;
-                    // changing that constant also moves these controls.
-                    label621.Location = new System.Drawing.Point(865, INICIO_REGISTROS_SET4);
+                    label621.Location = new System.Drawing.Point(865, 500);
                     maskedTextBox_E_BLQ_46.Visible = true;
-                    maskedTextBox_E_BLQ_46.Location = new System.Drawing.Point(829, INICIO_REGISTROS_SET4);
+                    maskedTextBox_E_BLQ_46.Location = new System.Drawing.Point(829, 500);
                     panel235.Visible = true;
                     panel235.Location = new System.Drawing.Point(96, 508);
                     checkBox1039.Visible = true;
-                    checkBox1039.Location = new System.Drawing.Point(246, INICIO_REGISTROS_SET4);
+                    checkBox1039.Location = new System.Drawing.Point(246, 500);
                     checkBox1040.Visible = true;
-                    checkBox1040.Location = new System.Drawing.Point(206, INICIO_REGISTROS_SET4);
+                    checkBox1040.Location = new System.Drawing.Point(206, 500);
                     checkBox1041.Visible = true;
-                    checkBox1041.Location = new System.Drawing.Point(166, INICIO_REGISTROS_SET4);
+                    checkBox1041.Location = new System.Drawing.Point(166, 500);
                     checkBox1042.Visible = true;
-                    checkBox1042.Location = new System.Drawing.Point(126, INICIO_REGISTROS_SET4);
+                    checkBox1042.Location = new System.Drawing.Point(126, 500);
                     checkBox1043.Visible = true;
-                    checkBox1043.Location = new System.Drawing.Point(86, INICIO_REGISTROS_SET4);
+                    checkBox1043.Location = new System.Drawing.Point(86, 500);
                     checkBox8.Visible = true;
-                    checkBox8.Location = new System.Drawing.Point(286, INICIO_REGISTROS_SET4);
+                    checkBox8.Location = new System.Drawing.Point(286, 500);
                 }
 
                 // Only the first pending request in this order is served per identification pass,

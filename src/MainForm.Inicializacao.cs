@@ -130,7 +130,7 @@ namespace Microsoft.Samples.SerialTest
             checkBox_ciclico_religador.Enabled = true;
 
             comboBox_seleciona_perfil.SelectedIndex = 0;
-            comboBox_seleciona_oscilo.SelectedIndex = QUANTIDADE_REGISTROS_MEDIDA_2;
+            comboBox_seleciona_oscilo.SelectedIndex = 15;
 
             comboBox_casas.Text = "3";
 
@@ -166,7 +166,7 @@ namespace Microsoft.Samples.SerialTest
                     { groupBox130.Location = new System.Drawing.Point(240, 296); }
                     { groupBox136.Location = new System.Drawing.Point(360, 296); }
                     { groupBox14.Location = new System.Drawing.Point(240, 351); }
-                    { groupBox135.Location = new System.Drawing.Point(240, INICIO_REGISTROS_SET3); }
+                    { groupBox135.Location = new System.Drawing.Point(240, 400); }
                     { groupBox50.Location = new System.Drawing.Point(240, 465); }
                     { groupBox29.Location = new System.Drawing.Point(494, 4); }
                     { groupBox_relig_79I.Location = new System.Drawing.Point(532, 185); }
@@ -311,8 +311,8 @@ namespace Microsoft.Samples.SerialTest
                 // CRIAÇÃO DA SELEÇÃO POR REE E POR VERSÃO V10.0.0 -> TAMANHO DAS DNP 6000/6KIO8 REDUZIDA (SELEC 64 REGISTROS = 128 BYTES)
                 treeView1.Nodes[1].Nodes[8].Remove(); //Equacionamento 50/VR
                 treeView1.Nodes[1].Nodes[10].Remove(); //Equacionamento 67
-                treeView1.Nodes[4].Nodes[QUANTIDADE_REGISTROS_MEDIDA_2].Remove();// *Funções logísticas remove
-                treeView1.Nodes[4].Nodes[QUANTIDADE_REGISTROS_MEDIDA_2].Remove();// *Faixas configuráveis
+                treeView1.Nodes[4].Nodes[15].Remove();// *Funções logísticas remove
+                treeView1.Nodes[4].Nodes[15].Remove();// *Faixas configuráveis
                 treeView1.Nodes[5].Remove(); //Grade Telecontrole
 
                 #region Inicializador_comuns_6kio8
@@ -530,7 +530,7 @@ namespace Microsoft.Samples.SerialTest
                     }
 
                     {
-                        groupBox135.Location = new System.Drawing.Point(240, INICIO_REGISTROS_SET3);
+                        groupBox135.Location = new System.Drawing.Point(240, 400);
                     }
 
                     {
@@ -635,7 +635,7 @@ namespace Microsoft.Samples.SerialTest
                     }
 
                     {
-                        groupBox135.Location = new System.Drawing.Point(240, INICIO_REGISTROS_SET3);
+                        groupBox135.Location = new System.Drawing.Point(240, 400);
                     }
 
                     {
@@ -1301,10 +1301,10 @@ namespace Microsoft.Samples.SerialTest
                         //ALTERA POSIÇÃO GROUPBOX
                         groupBox27.Location = new System.Drawing.Point(7, 278);
                         //ALTERA POSIÇÃO CHECKBOX 27
-                        checkBox_REG_HAB_BLQ_27.Location = new System.Drawing.Point(INICIO_REGISTROS_CONFIG_ES, 25);
+                        checkBox_REG_HAB_BLQ_27.Location = new System.Drawing.Point(110, 25);
 
                         //ALTERA TAMANHO DA CAIXA PARA ENCAIXAR AS DEMAIS
-                        groupBox27.Size = new System.Drawing.Size(207, INICIO_REGISTROS_SET1);
+                        groupBox27.Size = new System.Drawing.Size(207, 200);
 
                         //RESTAURA POSIÇÃO HABILITAÇÃO PV0
                         checkBox_REG_HAB_PV0.Location = new System.Drawing.Point(13, 170);
@@ -1361,7 +1361,7 @@ namespace Microsoft.Samples.SerialTest
                         checkBox_REG_HAB_67_2.Location = new System.Drawing.Point(13, 71);
                         checkBox_REG_HAB_67_2.Text = "Habilita 51";
 
-                        checkBox_REG_HAB_67Nt1_50_1.Location = new System.Drawing.Point(13, QUANTIDADE_REGISTROS_MEDIDA_1);
+                        checkBox_REG_HAB_67Nt1_50_1.Location = new System.Drawing.Point(13, 122);
                         checkBox_REG_HAB_67Nt1_50_1.Text = "Habilita 50N";
 
                         checkBox_REG_HAB_67N_2.Location = new System.Drawing.Point(13, 148);
@@ -1555,7 +1555,7 @@ namespace Microsoft.Samples.SerialTest
                         #endregion
                         #region REMOÇÃO 51N, 50N FANTASMA -  TRANSFERINDO 67P-FALTA-IN PARA CAIXA 51N  EXCLUSIVO 
                         //EXCEÇÃO - REALOCANDO 50N> BLQ POR EQUIPTO NÃO POSSUIR 67P
-                        label714.Location = new System.Drawing.Point(INICIO_REGISTROS_BANDEIROLAS, 518);
+                        label714.Location = new System.Drawing.Point(780, 518);
                         groupBox12.Location = new System.Drawing.Point(333, 494);
 
                         //EXCEÇÃO REMOVENDO 67P-FALTA-IN> ALTERANDO A COR DA CAIXA
@@ -1865,15 +1865,15 @@ namespace Microsoft.Samples.SerialTest
                         button_coil18.Location = new System.Drawing.Point(193, 95);
 
                         //Realocação 27-59-81- Q do 6kio8: Tentativa de apagar graficos. 
-                        button_coil26.Location = new System.Drawing.Point(193, QUANTIDADE_REGISTROS_MEDIDA_1);
+                        button_coil26.Location = new System.Drawing.Point(193, 122);
                         label197.Location = new System.Drawing.Point(190, 137);
                         label197.Text = "81";
 
-                        button_coil25.Location = new System.Drawing.Point(228, QUANTIDADE_REGISTROS_MEDIDA_1);
+                        button_coil25.Location = new System.Drawing.Point(228, 122);
                         label727.Location = new System.Drawing.Point(228, 137);
                         label727.Text = "Q";
 
-                        button_coil24.Location = new System.Drawing.Point(263, QUANTIDADE_REGISTROS_MEDIDA_1);
+                        button_coil24.Location = new System.Drawing.Point(263, 122);
                         label726.Location = new System.Drawing.Point(260, 137);
 
                         //Realocação 27-59-81- Q do 6kio8: Tentativa de apagar graficos. 
@@ -1897,7 +1897,7 @@ namespace Microsoft.Samples.SerialTest
                         label189.Text = "67";
                         label189.Location = new System.Drawing.Point(13, 95);
                         label192.Text = "59";
-                        label192.Location = new System.Drawing.Point(13, QUANTIDADE_REGISTROS_MEDIDA_1);
+                        label192.Location = new System.Drawing.Point(13, 122);
                         //redifinindo pro peações 6KIO8
                         {//51 BO (X2) (ALM) (IOC) (IST) 
                             button_coil3.Location = new System.Drawing.Point(153, 41);
@@ -1918,10 +1918,10 @@ namespace Microsoft.Samples.SerialTest
                             button_coil22.Location = new System.Drawing.Point(48, 95);
                         }
                         {//59 BO (X2) (ALM) (IOC) (IST) 
-                            button_coil27.Location = new System.Drawing.Point(153, QUANTIDADE_REGISTROS_MEDIDA_1);
-                            button_coil28.Location = new System.Drawing.Point(118, QUANTIDADE_REGISTROS_MEDIDA_1);
-                            button_coil29.Location = new System.Drawing.Point(83, QUANTIDADE_REGISTROS_MEDIDA_1);
-                            button_coil30.Location = new System.Drawing.Point(48, QUANTIDADE_REGISTROS_MEDIDA_1);
+                            button_coil27.Location = new System.Drawing.Point(153, 122);
+                            button_coil28.Location = new System.Drawing.Point(118, 122);
+                            button_coil29.Location = new System.Drawing.Point(83, 122);
+                            button_coil30.Location = new System.Drawing.Point(48, 122);
                         }
                         #endregion
 
@@ -1960,7 +1960,7 @@ namespace Microsoft.Samples.SerialTest
                         checkBox915.Location = new System.Drawing.Point(486, 182);
                         checkBox894.Location = new System.Drawing.Point(486, 166);
                         checkBox873.Location = new System.Drawing.Point(486, 151);
-                        checkBox880.Location = new System.Drawing.Point(486, INICIO_REGISTROS_TIPO_VERSAO);
+                        checkBox880.Location = new System.Drawing.Point(486, 136);
                         checkBox887.Location = new System.Drawing.Point(486, 121);
                         checkBox866.Location = new System.Drawing.Point(486, 106);
                         checkBox852.Location = new System.Drawing.Point(486, 91);
@@ -1978,7 +1978,7 @@ namespace Microsoft.Samples.SerialTest
                         checkBox914.Location = new System.Drawing.Point(447, 182);
                         checkBox893.Location = new System.Drawing.Point(447, 166);
                         checkBox872.Location = new System.Drawing.Point(447, 151);
-                        checkBox879.Location = new System.Drawing.Point(447, INICIO_REGISTROS_TIPO_VERSAO);
+                        checkBox879.Location = new System.Drawing.Point(447, 136);
                         checkBox886.Location = new System.Drawing.Point(447, 121);
                         checkBox865.Location = new System.Drawing.Point(447, 106);
                         checkBox851.Location = new System.Drawing.Point(447, 91);
@@ -2014,9 +2014,9 @@ namespace Microsoft.Samples.SerialTest
                         checkBox285.Location = new System.Drawing.Point(286, 121);
 
                         //CORREÇÃO DE POSIÇÃO PARA CAIXA BLOQUEIOS '67N' 
-                        maskedTextBox_ELBLQ67N.Location = new System.Drawing.Point(INICIO_REGISTROS_GANHOS_OSCILO, 146); //Altera posição coil álarme IOC
+                        maskedTextBox_ELBLQ67N.Location = new System.Drawing.Point(678, 146); //Altera posição coil álarme IOC
                         maskedTextBox_EHBLQ67N.Location = new System.Drawing.Point(714, 146); //Altera posição coil álarme IOC
-                        maskedTextBox_ELBLQ_N.Location = new System.Drawing.Point(INICIO_REGISTROS_GANHOS_OSCILO, 116); //Altera posição coil álarme IOC 
+                        maskedTextBox_ELBLQ_N.Location = new System.Drawing.Point(678, 116); //Altera posição coil álarme IOC 
                         maskedTextBox_EHBLQ_N.Location = new System.Drawing.Point(714, 116); //Altera posição coil álarme IOC
 
                         //Remoção do 67pt1 no Oscilográma [PREFERÊNCIA 5%] -> Consistência na fórmula
@@ -2043,7 +2043,7 @@ namespace Microsoft.Samples.SerialTest
                         checkBox897.Location = new System.Drawing.Point(606, 182);
                         checkBox896.Location = new System.Drawing.Point(646, 182);
                         //CORREÇÃO DE POSIÇÃO PARA CAIXA BLOQUEIOS '50'
-                        maskedTextBox_ELBLQ_50.Location = new System.Drawing.Point(INICIO_REGISTROS_GANHOS_OSCILO, 176); //Altera posição coil álarme IOC 
+                        maskedTextBox_ELBLQ_50.Location = new System.Drawing.Point(678, 176); //Altera posição coil álarme IOC 
                         maskedTextBox_EHBLQ_50.Location = new System.Drawing.Point(714, 176); //Altera posição coil álarme IOC 
 
                         checkBox375.Location = new System.Drawing.Point(86, 197);
@@ -2097,7 +2097,7 @@ namespace Microsoft.Samples.SerialTest
                         checkBox911.Location = new System.Drawing.Point(606, 213);
                         checkBox910.Location = new System.Drawing.Point(646, 213);
                         //POSIÇÃO CORRETA DE POSIÇÃO PARA CAIXA BLOQUEIOS '32'
-                        maskedTextBox_ELBLQ_32.Location = new System.Drawing.Point(INICIO_REGISTROS_GANHOS_OSCILO, 208); //Altera posição coil álarme IOC 
+                        maskedTextBox_ELBLQ_32.Location = new System.Drawing.Point(678, 208); //Altera posição coil álarme IOC 
                         maskedTextBox_EHBLQ_32.Location = new System.Drawing.Point(714, 208); //Altera posição coil álarme IOC 
                         #endregion
                         #region ALTERAR EXPRESSÃO DO BOTÃO DOS LABEL COIL PARA ARQUITETURA NOVA BINÁRIA DN 47x2, UTILIZANDO LOCALIZAÇÕES VAZIAS

@@ -543,7 +543,7 @@ namespace Microsoft.Samples.SerialTest
             buffer[2] = MSB;
             buffer[3] = LSB;
             buffer[4] = 0;//soma/4
-            buffer[5] = INICIO_REGISTROS_CONFIG_ES;
+            buffer[5] = 110;
             
             modbus.SendReturnData(numero_de_bytes_a_enviar, 6, buffer);
         }

@@ -64,9 +64,7 @@ using Microsoft.Win32;
             ganho_cal_id_x1_mod = oscilo_ganhos[9] + (oscilo_ganhos[10] / 256.0f);
             ganho_cal_va_mod = oscilo_ganhos[11]   + (oscilo_ganhos[12] / 256.0f);
             ganho_cal_vb_mod = oscilo_ganhos[13]   + (oscilo_ganhos[14] / 256.0f);
-            // QUANTIDADE_REGISTROS_MEDIDA_2 is 15 and is used here only as the byte index.
-            // Changing that constant moves the VC gain read.
-            ganho_cal_vc_mod = oscilo_ganhos[QUANTIDADE_REGISTROS_MEDIDA_2] + (oscilo_ganhos[16] / 256.0f);
+            ganho_cal_vc_mod = oscilo_ganhos[15] + (oscilo_ganhos[16] / 256.0f);
             ganho_cal_vas_mod = oscilo_ganhos[17] + (oscilo_ganhos[18] / 256.0f);
 
             ganho_cal_ia_x1_ang = 3.30f;
@@ -267,8 +265,8 @@ using Microsoft.Win32;
                 button_ler_eventos.Text = "Ler eventos";
                 fixou_cursor_2 = false;
                 fixou_cursor_1 = false;
-                pictureBox3.Location = new System.Drawing.Point(INICIO_REGISTROS_SET1, 0);
-                pictureBox4.Location = new System.Drawing.Point(INICIO_REGISTROS_SET1, 0);
+                pictureBox3.Location = new System.Drawing.Point(200, 0);
+                pictureBox4.Location = new System.Drawing.Point(200, 0);
             }
             else
             {
@@ -417,8 +415,8 @@ using Microsoft.Win32;
                 button_ler_eventos.Text = "Ler eventos";
                 fixou_cursor_2 = false;
                 fixou_cursor_1 = false;
-                pictureBox3.Location = new System.Drawing.Point(INICIO_REGISTROS_SET1, 0);
-                pictureBox4.Location = new System.Drawing.Point(INICIO_REGISTROS_SET1, 0);
+                pictureBox3.Location = new System.Drawing.Point(200, 0);
+                pictureBox4.Location = new System.Drawing.Point(200, 0);
             }
             else
             {
@@ -478,7 +476,7 @@ using Microsoft.Win32;
             hScrollBar_window_evento_perfil.Value = 0;
             // In this single-page layout the marker goes 2 px per record, offset by one record,
             // from 100 px (200 - 100).
-            pictureBox_UltimoRegistro.Location = new System.Drawing.Point(INICIO_REGISTROS_SET1 -100 + ((localizador + 1) * 2), 0);
+            pictureBox_UltimoRegistro.Location = new System.Drawing.Point(200 -100 + ((localizador + 1) * 2), 0);
             pictureBox_UltimoRegistro.Visible = true;
             // work_buffer must be able to hold QTY_BYTES_EVENTOS_FINAL (24576) bytes, which is the
             // 384 x 64 single page.
@@ -587,7 +585,7 @@ using Microsoft.Win32;
             // Each reply carries 54 data bytes after the 3-byte Modbus header (address, function,
             // byte count).
             Array.Copy(modbus.receiveBuffer, 3, log_prog_buffer, numero_da_leitura * 54, 54);
-            progressBar1.Maximum = INICIO_REGISTROS_GERAL2;
+            progressBar1.Maximum = 600;
             // 3000/3 - 1 = 999, so the last of 1000 block reads ends the transfer and triggers the
             // report.
             if ((numero_da_leitura >= ((QTY_PONTOS_LOG / 3) - 1)))

@@ -48,8 +48,8 @@ namespace Microsoft.Samples.SerialTest
 			fixou_cursor_2 = false;
 			fixou_cursor_1 = false;	
 			
-			pictureBox3.Location = new Point(INICIO_REGISTROS_SET1, 0);
-			pictureBox4.Location = new Point(INICIO_REGISTROS_SET1, 0);
+			pictureBox3.Location = new Point(200, 0);
+			pictureBox4.Location = new Point(200, 0);
 		}
 		else
 		{			
@@ -119,7 +119,7 @@ namespace Microsoft.Samples.SerialTest
 		fixou_cursor_2 = false;
 		fixou_cursor_1 = false;		
 		
-		pictureBox4.Location =  new Point(INICIO_REGISTROS_SET1, 0);	
+		pictureBox4.Location =  new Point(200, 0);	
 
 		perfil_tipo = 'C';
 		perfil_coseno_fi_troca();
@@ -398,8 +398,8 @@ namespace Microsoft.Samples.SerialTest
 			fixou_cursor_2 = false;
 			fixou_cursor_1 = false;	
 			
-			pictureBox3.Location = new Point(INICIO_REGISTROS_SET1, 0);
-			pictureBox4.Location = new Point(INICIO_REGISTROS_SET1, 0);	
+			pictureBox3.Location = new Point(200, 0);
+			pictureBox4.Location = new Point(200, 0);	
 					
 			button_LerMediasRMS.Text = "1min.";	
 		}
@@ -835,8 +835,8 @@ namespace Microsoft.Samples.SerialTest
 				fixou_cursor_2 = false;
 				fixou_cursor_1 = false;
 				
-				pictureBox3.Location = new Point(INICIO_REGISTROS_SET1, 0);
-				pictureBox4.Location = new Point(INICIO_REGISTROS_SET1, 0);
+				pictureBox3.Location = new Point(200, 0);
+				pictureBox4.Location = new Point(200, 0);
 								
 				// Gains are re-read after the capture so the plotted scaling matches the relay's
 				// current configuration.

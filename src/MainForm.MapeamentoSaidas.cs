@@ -348,15 +348,9 @@ namespace Microsoft.Samples.SerialTest
             }
         }
 
-        /// <summary>
-        /// This entry's index comes from INICIO_REGISTROS_GERAL2 instead of a literal. If that
-        /// constant changes, this register reads different limits and a different offset.
-        /// </summary>
         private void maskedTextBox_reg98_TypeValidationCompleted(object sender, System.Windows.Forms.TypeValidationEventArgs e)
         {
-            // Because the index is a named start constant, this handler follows whatever block
-            // that constant points to.
-            indice_do_atributo = INICIO_REGISTROS_GERAL2;
+            indice_do_atributo = 600;
 
             try
             {
@@ -777,15 +771,12 @@ namespace Microsoft.Samples.SerialTest
         }
 
         /// <summary>
-        /// This entry's index comes from INICIO_REGISTROS_MEDIDA_1. The next handler continues at
-        /// 705, one entry after it.
+        /// The next handler continues at 705, one entry after this one.
         /// </summary>
         private void maskedTextBox_reg116_TypeValidationCompleted(object sender, System.Windows.Forms.TypeValidationEventArgs e)
         {
 
-            // If INICIO_REGISTROS_MEDIDA_1 changes, this register moves to another table entry
-            // while its neighbours keep their literal indices.
-            indice_do_atributo = INICIO_REGISTROS_MEDIDA_1;
+            indice_do_atributo = 700;
             try
             {
                 temp_double = Convert.ToDouble(maskedTextBox_reg116.Text);

@@ -100,7 +100,7 @@ namespace Microsoft.Samples.SerialTest
                 // The register slot for this group is at index 675, that is 700 - 25. The byte
                 // offset into config_es is read from registro_atributo_5A at index + 2, so the
                 // slot must hold a whole, in-range offset.
-                indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1 - 25);
+                indice_do_atributo = 675;
 
                 // The register is two bytes: the high byte sits at the stored offset and the low
                 // byte at offset + 1. All seven boxes map to the low byte, with bit 0 for this box
@@ -168,7 +168,7 @@ namespace Microsoft.Samples.SerialTest
         {
             if (!config_es_view_run)
             {
-                indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1 - 10);
+                indice_do_atributo = 690;
 
                 if (checkBox32.CheckState == CheckState.Checked)
                     config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
@@ -227,7 +227,7 @@ namespace Microsoft.Samples.SerialTest
         {
             if (!config_es_view_run)
             {
-                indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1 - 5);
+                indice_do_atributo = 695;
 
                 if (checkBox33.CheckState == CheckState.Checked)
                     config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
@@ -286,7 +286,7 @@ namespace Microsoft.Samples.SerialTest
         {
             if (!config_es_view_run)
             {
-                indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1);
+                indice_do_atributo = 700;
 
                 if (checkBox23.CheckState == CheckState.Checked)
                     config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
@@ -467,7 +467,7 @@ namespace Microsoft.Samples.SerialTest
         {
             if (!config_es_view_run)
             {
-                indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1 + 5);
+                indice_do_atributo = 705;
 
                 if (checkBox106.CheckState == CheckState.Checked)
                     config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] |= 1;
@@ -536,7 +536,7 @@ namespace Microsoft.Samples.SerialTest
                 // The shared register slot is at index 720. Only its low byte is changed, and only
                 // bits 0 to 6.
                 indice_do_atributo_aux1 = 720;
-                indice_do_atributo = (INICIO_REGISTROS_MEDIDA_1 + 10);
+                indice_do_atributo = 710;
 
                 // Checking a box here unchecks its partner in the other group, so the same bit is
                 // never set from both sides. The shared bit is set at once.
@@ -665,7 +665,7 @@ namespace Microsoft.Samples.SerialTest
                 // The caller's index is given back at the end, as in checkBox1062_CheckedChanged.
                 int indice_do_chamador = indice_do_atributo;
                 indice_do_atributo_aux1 = 720;
-                indice_do_atributo = INICIO_REGISTROS_MEDIDA_1 + 15;
+                indice_do_atributo = 715;
 
                 // checkBox1068 and checkBox1062 share bit 0. Setting one clears the other, and the
                 // shared bit is the OR of the two.

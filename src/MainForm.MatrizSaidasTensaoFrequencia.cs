@@ -24,7 +24,7 @@ namespace Microsoft.Samples.SerialTest
                 // indice_do_atributo is a shared field, and every handler overwrites it before
                 // use. Slot +2 of the entry holds the config_es position of the register's high
                 // byte; the low byte sits one after it.
-                indice_do_atributo = INICIO_REGISTROS_GERAL2;
+                indice_do_atributo = 600;
                 // Every call re-reads all seven boxes, so the byte always matches the grid no
                 // matter which box changed. Only CheckState.Checked sets a bit; an Indeterminate
                 // box clears it just like an unchecked one.

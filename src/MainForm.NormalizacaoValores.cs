@@ -88,9 +88,8 @@ namespace Microsoft.Samples.SerialTest
             {
                 identifica_xb_rl[b] = (byte)maskedTextBox_Identifica_XB5.Text[b - 180];
             }
-            // INICIO_REGISTROS_SET1 is 0xC8 (200), which is also where the XB6 block starts, so
-            // the padding stops at 199.
-            for ( ; b < INICIO_REGISTROS_SET1; b++)
+            // The XB6 block starts at 200, so the padding stops at 199.
+            for ( ; b < 200; b++)
             {
                 identifica_xb_rl[b] = (byte)32;
             }
@@ -114,18 +113,18 @@ namespace Microsoft.Samples.SerialTest
                 m = maskedTextBox_Identifica_XB6.TextLength - 1;
             else
                 m = (20 - 1);
-            // The block starts at INICIO_REGISTROS_SET1 (200). A 20-character name ends at 219,
+            // The block starts at 200. A 20-character name ends at 219,
             // the last valid index.
-            for (b = INICIO_REGISTROS_SET1; b <= m + INICIO_REGISTROS_SET1; b++)
+            for (b = 200; b <= m + 200; b++)
             {
-                identifica_xb_rl[b] = (byte)maskedTextBox_Identifica_XB6.Text[b - INICIO_REGISTROS_SET1];
+                identifica_xb_rl[b] = (byte)maskedTextBox_Identifica_XB6.Text[b - 200];
             }
             // 220 is the buffer length, so padding never writes past the array.
             for (; b < 220; b++)
             {
                 identifica_xb_rl[b] = (byte)32;
             }
-            maskedTextBox_Identifica_XB6.Text = (((char)(identifica_xb_rl[INICIO_REGISTROS_SET1])).ToString() + ((char)(identifica_xb_rl[201])).ToString() + ((char)(identifica_xb_rl[202])).ToString() + ((char)(identifica_xb_rl[203])).ToString() + ((char)(identifica_xb_rl[204])).ToString()
+            maskedTextBox_Identifica_XB6.Text = (((char)(identifica_xb_rl[200])).ToString() + ((char)(identifica_xb_rl[201])).ToString() + ((char)(identifica_xb_rl[202])).ToString() + ((char)(identifica_xb_rl[203])).ToString() + ((char)(identifica_xb_rl[204])).ToString()
                                 + ((char)(identifica_xb_rl[205])).ToString() + ((char)(identifica_xb_rl[206])).ToString() + ((char)(identifica_xb_rl[207])).ToString() + ((char)(identifica_xb_rl[208])).ToString() + ((char)(identifica_xb_rl[209])).ToString()
                                 + ((char)(identifica_xb_rl[210])).ToString() + ((char)(identifica_xb_rl[211])).ToString() + ((char)(identifica_xb_rl[212])).ToString() + ((char)(identifica_xb_rl[213])).ToString() + ((char)(identifica_xb_rl[214])).ToString()
                                 + ((char)(identifica_xb_rl[215])).ToString() + ((char)(identifica_xb_rl[216])).ToString() + ((char)(identifica_xb_rl[217])).ToString() + ((char)(identifica_xb_rl[218])).ToString() + ((char)(identifica_xb_rl[219]))).ToString();

@@ -640,8 +640,8 @@ public partial class MainForm : System.Windows.Forms.Form
         {
                // The numeric constants are used here as pixel values. The box is placed at x = 780
                // and sized 200 wide.
-               richTextBox5.Location = new System.Drawing.Point(INICIO_REGISTROS_BANDEIROLAS, 458);
-               richTextBox5.Size = new System.Drawing.Size(INICIO_REGISTROS_SET1, 60);
+               richTextBox5.Location = new System.Drawing.Point(780, 458);
+               richTextBox5.Size = new System.Drawing.Size(200, 60);
 
                richTextBox5.Visible = true;
                richTextBox5.BackColor = System.Drawing.Color.Yellow;

@@ -500,7 +500,7 @@ namespace Microsoft.Samples.SerialTest
 
                 // A named constant stands here in place of a literal index. It is read from
                 // config_es with the same seven-bit layout as its neighbours.
-                indice_do_atributo = INICIO_REGISTROS_GERAL2;
+                indice_do_atributo = 600;
                 if ((config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] & 0x01) == 0x01)
                     checkBox15.CheckState = CheckState.Checked;
                 else
@@ -1109,7 +1109,7 @@ namespace Microsoft.Samples.SerialTest
 
                 // A named constant stands in for the index. The group is read from config_es with
                 // the same seven-bit layout.
-                indice_do_atributo = INICIO_REGISTROS_MEDIDA_1;
+                indice_do_atributo = 700;
                 if ((config_es[registro_atributo_5A[indice_do_atributo + 2] + 1] & 0x01) == 0x01)
                     checkBox23.CheckState = CheckState.Checked;
                 else

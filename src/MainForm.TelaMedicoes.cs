@@ -64,7 +64,7 @@ namespace Microsoft.Samples.SerialTest
 
             modulo_IC = temp_float;
 
-            indice_do_atributo = (QUANTIDADE_REGISTROS_MEDIDA_2);
+            indice_do_atributo = 15;
 
             ajusta_multiplicador_medida_1();
 
@@ -228,7 +228,7 @@ namespace Microsoft.Samples.SerialTest
             if ((radioButton1.Checked == true))
             {
 
-                indice_do_atributo = (INICIO_REGISTROS_SET4);
+                indice_do_atributo = 500;
 
                 ajusta_multiplicador_medida_1();
 
@@ -400,7 +400,7 @@ namespace Microsoft.Samples.SerialTest
 
             textBox_reg650.Text = tmp_string;
 
-            indice_do_atributo = (INICIO_REGISTROS_SET1);
+            indice_do_atributo = 200;
 
             ajusta_multiplicador_medida_1();
 
@@ -506,7 +506,7 @@ namespace Microsoft.Samples.SerialTest
 
 
             // Temperature is scaled by the same helper as the other measurements.
-            indice_do_atributo = (INICIO_REGISTROS_SET2);
+            indice_do_atributo = 300;
             ajusta_multiplicador_medida_1();
 
             textBox_temperatura.Text = tmp_string;
@@ -701,7 +701,7 @@ namespace Microsoft.Samples.SerialTest
 
             // The same byte split applies here: bits 0 to 7 of offset+1 drive button_coil0 to 6
             // and button_falha_de_B_A, and bits 0 to 6 of the base byte drive button_coil8 to 14.
-            indice_do_atributo = (INICIO_REGISTROS_SET3);
+            indice_do_atributo = 400;
 
             if ((medidas_reg_1[(medidas_atributo_1[indice_do_atributo + 2]) + 1] & 1) == 1)
 
@@ -1124,7 +1124,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            indice_do_atributo = (INICIO_REGISTROS_GERAL2);
+            indice_do_atributo = 600;
 
             ajusta_multiplicador_medida_1();
 
@@ -1219,7 +1219,7 @@ namespace Microsoft.Samples.SerialTest
 
             //ID
 
-            indice_do_atributo = (QUANTIDADE_REGISTROS_MEDIDA_2);
+            indice_do_atributo = 15;
 
             ajusta_multiplicador_medida_2();
 

@@ -257,8 +257,8 @@ namespace Microsoft.Samples.SerialTest
 					// Both cursors are released and moved back to the start of the register area,
 					// so positions from a previous display do not carry over.
 					fixou_cursor_1 = false;
-					pictureBox3.Location = new System.Drawing.Point(INICIO_REGISTROS_SET1, 0);
-					pictureBox4.Location = new System.Drawing.Point(INICIO_REGISTROS_SET1, 0);
+					pictureBox3.Location = new System.Drawing.Point(200, 0);
+					pictureBox4.Location = new System.Drawing.Point(200, 0);
 				}
 				else
 				{
