@@ -342,43 +342,43 @@ namespace Microsoft.Samples.SerialTest
                                         Array.Copy(modbus.receiveBuffer, 0, config_geral1, 0, 223);
                                         update_geral1();
                                         break;
-                                    case 700:
+                                    case INICIO_REGISTROS_MEDIDA_1:
                                         Array.Copy(modbus.receiveBuffer, 0, medidas_reg_1, 0, 247);
                                         update_medidas_1();
                                         break;
-                                    case 822:       //33 coils ok
+                                    case INICIO_REGISTROS_MEDIDA_2:       //33 coils ok
                                         Array.Copy(modbus.receiveBuffer, 0, medidas_reg_2, 0, 33);
                                         update_medidas();
                                         break;
-                                    case 764:       //14   coils   rele lido coil 764 a 777
+                                    case INICIO_REGISTROS_RELIGADOR:       //14   coils   rele lido coil 764 a 777
                                         Array.Copy(modbus.receiveBuffer, 0, religador_reg, 0, 41);
                                         update_religador();
                                         break;
-                                    case 110:       //
+                                    case INICIO_REGISTROS_CONFIG_ES:       //
                                         Array.Copy(modbus.receiveBuffer, 0, config_es, 0, 183);
                                         update_config_es();
                                         break;
-                                    case 200:       //
+                                    case INICIO_REGISTROS_SET1:       //
                                         Array.Copy(modbus.receiveBuffer, 0, config_set1, 0, 203);
                                         update_set1();
                                         break;
-                                    case 300:       //
+                                    case INICIO_REGISTROS_SET2:       //
                                         Array.Copy(modbus.receiveBuffer, 0, config_set2, 0, 203);
                                         update_set2();
                                         break;
-                                    case 400:       //
+                                    case INICIO_REGISTROS_SET3:       //
                                         Array.Copy(modbus.receiveBuffer, 0, config_set3, 0, 203);
                                         update_set3();
                                         break;
-                                    case 500:      //
+                                    case INICIO_REGISTROS_SET4:      //
                                         Array.Copy(modbus.receiveBuffer, 0, config_set4, 0, 203);
                                         update_set4();
                                         break;
-                                    case 863:       //
+                                    case INICIO_REGISTROS_HORARIO:       //
                                         Array.Copy(modbus.receiveBuffer, 0, horario, 0, 101);
                                         update_horario();
                                         break;
-                                    case 600:       //
+                                    case INICIO_REGISTROS_GERAL2:       //
                                         Array.Copy(modbus.receiveBuffer, 0, config_geral2, 0, 145);
                                         // Geral2 is the last block in the full-read chain.
                                         // Receiving it marks the relay as read and resets the
@@ -388,13 +388,13 @@ namespace Microsoft.Samples.SerialTest
                                         MODO_LOCAL_ON = false;
                                         ler_relogio_Click();
                                         break;
-                                    case 754:       //
+                                    case INICIO_REGISTROS_RELOGIO_DNP:       //
                                         //tempo para ser lido TIME DNP
                                         time_tic_dnp = (((Int64)(modbus.receiveBuffer[8])) << 40) + (((Int64)(modbus.receiveBuffer[7])) << 32) + (((Int64)(modbus.receiveBuffer[6])) << 24) +
                                                        ((modbus.receiveBuffer[5]) << 16) + ((modbus.receiveBuffer[4]) << 8) + modbus.receiveBuffer[3];
                                         ler_calib_Click();
                                         break;
-                                    case 674:       //
+                                    case INICIO_REGISTROS_CALIB:       //
 
                                         Array.Copy(modbus.receiveBuffer, 0, calibracao, 0, 53);
                                         // The version shown on screen is updated here without
@@ -403,14 +403,14 @@ namespace Microsoft.Samples.SerialTest
                                         versao_float_em_tela = versao_float;//NÃO CHAMAR LER_CONFIG PARA OTIMIZAR LEITURA
                                         view_geral();
                                         break;
-                                    case 678:       //63.25 Registers - OSCILO_GANHOS
+                                    case INICIO_REGISTROS_GANHOS_OSCILO:       //63.25 Registers - OSCILO_GANHOS
                                         Array.Copy(modbus.receiveBuffer, 0, oscilo_ganhos, 0, 19);
                                         prepara_write_bloco_leitura();
                                         break;
-                                    case 780:       //V8.0 COIL DE SENHA ENDEREÇOS 0 A 15
+                                    case INICIO_REGISTROS_BANDEIROLAS:       //V8.0 COIL DE SENHA ENDEREÇOS 0 A 15
                                         check_senha();
                                         break;
-                                    case 136:
+                                    case INICIO_REGISTROS_TIPO_VERSAO:
                                         Array.Copy(modbus.receiveBuffer, 0, tipo_versao, 0, 7);
                                         update_tipo_versao();
                                         break;
@@ -445,22 +445,22 @@ namespace Microsoft.Samples.SerialTest
 
                                         write_geral2_start();
                                         break;
-                                    case 600:
+                                    case INICIO_REGISTROS_GERAL2:
                                         write_es_start();
                                         break;
-                                    case 110:
+                                    case INICIO_REGISTROS_CONFIG_ES:
                                         write_set1_start();
                                         break;
-                                    case 200:
+                                    case INICIO_REGISTROS_SET1:
                                         write_set2_start();
                                         break;
-                                    case 300:
+                                    case INICIO_REGISTROS_SET2:
                                         write_set3_start();
                                         break;
-                                    case 400:
+                                    case INICIO_REGISTROS_SET3:
                                         write_set4_start();
                                         break;
-                                    case 500:
+                                    case INICIO_REGISTROS_SET4:
                                         // After set4 is written, relays with a known version below
                                         // 10 go straight to the serial number. Version 0 or 10 and
                                         // above write the time block first.
@@ -469,26 +469,26 @@ namespace Microsoft.Samples.SerialTest
                                         else
                                             write_horario_start();
                                         break;
-                                    case 863:
+                                    case INICIO_REGISTROS_HORARIO:
                                         gravar_numero_serie();
                                         break;
-                                    case 790://FORÇAR REGISTRO CH_790 = TIME STAMP
+                                    case INICIO_REGISTROS_RELOGIO_BCD://FORÇAR REGISTRO CH_790 = TIME STAMP
                                         ler_relogio_Click();
                                         break;
-                                    case 667:
+                                    case INICIO_REGISTROS_NUMERO_SERIE:
                                         gravar_tag();
                                         break;//210208 SET_TAG_MODBUS
-                                    case 651:
+                                    case INICIO_REGISTROS_TAG:
                                         //CASO SELECIONA VERSÃO for ENGENHARIA FAZ		
                                         if (SelecaoVersao == "ENGENHARIA")
                                             write_calib_start();
                                         else
                                             ack_reg();
                                         break;
-                                    case 674:
+                                    case INICIO_REGISTROS_CALIB:
                                         ack_reg(); //força
                                         break;
-                                    case 611:
+                                    case INICIO_REGISTRO_ATIVAR_CALIB:
                                         ack_reg(); //força
                                         break;
                                 }
@@ -496,7 +496,7 @@ namespace Microsoft.Samples.SerialTest
                             case 0x06:  //0x06, Preset Single Register - ESCREVE UM REGISTRO ESPECIFICO
                                 switch (modbus.address)
                                 {
-                                    case 796:       //23 versões atuais V8.0 - BLOCO DE LEITURA
+                                    case REGISTRO_OSCILO_READ:       //23 versões atuais V8.0 - BLOCO DE LEITURA
                                         // When the read block is acknowledged, it is followed by
                                         // the pending pre-read: events take priority over load
                                         // profile, and with neither flag set, oscillography is
@@ -505,13 +505,13 @@ namespace Microsoft.Samples.SerialTest
                                         else if (perfil_pre_leitura_config) ler_perfil_carga_Click();
                                         else ler_oscilografia();
                                         break;
-                                    case 797:       //V9.4 - RESET ALTERAÇÃO PROG
+                                    case REGISTRO_LOG_PROG_INDEX:       //V9.4 - RESET ALTERAÇÃO PROG
                                         ler_log_prog_Click();
                                         break;
-                                    case 799:       //V8.0 - RECONHECE SENHA
+                                    case REGISTRO_SENHA_DIGITADA:       //V8.0 - RECONHECE SENHA
                                         ler_coil_senha_esta_errada_Click();
                                         break;
-                                    case 612:  //FORÇAR REGISTRO, ATENÇÃO: USADO PARA EXECUTAR COMANDOS NO RELÉ E PARA GRAVAR PARÂMETROS DE CONFIGURAÇÃO NOVOS
+                                    case INICIO_REGISTRO_ATIVAR_DEFAULT:  //FORÇAR REGISTRO, ATENÇÃO: USADO PARA EXECUTAR COMANDOS NO RELÉ E PARA GRAVAR PARÂMETROS DE CONFIGURAÇÃO NOVOS
                                         ack_reg();
                                         break;
                                     case 798: //V8.0 - ESC SENHA
@@ -617,34 +617,34 @@ namespace Microsoft.Samples.SerialTest
                                     case 0:                                         //52 input_registers - Geral1
                                         request_geral1();
                                         break;
-                                    case 600:       //39
+                                    case INICIO_REGISTROS_GERAL2:       //39
                                         request_geral2();
                                         break;
-                                    case 110:
+                                    case INICIO_REGISTROS_CONFIG_ES:
                                         request_config_es();
                                         break;
-                                    case 200:
+                                    case INICIO_REGISTROS_SET1:
                                         request_set1();
                                         break;
-                                    case 300:
+                                    case INICIO_REGISTROS_SET2:
                                         request_set2();
                                         break;
-                                    case 400:
+                                    case INICIO_REGISTROS_SET3:
                                         request_set3();
                                         break;
-                                    case 500:
+                                    case INICIO_REGISTROS_SET4:
                                         request_set4();
                                         break;
-                                    case 863:     //26 registers
+                                    case INICIO_REGISTROS_HORARIO:     //26 registers
                                         request_horario();
                                         break;
-                                    case 754:     //26 registers
+                                    case INICIO_REGISTROS_RELOGIO_DNP:     //26 registers
                                         request_relogio();
                                         break;
-                                    case 674:     //26 registers
+                                    case INICIO_REGISTROS_CALIB:     //26 registers
                                         request_calib();
                                         break;
-                                    case 700:
+                                    case INICIO_REGISTROS_MEDIDA_1:
                                         // Bulk measurement reads have their timeout extended: 16×
                                         // the cycle when the baud index is above 3, and 4×
                                         // otherwise.
@@ -654,23 +654,23 @@ namespace Microsoft.Samples.SerialTest
                                             timerMain.Interval = timer_ciclico * 4;
                                         ler_medidas_1();
                                         break;
-                                    case 822:
+                                    case INICIO_REGISTROS_MEDIDA_2:
                                         if (comboBox_seleciona_BPS.SelectedIndex > 3)
                                             timerMain.Interval = timer_ciclico * 16;
                                         else
                                             timerMain.Interval = timer_ciclico * 4;
                                         ler_medidas_2();
                                         break;
-                                    case 764:
+                                    case INICIO_REGISTROS_RELIGADOR:
                                         Ler_Estados_Religador();
                                         break;
-                                    case 678:
+                                    case INICIO_REGISTROS_GANHOS_OSCILO:
                                         request_ganhos_oscilo();
                                         break;
-                                    case 780:
+                                    case INICIO_REGISTROS_BANDEIROLAS:
                                         read_coil_0_15();
                                         break;
-                                    case 136:
+                                    case INICIO_REGISTROS_TIPO_VERSAO:
                                         ler_tipo_versao();
                                         break;
                                     case 18900: //V10.2
@@ -698,16 +698,16 @@ namespace Microsoft.Samples.SerialTest
                             case 0x06:  //TIMEOUT NA RESPOSTA POR FUNCTION CODE 0x06 - SINGLE REGISTER COMMANDS
                                 switch (modbus.address)
                                 {
-                                    case 796:    //V8.0 - 23 BLOCO DE LEITURA
+                                    case REGISTRO_OSCILO_READ:    //V8.0 - 23 BLOCO DE LEITURA
                                         write_bloco_de_leitura();
                                         break;
-                                    case 797:    //V9.4 - RESET ALTERAÇÃO PROG
+                                    case REGISTRO_LOG_PROG_INDEX:    //V9.4 - RESET ALTERAÇÃO PROG
                                         reset_registro_alteracao_prog();
                                         break;
-                                    case 799:    //V8.0 - RECONHECE SENHA
+                                    case REGISTRO_SENHA_DIGITADA:    //V8.0 - RECONHECE SENHA
                                         gravar_senha_digitada();
                                         break;
-                                    case 612:  //FORÇAR REGISTRO, ATENÇÃO: USADO PARA EXECUTAR COMANDOS NO RELÉ E PARA GRAVAR PARÂMETROS DE CONFIGURAÇÃO NOVOS
+                                    case INICIO_REGISTRO_ATIVAR_DEFAULT:  //FORÇAR REGISTRO, ATENÇÃO: USADO PARA EXECUTAR COMANDOS NO RELÉ E PARA GRAVAR PARÂMETROS DE CONFIGURAÇÃO NOVOS
                                         send_default();
                                         break;
                                     case 798: //V8.0 - ESC SENHA
@@ -720,40 +720,40 @@ namespace Microsoft.Samples.SerialTest
                                     case 0:
                                         write_geral1();
                                         break;
-                                    case 600:
+                                    case INICIO_REGISTROS_GERAL2:
                                         write_geral2();
                                         break;
-                                    case 110:
+                                    case INICIO_REGISTROS_CONFIG_ES:
                                         write_es();
                                         break;
-                                    case 200:
+                                    case INICIO_REGISTROS_SET1:
                                         write_set1();
                                         break;
-                                    case 300:
+                                    case INICIO_REGISTROS_SET2:
                                         write_set2();
                                         break;
-                                    case 400:
+                                    case INICIO_REGISTROS_SET3:
                                         write_set3();
                                         break;
-                                    case 500:
+                                    case INICIO_REGISTROS_SET4:
                                         write_set4();
                                         break;
-                                    case 863:
+                                    case INICIO_REGISTROS_HORARIO:
                                         write_horario();
                                         break;
-                                    case 790://FORÇAR REGISTRO CH_790 = TIME STAMP
+                                    case INICIO_REGISTROS_RELOGIO_BCD://FORÇAR REGISTRO CH_790 = TIME STAMP
                                         write_relogio();
                                         break;
-                                    case 651:
+                                    case INICIO_REGISTROS_TAG:
                                         write_tag();
                                         break;
-                                    case 667:
+                                    case INICIO_REGISTROS_NUMERO_SERIE:
                                         write_numero_serie();
                                         break;
-                                    case 674:
+                                    case INICIO_REGISTROS_CALIB:
                                         write_calib();
                                         break;
-                                    case 611:
+                                    case INICIO_REGISTRO_ATIVAR_CALIB:
                                         //caso foi confirmado para gravar calibração faz send_calibrar()
                                         if (write_calibrar)
                                         {
