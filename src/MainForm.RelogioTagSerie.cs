@@ -12,8 +12,8 @@ public partial class MainForm : System.Windows.Forms.Form
     {
         public const int INICIO_REGISTROS_TAG = 651;
         enum Funcoes : byte { FUNCTION_MODBUS_16 = 16 }
-        // Indices em registro_atributo_5A: NUMERO_SERIE aponta o TAG (651 * 5) e HORA o numero de serie (667 * 5).
-        enum apelidos { NUMERO_SERIE = INICIO_REGISTROS_TAG * REG_HAB_LENGTH, HORA = 667 * REG_HAB_LENGTH }
+        // Indices em registro_atributo_5A do TAG (651 * 5) e do numero de serie (667 * 5).
+        enum apelidos { TAG = INICIO_REGISTROS_TAG * REG_HAB_LENGTH, NUMERO_SERIE = INICIO_REGISTROS_NUMERO_SERIE * REG_HAB_LENGTH }
         public const int INICIO_REGISTROS_NUMERO_SERIE = 667;
         public const int INICIO_REGISTROS_BANDEIROLAS = 780;
         public const int INICIO_REGISTROS_RELOGIO_BCD = 790;
@@ -365,7 +365,7 @@ public partial class MainForm : System.Windows.Forms.Form
 
         void maskedTextBox_Local_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
-            indice_do_atributo = (int)apelidos.NUMERO_SERIE;
+            indice_do_atributo = (int)apelidos.TAG;
             int k, last_char_position; 
             
             // The Tag box text is copied into the 32-byte slot, and the rest of the slot is padded
@@ -420,7 +420,7 @@ public partial class MainForm : System.Windows.Forms.Form
 
         void maskedTextBox_Tag_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
         {
-            indice_do_atributo = (int)apelidos.NUMERO_SERIE;
+            indice_do_atributo = (int)apelidos.TAG;
 
             int k, last_char_position;
 
@@ -497,8 +497,8 @@ public partial class MainForm : System.Windows.Forms.Form
             byte address_l = 0, address_h = 0, function_code = (byte)Funcoes.FUNCTION_MODBUS_16;
             byte[] outputData = new byte[40];
             // The tag bytes sit in config_geral2 at the offset held in
-            // registro_atributo_5A[NUMERO_SERIE + 2]. The validation handlers fill the same slot.
-            indice_do_atributo = (int)apelidos.NUMERO_SERIE;
+            // registro_atributo_5A[TAG + 2]. The validation handlers fill the same slot.
+            indice_do_atributo = (int)apelidos.TAG;
             address_h = (byte)(modbus.address / 256);
             address_l = (byte)(modbus.address % 256);
 
@@ -558,7 +558,7 @@ public partial class MainForm : System.Windows.Forms.Form
                 try
                 {
 
-                    indice_do_atributo = (int)apelidos.HORA;
+                    indice_do_atributo = (int)apelidos.NUMERO_SERIE;
 
                     // Each pair of decimal digits is packed into one byte as tens × 16 + units.
                     // For example "12" gives 0x12. Position 4 is skipped as a separator.
@@ -622,9 +622,9 @@ public partial class MainForm : System.Windows.Forms.Form
             outputData[5] = 3;
             outputData[6] = 6;
 
-            // The bytes are read from the HORA slot that
-            // maskedTextBox_serie_TypeValidationCompleted fills, not from the NUMERO_SERIE slot.
-            indice_do_atributo = (int)apelidos.HORA;
+            // The bytes are read from the slot that maskedTextBox_serie_TypeValidationCompleted
+            // fills.
+            indice_do_atributo = (int)apelidos.NUMERO_SERIE;
 
             for (k = 0; k < 6; k++) { outputData[k + 7] = config_geral2[registro_atributo_5A[indice_do_atributo + 2] + k]; }
 
