@@ -647,13 +647,6 @@ namespace Microsoft.Samples.SerialTest
             // minuto e segundo
             buffer_rel[4] = (byte)(segundos_L / 60);
             buffer_rel[5] = (byte)(segundos_L - buffer_rel[4] * 60);
-            // A remainder of exactly 3600 seconds would give minute 60, which is folded back to
-            // 0:00 rather than stored out of range.
-            if (buffer_rel[4] == 60)
-            {
-                buffer_rel[4] = 0;
-                buffer_rel[5] = 0;
-            }
 
             // milisegundos
             buffer_rel[6] = (byte)(milisegundos / 100);
