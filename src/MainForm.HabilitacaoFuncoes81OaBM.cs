@@ -402,25 +402,8 @@ namespace Microsoft.Samples.SerialTest
 
         }
 
-        /// <summary>
-        /// The eleven assignments run before the config_geral1_view_run test. They run even while
-        /// the view is being filled, and each one can raise the CheckedChanged handler of its own
-        /// box.
-        /// </summary>
         private void checkBox1297_CheckedChanged(object sender, EventArgs e)
         {
-
-            checkBox1293.Checked = true;
-            checkBox1294.Checked = true;
-            checkBox1295.Checked = true;
-            checkBox1296.Checked = true;
-            checkBox1297.Checked = true;
-            checkBox1298.Checked = true;
-            checkBox1299.Checked = true;
-            checkBox1300.Checked = true;
-            checkBox1301.Checked = true;
-            checkBox1302.Checked = true;
-            checkBox1303.Checked = true;
             // config_geral1 is written only when config_geral1_view_run is false. While the screen
             // is being loaded from the table, changes to the boxes do not write back into it.
             if (config_geral1_view_run == false)

@@ -162,6 +162,12 @@ namespace Microsoft.Samples.SerialTest
             {
                 if (((SelecaoProduto == "5500-1") || (SelecaoProduto == "6000-1")) && (parametro_corrente == true))
                     temp_double = temp_double * (float)5;
+                if ((SelecaoProduto == "5500-1") || (SelecaoProduto == "6000-1") || (SelecaoProduto == "5500-5") ||
+                    (((SelecaoProduto == "6100-5") && (NaoSensivel == "")) || ((SelecaoProduto == "6000-5") && (NaoSensivel == ""))))
+                {
+                    if (registro_atributo_5A[indice_do_atributo + 4] == RTC_GS)
+                        temp_double = temp_double * (float)4;
+                }
                 // The cast truncates toward zero, so the integer part must stay within 0..255. For
                 // example, 2.5 is stored as 2 and 128.
                 config_geral1[ptr_buffer + 0] = (byte)(temp_double);
@@ -185,8 +191,8 @@ namespace Microsoft.Samples.SerialTest
         }
 
         /// <summary>
-        /// This is the 8.8 conversion for config_geral2. Unlike geral1, the entered value is also
-        /// multiplied by 4 for RTC_GS attributes, and the comparison tolerance depends on the unit.
+        /// This is the 8.8 conversion for config_geral2. Unlike geral1, the comparison tolerance
+        /// depends on the unit.
         /// </summary>
         private void normaliza_valor_frac_8_geral2(int ptr_buffer)
         {

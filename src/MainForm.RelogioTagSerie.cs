@@ -238,7 +238,7 @@ public partial class MainForm : System.Windows.Forms.Form
             outputData[17] = relogio[5];
             outputData[18] = 0x00;
 
-            modbus.SendReturnData(function_code, 18, outputData);
+            modbus.SendReturnData(function_code, 19, outputData);
         }
         #endregion
 
@@ -660,11 +660,18 @@ public partial class MainForm : System.Windows.Forms.Form
 
        private void maskedTextBox2_TypeValidationCompleted(object sender, TypeValidationEventArgs e)
        {
-            temp_double = Convert.ToDouble(maskedTextBox2.Text);
-            // The cast truncates toward zero, so 12.9 becomes 12.
-            time_tic_dnp = (long)temp_double;
+            try
+            {
+                temp_double = Convert.ToDouble(maskedTextBox2.Text);
+                // The cast truncates toward zero, so 12.9 becomes 12.
+                time_tic_dnp = (long)temp_double;
 
-            relogio_view();
+                relogio_view();
+            }
+            catch (FormatException)
+            {
+                maskedTextBox2.Text = "ERRO";
+            }
        }
 
 

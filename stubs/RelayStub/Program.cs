@@ -103,7 +103,7 @@ namespace RelayStub
             Console.WriteLine("RelayStub " + args[0] + " tipo " + tipo + " versao " + (versao / 100) + "." + (versao % 100).ToString("00"));
 
             // A frame ends when it reaches the length its function code gives, or after 10 ms of
-            // silence (the program's clock write is one byte short of its byte count).
+            // silence; one that falls silent short of that length gets no reply.
             var quadro = new List<byte>();
             while (!recebidos.IsCompleted)
             {
@@ -123,8 +123,9 @@ namespace RelayStub
                 else if (quadro.Count > 0)
                 {
                     var q = quadro.ToArray();
+                    bool curto = tamanho_esperado(quadro) > 0;
                     quadro.Clear();
-                    if (q.Length >= 4 && crc_ok(q, q.Length)) responde(q, saida);
+                    if (!curto && q.Length >= 4 && crc_ok(q, q.Length)) responde(q, saida);
                 }
             }
             return 0;
@@ -197,9 +198,8 @@ namespace RelayStub
                     string escritos = "";
                     for (int i = 0; i < valor; i++)
                     {
-                        // Bytes missing from a short frame count as 0.
-                        int hi = 7 + 2 * i < q.Length - 2 ? q[7 + 2 * i] : 0;
-                        int lo = 8 + 2 * i < q.Length - 2 ? q[8 + 2 * i] : 0;
+                        int hi = q[7 + 2 * i];
+                        int lo = q[8 + 2 * i];
                         escreve(endereco + i, (ushort)((hi << 8) | lo));
                         escritos += " " + ((hi << 8) | lo);
                     }

@@ -281,6 +281,12 @@ namespace SerialURP.Tests
                     j.Executar("button_acertar_relogio_digitado");
                     int[] r = Relogio_escrito(rele);
                     Assert.InRange(new DateTime(2000 + r[0], r[1], r[2], r[3], r[4], r[5]), antes.AddSeconds(-1), DateTime.Now);
+
+                    // Contagem de tempo do relógio que não converte: a caixa marca o erro.
+                    MaskedTextBox contagem = j.Get<MaskedTextBox>("maskedTextBox2");
+                    contagem.Text = "";
+                    j.Chamar("maskedTextBox2_TypeValidationCompleted", contagem, new TypeValidationEventArgs(typeof(int), false, null, ""));
+                    Assert.Equal("ERRO", contagem.Text);
                 }
                 finally { j.Largar(); }
             }

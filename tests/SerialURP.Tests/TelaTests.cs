@@ -227,6 +227,12 @@ namespace SerialURP.Tests
                 Assert.Equal("", j.Get<Label>("label879").Text);
                 Assert.Equal(5, geral1[24]);
 
+                // Pontos DNP analógicos (registro 51): desmarcar uma caixa apaga o seu bit.
+                j.Get<CheckBox>("checkBox1293").Checked = true;
+                Assert.Equal(4, geral1[105] & 4);
+                j.Get<CheckBox>("checkBox1293").Checked = false;
+                Assert.Equal(0, geral1[105] & 4);
+
                 // Matriz de bloqueios (registro 166): uma caixa da linha de checkBox379 liga o seu bit.
                 j.Get<CheckBox>("checkBox360").Checked = true;
                 Assert.NotEqual(0, es[115] | es[116]);
